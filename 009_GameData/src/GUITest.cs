@@ -1,0 +1,11 @@
+/// <summary>
+/// Window with no initialisation of its own.
+/// </summary>
+public class GUITest : GUIWindow
+{
+
+    public override void InitializeGUI()
+    {
+
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Net;
+using UnityEngine;
+
+public delegate void UploadStepDelegate( FtpState state, string buffer );
+
+//-----------------------------------------------------------------
+// FtpState
+// Maintains the state of FTP operation 
+//-----------------------------------------------------------------
+public class FtpState
+{
+    private FtpWebRequest request;
+    
+    private string fileName;
+    
+    private Exception operationException = null;
+    
+    private UploadStepDelegate uploadProgressDelegate;
+    
+    private string status;
+    
+    public FtpState()
+    {
+    }
+
+    public FtpWebRequest Request
+    {
+        get
+        {
+            return request;
+        }
+
+        set
+        {
+            request = value;
+        }
+    }
+
+    public string FileName
+    {
+        get
+        {
+            return fileName;
+        }
+
+        set
+        {
+            fileName = value;
+        }
+    }
+
+    public Exception OperationException
+    {
+        get
+        {
+            return operationException;
+        }
+
+        set
+        {
+            operationException = value;
+        }
+    }
+    
+    public string StatusDescription
+    {
+        get
+        {
+            return status;
+        }
+
+        set
+        {
+            status = value;
+        }
+    }
+
+    public UploadStepDelegate StepProgressDelegate
+    {
+        get
+        {
+            return uploadProgressDelegate;
+        }
+
+        set
+        {
+            uploadProgressDelegate = value;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no fields yet.
+/// </summary>
+public class VipPrivilegeData {
+    
+}
