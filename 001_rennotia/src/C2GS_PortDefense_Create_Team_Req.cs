@@ -1,5 +1,4 @@
 using System;
-using peldarel;
 using ProtoBuf;
 namespace rennotia
 {

@@ -1,5 +1,4 @@
 using System;
-using peldarel;
 using ProtoBuf;
 using System.ComponentModel;
 namespace rennotia

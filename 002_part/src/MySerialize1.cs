@@ -6,7 +6,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     /// Each cast assumes the caller paired value with its own key; a mismatched pair throws
     /// InvalidCastException rather than writing the wrong layout.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // The cases run 0 to 97 with no gaps, one per knownTypes entry. To add a type, append it
         // to knownTypes and give it the next number in both switches. Inserting it mid-list shifts
@@ -133,7 +133,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     /// since casting null to a reference type succeeds. What comes back is the reader's result,
     /// which the caller should use instead of assuming value was filled in place.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // Case N here must name the same type as case N in Serialize. If the two switches disagree
         // for a key, a message written under that key is decoded as a different type.

@@ -30,7 +30,7 @@ public sealed partial class MySerialize2 : TypeModel
     /// run from 0 to 0x69 (105) with no gaps. Decimal and hex literals are mixed, so 20 sits
     /// between 0x13 and 0x15, and 100 sits between 0x63 and 0x65.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // An unknown key matches no case, so nothing is written and no error is raised. The caller
         // gets an empty payload for that value.
@@ -480,7 +480,7 @@ public sealed partial class MySerialize2 : TypeModel
     /// read into, or null. The cases must stay in step with Serialize: the same key must map to the
     /// same type in both.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each case returns whatever the handler returns, which may be a new object rather than
         // value. Callers should use the return value, not the argument.

@@ -1,4 +1,3 @@
-using MyXmlModel;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;

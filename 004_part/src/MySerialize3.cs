@@ -10,7 +10,7 @@ public sealed partial class MySerialize3 : TypeModel
     /// runtime type of value must match: each case casts directly, so a mismatched object throws
     /// InvalidCastException. A null value is passed through to the chosen routine unchanged.
     /// </summary>
-    protected internal void Serialize(int callbackIndex, object value, ProtoWriter dest)
+    protected override void Serialize(int callbackIndex, object value, ProtoWriter dest)
     {
         // An index outside 0 to 108 matches no case and writes nothing without any error. A bad
         // index therefore produces a missing field, not an exception.
@@ -370,7 +370,7 @@ public sealed partial class MySerialize3 : TypeModel
     /// here must map to exactly the same types as in Serialize. If the two tables drift apart, data
     /// written under one type is read back as another.
     /// </summary>
-    protected internal object Deserialize(int callbackIndex, object value, ProtoReader source)
+    protected override object Deserialize(int callbackIndex, object value, ProtoReader source)
     {
         // Cases are numbered 0 to 108 with no gaps, in the same order as in Serialize. Any
         // insertion or reordering has to be made in both switches at the same index.

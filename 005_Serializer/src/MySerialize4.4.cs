@@ -736,25 +736,25 @@ public sealed partial class MySerialize4 : TypeModel
     /// </summary>
     private static void WriteAccountType(rennotia.Login_Req.AccountType instance, ProtoWriter dest)
 	{
-		// The value goes out as field 1 of its own wrapper. For example, wechat encodes as 08 03.
+		// The value goes out as field 1 of its own wrapper. For example, WEIBO_ACCOUNT encodes as 08 03.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (instance == rennotia.Login_Req.AccountType.guest)
+		if (instance == rennotia.Login_Req.AccountType.Device_Uniquely_ID)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (instance == rennotia.Login_Req.AccountType.account)
+		else if (instance == rennotia.Login_Req.AccountType.OWN_ACCOUNT)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (instance == rennotia.Login_Req.AccountType.sdkId)
+		else if (instance == rennotia.Login_Req.AccountType.DORDANO_ACCOUNT)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (instance == rennotia.Login_Req.AccountType.wechat)
+		else if (instance == rennotia.Login_Req.AccountType.WEIBO_ACCOUNT)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (instance == rennotia.Login_Req.AccountType.qq)
+		else if (instance == rennotia.Login_Req.AccountType.FACEBOOK_ACCOUNT)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
@@ -774,23 +774,23 @@ public sealed partial class MySerialize4 : TypeModel
 		rennotia.Login_Req.AccountType result;
 		if (num == 0)
 		{
-			result = rennotia.Login_Req.AccountType.guest;
+			result = rennotia.Login_Req.AccountType.Device_Uniquely_ID;
 		}
 		else if (num == 1)
 		{
-			result = rennotia.Login_Req.AccountType.account;
+			result = rennotia.Login_Req.AccountType.OWN_ACCOUNT;
 		}
 		else if (num == 2)
 		{
-			result = rennotia.Login_Req.AccountType.sdkId;
+			result = rennotia.Login_Req.AccountType.DORDANO_ACCOUNT;
 		}
 		else if (num == 3)
 		{
-			result = rennotia.Login_Req.AccountType.wechat;
+			result = rennotia.Login_Req.AccountType.WEIBO_ACCOUNT;
 		}
 		else if (num == 4)
 		{
-			result = rennotia.Login_Req.AccountType.qq;
+			result = rennotia.Login_Req.AccountType.FACEBOOK_ACCOUNT;
 		}
 		else
 		{

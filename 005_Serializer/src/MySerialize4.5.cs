@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// Hand-written protobuf-net model for the role types. Each Write method emits fixed field numbers,
 /// and its Read twin must decode exactly the same numbers and wire types.
 /// </summary>
-public sealed class MySerialize4 : TypeModel
+public sealed partial class MySerialize4 : TypeModel
 {
 	/// <summary>
 	/// Writes a warship's base data: name as tag 1 only when it is not null, tags 2 to 6 always,

@@ -10,7 +10,7 @@ public sealed partial class MySerialize4 : TypeModel
 	/// is read back as the wrong type. Each cast throws InvalidCastException when value is not the
 	/// type the key names.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// Keys run from 0 to 125 with no gaps, one per message or enum type. A new type needs a
 		// new case in both switches under the same number.
@@ -416,7 +416,7 @@ public sealed partial class MySerialize4 : TypeModel
 	/// Reads into value, or starts fresh when value is null, and returns the result. The caller
 	/// must keep the returned object, because the enum keys always return a new boxed value.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// The key numbering must match Serialize exactly. The only difference between the two
 		// switches is that enum keys go through the OrDefault helpers.

@@ -10,8 +10,8 @@ public sealed partial class MySerialize4 : TypeModel
     /// </summary>
     public MySerialize4()
     {
-        // The array is assigned to the knownTypes field inherited from the class this model
-        // extends. Each entry is a separate key even when it is a nested type of another entry,
+        // The array is assigned to this model's own knownTypes field (TypeModel has none).
+        // Each entry is a separate key even when it is a nested type of another entry,
         // for example Treasure_Log_Global and Treasure_Dic alongside
         // GS2C_TreasureIsland_Initial_Res. If serializers are looked up by an entry's position,
         // then inserting, removing or reordering entries shifts the key of every type after that

@@ -207,38 +207,38 @@ public sealed partial class MySerialize4 : TypeModel {
     }
 
     /// <summary>
-    /// The enum goes out as field 1 with a fixed wire number per member: COUNTRY_BATTLE is 0 and
-    /// MONOPOLIZE_BATTLE is 6. These numbers, not the C# member values, are the contract, so
+    /// The enum goes out as field 1 with a fixed wire number per member: COPY_BATTLE is 0 and
+    /// UNION_BATTLE is 6. These numbers, not the C# member values, are the contract, so
     /// reordering the C# enum is safe but changing a number here breaks the exchange with the other
     /// side.
     /// </summary>
     private static void WriteBattleType(GS2C_Battle_Res.BattleType value, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == GS2C_Battle_Res.BattleType.COUNTRY_BATTLE) {
+        if (value == GS2C_Battle_Res.BattleType.COPY_BATTLE) {
             ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.BattleType.TOWN_BATTLE) {
+        if (value == GS2C_Battle_Res.BattleType.ARENA_BATTLE) {
             ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.BattleType.PVE) {
+        if (value == GS2C_Battle_Res.BattleType.PORT_VIE_BATTLE) {
             ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.BattleType.TRANSPORT_ESCORT) {
+        if (value == GS2C_Battle_Res.BattleType.PROT_DEFENSE_BATTLE) {
             ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.BattleType.PLAYER_VS_PLAYER) {
+        if (value == GS2C_Battle_Res.BattleType.TASK_BATTLE) {
             ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.BattleType.BEACH_RESOURCE) {
+        if (value == GS2C_Battle_Res.BattleType.EXPLORE_BATTLE) {
             ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.BattleType.MONOPOLIZE_BATTLE) {
+        if (value == GS2C_Battle_Res.BattleType.UNION_BATTLE) {
             ProtoWriter.WriteInt32(6, writer);
             return;
         }
@@ -253,13 +253,13 @@ public sealed partial class MySerialize4 : TypeModel {
     private static GS2C_Battle_Res.BattleType ReadBattleType(GS2C_Battle_Res.BattleType value, ProtoReader reader) {
         int wireValue = reader.ReadInt32();
         switch (wireValue) {
-            case 0: return GS2C_Battle_Res.BattleType.COUNTRY_BATTLE;
-            case 1: return GS2C_Battle_Res.BattleType.TOWN_BATTLE;
-            case 2: return GS2C_Battle_Res.BattleType.PVE;
-            case 3: return GS2C_Battle_Res.BattleType.TRANSPORT_ESCORT;
-            case 4: return GS2C_Battle_Res.BattleType.PLAYER_VS_PLAYER;
-            case 5: return GS2C_Battle_Res.BattleType.BEACH_RESOURCE;
-            case 6: return GS2C_Battle_Res.BattleType.MONOPOLIZE_BATTLE;
+            case 0: return GS2C_Battle_Res.BattleType.COPY_BATTLE;
+            case 1: return GS2C_Battle_Res.BattleType.ARENA_BATTLE;
+            case 2: return GS2C_Battle_Res.BattleType.PORT_VIE_BATTLE;
+            case 3: return GS2C_Battle_Res.BattleType.PROT_DEFENSE_BATTLE;
+            case 4: return GS2C_Battle_Res.BattleType.TASK_BATTLE;
+            case 5: return GS2C_Battle_Res.BattleType.EXPLORE_BATTLE;
+            case 6: return GS2C_Battle_Res.BattleType.UNION_BATTLE;
         }
         reader.ThrowEnumException(typeof(GS2C_Battle_Res.BattleType), wireValue);
         // ThrowEnumException always raises, but the compiler cannot see that, so a return is still
@@ -268,20 +268,20 @@ public sealed partial class MySerialize4 : TypeModel {
     }
 
     /// <summary>
-    /// Wire numbers: OFFENCE_SA is 0, DEFENCE_SA is 1 and NO_SA is 2. These must stay in step with
+    /// Wire numbers: ROLE_ATTACK is 0, NPC_ATTACK is 1 and FACE_ATTACK is 2. These must stay in step with
     /// ReadSneakAttack.
     /// </summary>
     private static void WriteSneakAttack(GS2C_Battle_Res.SneakAttack value, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == GS2C_Battle_Res.SneakAttack.OFFENCE_SA) {
+        if (value == GS2C_Battle_Res.SneakAttack.ROLE_ATTACK) {
             ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.SneakAttack.DEFENCE_SA) {
+        if (value == GS2C_Battle_Res.SneakAttack.NPC_ATTACK) {
             ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.SneakAttack.NO_SA) {
+        if (value == GS2C_Battle_Res.SneakAttack.FACE_ATTACK) {
             ProtoWriter.WriteInt32(2, writer);
             return;
         }
@@ -293,29 +293,29 @@ public sealed partial class MySerialize4 : TypeModel {
     private static GS2C_Battle_Res.SneakAttack ReadSneakAttack(GS2C_Battle_Res.SneakAttack value, ProtoReader reader) {
         int wireValue = reader.ReadInt32();
         switch (wireValue) {
-            case 0: return GS2C_Battle_Res.SneakAttack.OFFENCE_SA;
-            case 1: return GS2C_Battle_Res.SneakAttack.DEFENCE_SA;
-            case 2: return GS2C_Battle_Res.SneakAttack.NO_SA;
+            case 0: return GS2C_Battle_Res.SneakAttack.ROLE_ATTACK;
+            case 1: return GS2C_Battle_Res.SneakAttack.NPC_ATTACK;
+            case 2: return GS2C_Battle_Res.SneakAttack.FACE_ATTACK;
         }
         reader.ThrowEnumException(typeof(GS2C_Battle_Res.SneakAttack), wireValue);
         return default(GS2C_Battle_Res.SneakAttack);
     }
 
     /// <summary>
-    /// Wire numbers: VICTORY is 0, DEFEAT is 1 and NO_WINNER is 2. These must stay in step with
+    /// Wire numbers: ATTACKER_WIN is 0, ATTAKCED_WIN is 1 and DRAW is 2. These must stay in step with
     /// ReadOutcomeResult.
     /// </summary>
     private static void WriteOutcomeResult(GS2C_Battle_Res.OutcomeResult value, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == GS2C_Battle_Res.OutcomeResult.VICTORY) {
+        if (value == GS2C_Battle_Res.OutcomeResult.ATTACKER_WIN) {
             ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.OutcomeResult.DEFEAT) {
+        if (value == GS2C_Battle_Res.OutcomeResult.ATTAKCED_WIN) {
             ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == GS2C_Battle_Res.OutcomeResult.NO_WINNER) {
+        if (value == GS2C_Battle_Res.OutcomeResult.DRAW) {
             ProtoWriter.WriteInt32(2, writer);
             return;
         }
@@ -327,9 +327,9 @@ public sealed partial class MySerialize4 : TypeModel {
     private static GS2C_Battle_Res.OutcomeResult ReadOutcomeResult(GS2C_Battle_Res.OutcomeResult value, ProtoReader reader) {
         int wireValue = reader.ReadInt32();
         switch (wireValue) {
-            case 0: return GS2C_Battle_Res.OutcomeResult.VICTORY;
-            case 1: return GS2C_Battle_Res.OutcomeResult.DEFEAT;
-            case 2: return GS2C_Battle_Res.OutcomeResult.NO_WINNER;
+            case 0: return GS2C_Battle_Res.OutcomeResult.ATTACKER_WIN;
+            case 1: return GS2C_Battle_Res.OutcomeResult.ATTAKCED_WIN;
+            case 2: return GS2C_Battle_Res.OutcomeResult.DRAW;
         }
         reader.ThrowEnumException(typeof(GS2C_Battle_Res.OutcomeResult), wireValue);
         return default(GS2C_Battle_Res.OutcomeResult);

@@ -311,7 +311,7 @@ private static void WriteGS2C_ItemMall_Get_Goods_Res(rennotia.GS2C_ItemMall_Get_
             int tmp56 = obj.errorCode;
             // errorCode is written even when it is zero. Negative codes are sign-extended as a
             // varint: -1 takes 10 bytes on the wire, while 1 takes a single byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp56, writer);
             System.Collections.Generic.List<rennotia.GS2C_ItemMall_Get_Goods_Res.BuyGoodsInfo> tmp58 = obj.goods;
             // A null list writes nothing for field 2. An empty list also writes nothing, so a
@@ -411,10 +411,10 @@ private static void WriteRole_Formation_Location(rennotia.Role_Formation_Locatio
         {
             if (((object)obj).GetType() != typeof(rennotia.Role_Formation_Location)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_Formation_Location), ((object)obj).GetType());
             int tmp0 = obj.roleFormationLocationId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
             int tmp1 = obj.roleWarShipId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
 
@@ -519,10 +519,10 @@ private static void WriteC2GS_Copy_List_Req(rennotia.C2GS_Copy_List_Req obj, Pro
         {
             if (((object)obj).GetType() != typeof(rennotia.C2GS_Copy_List_Req)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Copy_List_Req), ((object)obj).GetType());
             int tmp36 = obj.roleID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp36, writer);
             int tmp37 = obj.seaID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp37, writer);
         }
 
@@ -627,14 +627,14 @@ private static void WritePort_Info(rennotia.GS2C_PortDefense_Get_Ports_Res.Port_
             // The zero check is what makes portID optional on the wire. A reader that sees no
             // field 1 keeps the value the new instance starts with.
             if (tmp3E != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3E, writer);
             }
             // flourish is a 64-bit value. It must be read back with ReadInt64, or values outside
             // the int range would be cut off.
             long tmp3F = obj.flourish;
             if (tmp3F != 0L) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp3F, writer);
             }
         }
@@ -701,7 +701,7 @@ private static void WriteGS2C_PortDefense_Get_Ports_Res(rennotia.GS2C_PortDefens
         {
             if (((object)obj).GetType() != typeof(rennotia.GS2C_PortDefense_Get_Ports_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_PortDefense_Get_Ports_Res), ((object)obj).GetType());
             int tmp44 = obj.errorCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp44, writer);
             System.Collections.Generic.List<rennotia.GS2C_PortDefense_Get_Ports_Res.Port_Info> tmp46 = obj.ports;
             // A null ports list emits no field 2. A reader cannot tell this apart from an empty
@@ -790,12 +790,12 @@ private static void WriteLS2C_Channel_And_Version_Res(rennotia.LS2C_Channel_And_
         {
             if (((object)obj).GetType() != typeof(rennotia.LS2C_Channel_And_Version_Res)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.LS2C_Channel_And_Version_Res), ((object)obj).GetType());
             int tmp4F = obj.errorCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp4F, writer);
             bool tmp50 = obj.isEnforceUpgrade;
             // false is not written, so a missing field 2 has to be read as false by the receiver.
             if (tmp50) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp50, writer);
             }
             string tmp51 = obj.versionDownload;

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using sg.Player_Role;
-using sg.Player_Item;
+using static rennotia.Player_Role;
+using static rennotia.Player_Item;
 using rennotia;
 public sealed partial class MySerialize5 : TypeModel
 {
@@ -18,28 +18,28 @@ public sealed partial class MySerialize5 : TypeModel
 		// fields listed below.
 		if(wealth.GetType()!=typeof(global::rennotia.Player_Role.Player_Role_Wealth)){TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Player_Role.Player_Role_Wealth),wealth.GetType());}
 		int roleIngot=wealth.roleIngot;
-		ProtoWriter.WriteFieldHeader(1,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleIngot,dest);
 		int roleMoney=wealth.roleMoney;
-		ProtoWriter.WriteFieldHeader(2,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(2,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleMoney,dest);
 		int roleOil=wealth.roleOil;
-		ProtoWriter.WriteFieldHeader(3,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(3,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleOil,dest);
 		int roleMostOil=wealth.roleMostOil;
-		ProtoWriter.WriteFieldHeader(4,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(4,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleMostOil,dest);
 		int roleTechnology=wealth.roleTechnology;
-		ProtoWriter.WriteFieldHeader(5,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(5,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleTechnology,dest);
 		int changeValue=wealth.changeValue;
-		ProtoWriter.WriteFieldHeader(6,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(6,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(changeValue,dest);
 		int honour=wealth.honour;
-		ProtoWriter.WriteFieldHeader(7,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(7,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(honour,dest);
 		int strength=wealth.strength;
-		ProtoWriter.WriteFieldHeader(8,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(8,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(strength,dest);
 	}
 	
@@ -110,13 +110,13 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		if(degree.GetType()!=typeof(global::rennotia.Player_Role.Player_Role_Degree)){TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Player_Role.Player_Role_Degree),degree.GetType());}
 		int generalDegree=degree.generalDegree;
-		ProtoWriter.WriteFieldHeader(1,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(generalDegree,dest);
 		int generalExp=degree.generalExp;
-		ProtoWriter.WriteFieldHeader(2,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(2,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(generalExp,dest);
 		int nextLevelExp=degree.nextLevelExp;
-		ProtoWriter.WriteFieldHeader(3,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(3,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(nextLevelExp,dest);
 	}
 	
@@ -163,13 +163,13 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		if(vip.GetType()!=typeof(global::rennotia.Player_Role.Player_Role_Vip)){TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Player_Role.Player_Role_Vip),vip.GetType());}
 		int vipDegree=vip.vipDegree;
-		ProtoWriter.WriteFieldHeader(1,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(vipDegree,dest);
 		int rechargeIngot=vip.rechargeIngot;
-		ProtoWriter.WriteFieldHeader(2,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(2,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(rechargeIngot,dest);
 		int nextLevelRequireIngot=vip.nextLevelRequireIngot;
-		ProtoWriter.WriteFieldHeader(3,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(3,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(nextLevelRequireIngot,dest);
 	}
 	
@@ -213,13 +213,13 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		if(rank.GetType()!=typeof(global::rennotia.Player_Role.Player_Role_Rank)){TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Player_Role.Player_Role_Rank),rank.GetType());}
 		int roleRank=rank.roleRank;
-		ProtoWriter.WriteFieldHeader(1,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleRank,dest);
 		int roleFeat=rank.roleFeat;
-		ProtoWriter.WriteFieldHeader(2,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(2,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(roleFeat,dest);
 		int nextLevelFeat=rank.nextLevelFeat;
-		ProtoWriter.WriteFieldHeader(3,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(3,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(nextLevelFeat,dest);
 		// A null or empty list writes no field 4 at all. Each element gets its own header, which
 		// is the unpacked form.
@@ -232,7 +232,7 @@ public sealed partial class MySerialize5 : TypeModel
 				while(enumerator.MoveNext())
 				{
 					int current=enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4,WireType.Varint,dest);
+					ProtoWriter.WriteFieldHeader(4,WireType.Variant,dest);
 					ProtoWriter.WriteInt32(current,dest);
 				}
 			}
@@ -253,7 +253,7 @@ public sealed partial class MySerialize5 : TypeModel
 			while(nextEnumerator.MoveNext())
 			{
 				int current=nextEnumerator.Current;
-				ProtoWriter.WriteFieldHeader(5,WireType.Varint,dest);
+				ProtoWriter.WriteFieldHeader(5,WireType.Variant,dest);
 				ProtoWriter.WriteInt32(current,dest);
 			}
 		}
@@ -302,7 +302,7 @@ public sealed partial class MySerialize5 : TypeModel
 					if(source.WireType==WireType.String)
 					{
 						SubItemToken subItemToken=ProtoReader.StartSubItem(source);
-						while(ProtoReader.HasSubValue(WireType.Varint,source))
+						while(ProtoReader.HasSubValue(WireType.Variant,source))
 						{
 							skills.Add(source.ReadInt32());
 						}
@@ -332,7 +332,7 @@ public sealed partial class MySerialize5 : TypeModel
 					if(source.WireType==WireType.String)
 					{
 						SubItemToken subItemToken=ProtoReader.StartSubItem(source);
-						while(ProtoReader.HasSubValue(WireType.Varint,source))
+						while(ProtoReader.HasSubValue(WireType.Variant,source))
 						{
 							nextSkills.Add(source.ReadInt32());
 						}
@@ -370,13 +370,13 @@ public sealed partial class MySerialize5 : TypeModel
 	{
 		if(item.GetType()!=typeof(global::rennotia.Player_Item.Player_Item_Base)){TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Player_Item.Player_Item_Base),item.GetType());}
 		int itemId=item.itemId;
-		ProtoWriter.WriteFieldHeader(1,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(itemId,dest);
 		int amount=item.amount;
-		ProtoWriter.WriteFieldHeader(2,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(2,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(amount,dest);
 		int strengthenLevel=item.strengthenLevel;
-		ProtoWriter.WriteFieldHeader(3,WireType.Varint,dest);
+		ProtoWriter.WriteFieldHeader(3,WireType.Variant,dest);
 		ProtoWriter.WriteInt32(strengthenLevel,dest);
 	}
 	
@@ -427,55 +427,55 @@ public sealed partial class MySerialize5 : TypeModel
 		int maxSeaAttack=property.maxSeaAttack;
 		if(maxSeaAttack!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(1,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(maxSeaAttack,dest);
 		}
 		int minSeaAttack=property.minSeaAttack;
 		if(minSeaAttack!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(2,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(2,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(minSeaAttack,dest);
 		}
 		int maxSubmarineAttack=property.maxSubmarineAttack;
 		if(maxSubmarineAttack!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(3,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(3,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(maxSubmarineAttack,dest);
 		}
 		int minSubmarineAttack=property.minSubmarineAttack;
 		if(minSubmarineAttack!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(4,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(4,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(minSubmarineAttack,dest);
 		}
 		int warShipDefense=property.warShipDefense;
 		if(warShipDefense!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(5,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(5,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(warShipDefense,dest);
 		}
 		int skillAddition=property.skillAddition;
 		if(skillAddition!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(6,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(6,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(skillAddition,dest);
 		}
 		int maxLife=property.maxLife;
 		if(maxLife!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(7,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(7,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(maxLife,dest);
 		}
 		int range=property.range;
 		if(range!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(8,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(8,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(range,dest);
 		}
 		int fillSpeed=property.fillSpeed;
 		if(fillSpeed!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(9,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(9,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(fillSpeed,dest);
 		}
 		// Field numbers jump here from 9 to 21, and later groups start at 41 and 51. These numbers
@@ -483,67 +483,67 @@ public sealed partial class MySerialize5 : TypeModel
 		int generalChivalrous=property.generalChivalrous;
 		if(generalChivalrous!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(21,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(21,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(generalChivalrous,dest);
 		}
 		int generalCommand=property.generalCommand;
 		if(generalCommand!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(22,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(22,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(generalCommand,dest);
 		}
 		int generalIntelligence=property.generalIntelligence;
 		if(generalIntelligence!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(23,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(23,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(generalIntelligence,dest);
 		}
 		int powerInitial=property.powerInitial;
 		if(powerInitial!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(24,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(24,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(powerInitial,dest);
 		}
 		int powerTimeUp=property.powerTimeUp;
 		if(powerTimeUp!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(25,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(25,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(powerTimeUp,dest);
 		}
 		int powerAttackedUp=property.powerAttackedUp;
 		if(powerAttackedUp!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(26,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(26,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(powerAttackedUp,dest);
 		}
 		int powerAttackUp=property.powerAttackUp;
 		if(powerAttackUp!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(27,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(27,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(powerAttackUp,dest);
 		}
 		int hitRate=property.hitRate;
 		if(hitRate!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(41,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(41,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(hitRate,dest);
 		}
 		int critRate=property.critRate;
 		if(critRate!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(42,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(42,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(critRate,dest);
 		}
 		int dodgeRate=property.dodgeRate;
 		if(dodgeRate!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(43,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(43,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(dodgeRate,dest);
 		}
 		int additionalExp=property.additionalExp;
 		if(additionalExp!=-1)
 		{
-			ProtoWriter.WriteFieldHeader(51,WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(51,WireType.Variant,dest);
 			ProtoWriter.WriteInt32(additionalExp,dest);
 		}
 	}

@@ -4,7 +4,7 @@
     /// knownTypes, so case N and knownTypes[N] must name the same type; adding, removing or
     /// reordering a type means changing both places together, or data is read as the wrong message.
     /// </summary>
-    protected internal object Deserialize(int key, object __instance, ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object __instance, ProtoBuf.ProtoReader source) {
       switch (key) {
         // A key with no matching case, such as a negative number or one past the last entry,
         // returns null instead of throwing, so callers must treat null as "type not handled here"

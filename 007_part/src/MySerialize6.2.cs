@@ -50,7 +50,7 @@ public sealed partial class MySerialize6 : TypeModel
     /// selects among same-named Write overloads, so changing a cast changes which writer runs. A
     /// value not of the key's type throws InvalidCastException before anything is written.
     /// </summary>
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) {
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) {
         switch(key) {
         // An unknown key, including a negative one, returns without writing and without an error.
         // A wrong key therefore shows up as a missing or short message on the wire, not as an
@@ -574,7 +574,7 @@ public sealed partial class MySerialize6 : TypeModel
     /// the result, so callers must use it. For the keys read through the helpers above, a boxed
     /// value type cannot be updated in place.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
         switch(key) {
         case 0: {
         	return ReadLS2C_Create_Account_Res((rennotia.LS2C_Create_Account_Res)value, source);

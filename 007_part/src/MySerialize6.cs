@@ -161,7 +161,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 	/// <summary>
-	/// Writes a BattleShip as fields 1 to 9. Zero numbers, null or empty strings, the No_Move
+	/// Writes a BattleShip as fields 1 to 9. Zero numbers, null or empty strings, the STOP
 	/// state, the zero AttackState and a null target list are all omitted, so they read back as
 	/// whatever the new instance already holds.
 	/// </summary>
@@ -176,19 +176,19 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int shipID = instance.ShipID;
 		if (shipID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(shipID, writer);
 		}
 		int current_Life = instance.Current_Life;
 		if (current_Life != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(current_Life, writer);
 		}
 		int current_Power = instance.Current_Power;
 		if (current_Power != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(current_Power, writer);
 		}
 		string current_Position = instance.Current_Position;
@@ -200,24 +200,24 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int current_FillSpeed = instance.Current_FillSpeed;
 		if (current_FillSpeed != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(current_FillSpeed, writer);
 		}
 		rennotia.BattleStep.MoveState moveState = instance.moveState;
-		// No_Move, not zero, is the omitted value here, even though it goes on the wire as 2 when
+		// STOP, not zero, is the omitted value here, even though it goes on the wire as 2 when
 		// written by WriteMoveState.
-		if (moveState != rennotia.BattleStep.MoveState.No_Move)
+		if (moveState != rennotia.BattleStep.MoveState.STOP)
 		{
-			// The MoveState wire values are Can_Move=1, No_Move=2 and Delay_Move=3. They must
+			// The MoveState wire values are MOVE=1, STOP=2 and SINK=3. They must
 			// match the switch in ReadBattleShip and ReadMoveState, or values will be swapped or
 			// rejected.
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			rennotia.BattleStep.MoveState state = moveState;
-			if (state != rennotia.BattleStep.MoveState.Can_Move)
+			if (state != rennotia.BattleStep.MoveState.MOVE)
 			{
-				if (state != rennotia.BattleStep.MoveState.No_Move)
+				if (state != rennotia.BattleStep.MoveState.STOP)
 				{
-					if (state != rennotia.BattleStep.MoveState.Delay_Move)
+					if (state != rennotia.BattleStep.MoveState.SINK)
 					{
 						ProtoWriter.ThrowEnumException(writer, state);
 					}
@@ -239,24 +239,24 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		rennotia.BattleStep.AttackState attackState = instance.attackState;
 		if (attackState != 0)
 		{
-			// The AttackState wire values run from 0 for the zero member through Prepare_Attack=1
-			// up to Heal_Cri=6. For example, Hit_Cri is written as header byte 0x38 ((7 << 3) | 0)
+			// The AttackState wire values run from 0 for the zero member through SKILL_ATTACK=1
+			// up to REDUCE_DAMAGE_SKILL_ATTACK=6. For example, SKILL_ATTACK_CRIT is written as header byte 0x38 ((7 << 3) | 0)
 			// followed by 0x03.
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			rennotia.BattleStep.AttackState state = attackState;
 			if (state != 0)
 			{
-				if (state != rennotia.BattleStep.AttackState.Prepare_Attack)
+				if (state != rennotia.BattleStep.AttackState.SKILL_ATTACK)
 				{
-					if (state != rennotia.BattleStep.AttackState.Hit)
+					if (state != rennotia.BattleStep.AttackState.NORMAL_ATTACK_CRIT)
 					{
-						if (state != rennotia.BattleStep.AttackState.Hit_Cri)
+						if (state != rennotia.BattleStep.AttackState.SKILL_ATTACK_CRIT)
 						{
-							if (state != rennotia.BattleStep.AttackState.Miss)
+							if (state != rennotia.BattleStep.AttackState.IDLE)
 							{
-								if (state != rennotia.BattleStep.AttackState.Heal)
+								if (state != rennotia.BattleStep.AttackState.TREAT_SKILL_ATTACK)
 								{
-									if (state != rennotia.BattleStep.AttackState.Heal_Cri)
+									if (state != rennotia.BattleStep.AttackState.REDUCE_DAMAGE_SKILL_ATTACK)
 									{
 										ProtoWriter.ThrowEnumException(writer, state);
 									}
@@ -298,7 +298,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int skillID = instance.skillID;
 		if (skillID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillID, writer);
 		}
 		// The target list is the last field, so returning here skips nothing. Any field added
@@ -419,17 +419,17 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 						}
 						else
 						{
-							moveState = rennotia.BattleStep.MoveState.Delay_Move;
+							moveState = rennotia.BattleStep.MoveState.SINK;
 						}
 					}
 					else
 					{
-						moveState = rennotia.BattleStep.MoveState.No_Move;
+						moveState = rennotia.BattleStep.MoveState.STOP;
 					}
 				}
 				else
 				{
-					moveState = rennotia.BattleStep.MoveState.Can_Move;
+					moveState = rennotia.BattleStep.MoveState.MOVE;
 				}
 				target.moveState = moveState;
 				continue;
@@ -451,22 +451,22 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 					attackState = 0;
 					break;
 				case 1:
-					attackState = rennotia.BattleStep.AttackState.Prepare_Attack;
+					attackState = rennotia.BattleStep.AttackState.SKILL_ATTACK;
 					break;
 				case 2:
-					attackState = rennotia.BattleStep.AttackState.Hit;
+					attackState = rennotia.BattleStep.AttackState.NORMAL_ATTACK_CRIT;
 					break;
 				case 3:
-					attackState = rennotia.BattleStep.AttackState.Hit_Cri;
+					attackState = rennotia.BattleStep.AttackState.SKILL_ATTACK_CRIT;
 					break;
 				case 4:
-					attackState = rennotia.BattleStep.AttackState.Miss;
+					attackState = rennotia.BattleStep.AttackState.IDLE;
 					break;
 				case 5:
-					attackState = rennotia.BattleStep.AttackState.Heal;
+					attackState = rennotia.BattleStep.AttackState.TREAT_SKILL_ATTACK;
 					break;
 				case 6:
-					attackState = rennotia.BattleStep.AttackState.Heal_Cri;
+					attackState = rennotia.BattleStep.AttackState.REDUCE_DAMAGE_SKILL_ATTACK;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(rennotia.BattleStep.AttackState), raw);
@@ -544,31 +544,31 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int packType = instance.packType;
 		if (packType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(packType, writer);
 		}
 		int serialNumber = instance.serialNumber;
 		if (serialNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(serialNumber, writer);
 		}
 		int itemId = instance.itemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemId, writer);
 		}
 		int strengthenLevel = instance.strengthenLevel;
 		if (strengthenLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(strengthenLevel, writer);
 		}
 		int amount = instance.amount;
 		if (amount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 	}
@@ -654,16 +654,16 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 	}
 	/// <summary>
 	/// Writes a bare MoveState as field 1. This uses the same 1 to 3 table as WriteBattleShip, and
-	/// No_Move is still written here because nothing is omitted.
+	/// STOP is still written here because nothing is omitted.
 	/// </summary>
 	private static void WriteMoveState(rennotia.BattleStep.MoveState state, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		if (state != rennotia.BattleStep.MoveState.Can_Move)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		if (state != rennotia.BattleStep.MoveState.MOVE)
 		{
-			if (state != rennotia.BattleStep.MoveState.No_Move)
+			if (state != rennotia.BattleStep.MoveState.STOP)
 			{
-				if (state != rennotia.BattleStep.MoveState.Delay_Move)
+				if (state != rennotia.BattleStep.MoveState.SINK)
 				{
 					ProtoWriter.ThrowEnumException(writer, state);
 				}
@@ -693,13 +693,13 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		switch (raw)
 		{
 		case 1:
-			result = rennotia.BattleStep.MoveState.Can_Move;
+			result = rennotia.BattleStep.MoveState.MOVE;
 			break;
 		case 2:
-			result = rennotia.BattleStep.MoveState.No_Move;
+			result = rennotia.BattleStep.MoveState.STOP;
 			break;
 		case 3:
-			result = rennotia.BattleStep.MoveState.Delay_Move;
+			result = rennotia.BattleStep.MoveState.SINK;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(rennotia.BattleStep.MoveState), raw);
@@ -713,20 +713,20 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteAttackState(rennotia.BattleStep.AttackState state, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (state != 0)
 		{
-			if (state != rennotia.BattleStep.AttackState.Prepare_Attack)
+			if (state != rennotia.BattleStep.AttackState.SKILL_ATTACK)
 			{
-				if (state != rennotia.BattleStep.AttackState.Hit)
+				if (state != rennotia.BattleStep.AttackState.NORMAL_ATTACK_CRIT)
 				{
-					if (state != rennotia.BattleStep.AttackState.Hit_Cri)
+					if (state != rennotia.BattleStep.AttackState.SKILL_ATTACK_CRIT)
 					{
-						if (state != rennotia.BattleStep.AttackState.Miss)
+						if (state != rennotia.BattleStep.AttackState.IDLE)
 						{
-							if (state != rennotia.BattleStep.AttackState.Heal)
+							if (state != rennotia.BattleStep.AttackState.TREAT_SKILL_ATTACK)
 							{
-								if (state != rennotia.BattleStep.AttackState.Heal_Cri)
+								if (state != rennotia.BattleStep.AttackState.REDUCE_DAMAGE_SKILL_ATTACK)
 								{
 									ProtoWriter.ThrowEnumException(writer, state);
 								}
@@ -779,22 +779,22 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			result = 0;
 			break;
 		case 1:
-			result = rennotia.BattleStep.AttackState.Prepare_Attack;
+			result = rennotia.BattleStep.AttackState.SKILL_ATTACK;
 			break;
 		case 2:
-			result = rennotia.BattleStep.AttackState.Hit;
+			result = rennotia.BattleStep.AttackState.NORMAL_ATTACK_CRIT;
 			break;
 		case 3:
-			result = rennotia.BattleStep.AttackState.Hit_Cri;
+			result = rennotia.BattleStep.AttackState.SKILL_ATTACK_CRIT;
 			break;
 		case 4:
-			result = rennotia.BattleStep.AttackState.Miss;
+			result = rennotia.BattleStep.AttackState.IDLE;
 			break;
 		case 5:
-			result = rennotia.BattleStep.AttackState.Heal;
+			result = rennotia.BattleStep.AttackState.TREAT_SKILL_ATTACK;
 			break;
 		case 6:
-			result = rennotia.BattleStep.AttackState.Heal_Cri;
+			result = rennotia.BattleStep.AttackState.REDUCE_DAMAGE_SKILL_ATTACK;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(rennotia.BattleStep.AttackState), raw);
@@ -817,29 +817,29 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int shipID = instance.ShipID;
 		if (shipID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(shipID, writer);
 		}
 		rennotia.BattleStep.AttackedState attackedState = instance.attackedState;
 		if (attackedState != 0)
 		{
-			// The AttackedState wire values run from 0 for the zero member through Attacked_Hit=1
-			// up to Attacked_Heal_Cri=6. Attacked_Down is 4, which sits between Miss and Heal.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			// The AttackedState wire values run from 0 for the zero member through NORMAL_CRIT=1
+			// up to REDUCE_DAMAGE_SKILL_ATTACKED=6. DODGE is 4, which sits between SKILL_CRIT and TREAT_SKILL_ATTACKED.
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			rennotia.BattleStep.AttackedState state = attackedState;
 			if (state != 0)
 			{
-				if (state != rennotia.BattleStep.AttackedState.Attacked_Hit)
+				if (state != rennotia.BattleStep.AttackedState.NORMAL_CRIT)
 				{
-					if (state != rennotia.BattleStep.AttackedState.Attacked_Hit_Cri)
+					if (state != rennotia.BattleStep.AttackedState.SKILL_ATTACKED)
 					{
-						if (state != rennotia.BattleStep.AttackedState.Attacked_Miss)
+						if (state != rennotia.BattleStep.AttackedState.SKILL_CRIT)
 						{
-							if (state != rennotia.BattleStep.AttackedState.Attacked_Down)
+							if (state != rennotia.BattleStep.AttackedState.DODGE)
 							{
-								if (state != rennotia.BattleStep.AttackedState.Attacked_Heal)
+								if (state != rennotia.BattleStep.AttackedState.TREAT_SKILL_ATTACKED)
 								{
-									if (state != rennotia.BattleStep.AttackedState.Attacked_Heal_Cri)
+									if (state != rennotia.BattleStep.AttackedState.REDUCE_DAMAGE_SKILL_ATTACKED)
 									{
 										ProtoWriter.ThrowEnumException(writer, state);
 									}
@@ -881,7 +881,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int damage = instance.damage;
 		if (damage != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(damage, writer);
 		}
 	}
@@ -926,22 +926,22 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 					attackedState = 0;
 					break;
 				case 1:
-					attackedState = rennotia.BattleStep.AttackedState.Attacked_Hit;
+					attackedState = rennotia.BattleStep.AttackedState.NORMAL_CRIT;
 					break;
 				case 2:
-					attackedState = rennotia.BattleStep.AttackedState.Attacked_Hit_Cri;
+					attackedState = rennotia.BattleStep.AttackedState.SKILL_ATTACKED;
 					break;
 				case 3:
-					attackedState = rennotia.BattleStep.AttackedState.Attacked_Miss;
+					attackedState = rennotia.BattleStep.AttackedState.SKILL_CRIT;
 					break;
 				case 4:
-					attackedState = rennotia.BattleStep.AttackedState.Attacked_Down;
+					attackedState = rennotia.BattleStep.AttackedState.DODGE;
 					break;
 				case 5:
-					attackedState = rennotia.BattleStep.AttackedState.Attacked_Heal;
+					attackedState = rennotia.BattleStep.AttackedState.TREAT_SKILL_ATTACKED;
 					break;
 				case 6:
-					attackedState = rennotia.BattleStep.AttackedState.Attacked_Heal_Cri;
+					attackedState = rennotia.BattleStep.AttackedState.REDUCE_DAMAGE_SKILL_ATTACKED;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(rennotia.BattleStep.AttackedState), raw);
@@ -982,20 +982,20 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteAttackedState(rennotia.BattleStep.AttackedState state, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (state != 0)
 		{
-			if (state != rennotia.BattleStep.AttackedState.Attacked_Hit)
+			if (state != rennotia.BattleStep.AttackedState.NORMAL_CRIT)
 			{
-				if (state != rennotia.BattleStep.AttackedState.Attacked_Hit_Cri)
+				if (state != rennotia.BattleStep.AttackedState.SKILL_ATTACKED)
 				{
-					if (state != rennotia.BattleStep.AttackedState.Attacked_Miss)
+					if (state != rennotia.BattleStep.AttackedState.SKILL_CRIT)
 					{
-						if (state != rennotia.BattleStep.AttackedState.Attacked_Down)
+						if (state != rennotia.BattleStep.AttackedState.DODGE)
 						{
-							if (state != rennotia.BattleStep.AttackedState.Attacked_Heal)
+							if (state != rennotia.BattleStep.AttackedState.TREAT_SKILL_ATTACKED)
 							{
-								if (state != rennotia.BattleStep.AttackedState.Attacked_Heal_Cri)
+								if (state != rennotia.BattleStep.AttackedState.REDUCE_DAMAGE_SKILL_ATTACKED)
 								{
 									ProtoWriter.ThrowEnumException(writer, state);
 								}
@@ -1047,22 +1047,22 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			result = 0;
 			break;
 		case 1:
-			result = rennotia.BattleStep.AttackedState.Attacked_Hit;
+			result = rennotia.BattleStep.AttackedState.NORMAL_CRIT;
 			break;
 		case 2:
-			result = rennotia.BattleStep.AttackedState.Attacked_Hit_Cri;
+			result = rennotia.BattleStep.AttackedState.SKILL_ATTACKED;
 			break;
 		case 3:
-			result = rennotia.BattleStep.AttackedState.Attacked_Miss;
+			result = rennotia.BattleStep.AttackedState.SKILL_CRIT;
 			break;
 		case 4:
-			result = rennotia.BattleStep.AttackedState.Attacked_Down;
+			result = rennotia.BattleStep.AttackedState.DODGE;
 			break;
 		case 5:
-			result = rennotia.BattleStep.AttackedState.Attacked_Heal;
+			result = rennotia.BattleStep.AttackedState.TREAT_SKILL_ATTACKED;
 			break;
 		case 6:
-			result = rennotia.BattleStep.AttackedState.Attacked_Heal_Cri;
+			result = rennotia.BattleStep.AttackedState.REDUCE_DAMAGE_SKILL_ATTACKED;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(rennotia.BattleStep.AttackedState), raw);

@@ -14,18 +14,18 @@ public sealed partial class MySerialize7 : TypeModel
 		// All four fields are written unconditionally, so a zero still costs a header and a
 		// one-byte varint on the wire.
 		int armySoulDegree = value.armySoulDegree;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// WriteInt32 sign-extends negatives to ten varint bytes; -1 here takes 11 bytes with its
 		// header, against 2 for 1.
 		ProtoWriter.WriteInt32(armySoulDegree, writer);
 		int armySoulExp = value.armySoulExp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(armySoulExp, writer);
 		int nextLevelExp = value.nextLevelExp;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(nextLevelExp, writer);
 		int armySoulExpTotal = value.armySoulExpTotal;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(armySoulExpTotal, writer);
 	}
 	/// <summary>
@@ -113,7 +113,7 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		// The item id is always written, even when zero.
 		long playerItemId = value.Player_Item_ID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(playerItemId, writer);
 		rennotia.Player_Item.Player_Item_Base player_Item_Base = value.playerItemBase;
 		// A null child omits field 2 entirely; the reader then leaves any existing child
@@ -275,7 +275,7 @@ public sealed partial class MySerialize7 : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Doctrine_Reinforce_Res), value.GetType());
 		}
 		int errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		bool isSuccessful = value.isSuccessful;
 		// false is the wire default, so omitting it gives the same result on a reader that starts
@@ -283,7 +283,7 @@ public sealed partial class MySerialize7 : TypeModel
 		// an absent field is not read.
 		if (isSuccessful)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isSuccessful, writer);
 		}
 	}
@@ -345,7 +345,7 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		// The status is written even when zero, unlike the null-skipped id above.
 		int beginnerStatus = value.beginnerStatus;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(beginnerStatus, writer);
 	}
 	private static rennotia.C2GS_Player_Beginner_Finish_Req ReadC2GS_Player_Beginner_Finish_Req(rennotia.C2GS_Player_Beginner_Finish_Req value, ProtoReader reader)
@@ -402,10 +402,10 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		// Both ids are written unconditionally, so zero is sent explicitly.
 		int roleID = value.roleID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleID, writer);
 		int copyID = value.copyID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(copyID, writer);
 	}
 	private static rennotia.C2GS_Enter_Copy_Req ReadC2GS_Enter_Copy_Req(rennotia.C2GS_Enter_Copy_Req value, ProtoReader reader)
@@ -489,7 +489,7 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		// The port id is always written, even when zero.
 		int portID = value.portID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(portID, writer);
 	}
 	private static rennotia.C2GS_PortDefense_Create_Team_Req ReadC2GS_PortDefense_Create_Team_Req(rennotia.C2GS_PortDefense_Create_Team_Req value, ProtoReader reader)
@@ -530,7 +530,7 @@ public sealed partial class MySerialize7 : TypeModel
 		// The error code is the only field and is always written, so even a zero code produces a
 		// two-byte body.
 		int errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 	}
 	private static rennotia.GS2C_PortContend_Contend_Reward_Notify_Res ReadGS2C_PortContend_Contend_Reward_Notify_Res(rennotia.GS2C_PortContend_Contend_Reward_Notify_Res value, ProtoReader reader)
@@ -569,26 +569,26 @@ public sealed partial class MySerialize7 : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Port_Defense_Inspire_Res), value.GetType());
 		}
 		int errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// Fields 2 to 4 are omitted when zero while the error code is always sent. A reused
 		// instance therefore keeps stale non-zero values when the sender meant zero.
 		int teamId = value.teamId;
 		if (teamId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(teamId, writer);
 		}
 		int roleId = value.roleId;
 		if (roleId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(roleId, writer);
 		}
 		int inspireAdd = value.inspireAdd;
 		if (inspireAdd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(inspireAdd, writer);
 		}
 	}
@@ -666,43 +666,43 @@ public sealed partial class MySerialize7 : TypeModel
 		int rank = value.rank;
 		if (rank != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rank, writer);
 		}
 		int rankFeat = value.rankFeat;
 		if (rankFeat != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rankFeat, writer);
 		}
 		int currentFeat = value.currentFeat;
 		if (currentFeat != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(currentFeat, writer);
 		}
 		int skillId = value.skillId;
 		if (skillId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillId, writer);
 		}
 		int skillBak1st = value.skill_bak_1st;
 		if (skillBak1st != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillBak1st, writer);
 		}
 		int skillBak2nd = value.skill_bak_2nd;
 		if (skillBak2nd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillBak2nd, writer);
 		}
 		// The error code goes last as field 7 and is always written. Field order on the wire does
 		// not matter to the reader, which dispatches on the number.
 		int errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 	}
 	/// <summary>
@@ -804,18 +804,18 @@ public sealed partial class MySerialize7 : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_PortContend_Buy_Inspire_Res), value.GetType());
 		}
 		int errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// The buy type is always written, even when zero, while the total inspire below is omitted
 		// at zero.
 		int buyType = value.buyType;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(buyType, writer);
 		// A zero total is not sent, so a reader reusing an instance keeps its previous total.
 		int totalInspire = value.totalInspire;
 		if (totalInspire != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(totalInspire, writer);
 		}
 	}

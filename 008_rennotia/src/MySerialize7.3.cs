@@ -105,11 +105,11 @@ TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Evolution_Flush_Place_Req), obj
 // Both fields of this request are always written, so a value of 0 for roleWarShipId or flushType
 // still reaches the peer explicitly.
 int val = obj.roleWarShipId;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val, dest);
 
 int val2 = obj.flushType;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val2, dest);
 }
 private static rennotia.Evolution_Flush_Place_Req ReadEvolution_Flush_Place_Req(rennotia.Evolution_Flush_Place_Req obj, ProtoBuf.ProtoReader source)
@@ -159,7 +159,7 @@ private static void WriteEquipment_Clear_Cooling_Res(rennotia.Equipment_Clear_Co
 if((object)obj.GetType()!=(object)typeof(rennotia.Equipment_Clear_Cooling_Res))
 TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Equipment_Clear_Cooling_Res), obj.GetType());
 int val = obj.errorCode;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val, dest);
 }
 private static rennotia.Equipment_Clear_Cooling_Res ReadEquipment_Clear_Cooling_Res(rennotia.Equipment_Clear_Cooling_Res obj, ProtoBuf.ProtoReader source)
@@ -230,7 +230,7 @@ if((object)obj.GetType()!=(object)typeof(rennotia.GS2C_Vip_Get_Player_Res))
 TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Vip_Get_Player_Res), obj.GetType());
 // errorCode is always written, even when 0, unlike the optional fields that follow.
 int val = obj.errorCode;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val, dest);
 
 int val2 = obj.level;
@@ -238,21 +238,21 @@ int val2 = obj.level;
 // at its default of 0, which gives the same value back.
 if(val2 != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val2, dest);
 }
 
 int val3 = obj.amount;
 if(val3 != default(int))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val3, dest);
 }
 
 int val5 = obj.nextLevelAmount;
 if(val5 != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val5, dest);
 }
 
@@ -260,7 +260,7 @@ ProtoWriter.WriteInt32(val5, dest);
 bool val6 = obj.isMaxLevel;
 if(val6 != default(bool))
 {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 ProtoWriter.WriteBoolean(val6, dest);
 }
 }
@@ -398,7 +398,7 @@ private static void WriteC2GS_Raid_GetRaid_Req(rennotia.C2GS_Raid_GetRaid_Req ob
 if((object)obj.GetType()!=(object)typeof(rennotia.C2GS_Raid_GetRaid_Req))
 TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Raid_GetRaid_Req), obj.GetType());
 int val = obj.copyId;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val, dest);
 }
 private static rennotia.C2GS_Raid_GetRaid_Req ReadC2GS_Raid_GetRaid_Req(rennotia.C2GS_Raid_GetRaid_Req obj, ProtoBuf.ProtoReader source)
@@ -439,7 +439,7 @@ private static void WriteTitle_Reward(rennotia.Title_Reward obj, ProtoBuf.ProtoW
 if((object)obj.GetType()!=(object)typeof(rennotia.Title_Reward))
 TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Title_Reward), obj.GetType());
 int val = obj.titleType;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val, dest);
 
 var titleName = obj.titleName;
@@ -454,13 +454,13 @@ ProtoWriter.WriteString(titleName, dest);
 // rewardIngot is always written while rewardHonour below is dropped when 0; both read back as 0
 // either way.
 int val2 = obj.rewardIngot;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val2, dest);
 
 int val3 = obj.rewardHonour;
 if(val3 != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val3, dest);
 }
 }
@@ -537,48 +537,48 @@ private static void WriteGS2C_PortContend_Get_Contend_Reward_Res(rennotia.GS2C_P
 if((object)obj.GetType()!=(object)typeof(rennotia.GS2C_PortContend_Get_Contend_Reward_Res))
 TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_PortContend_Get_Contend_Reward_Res), obj.GetType());
 int val = obj.errorCode;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val, dest);
 
 int val2 = obj.seaId;
 if(val2 != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val2, dest);
 }
 
 int val3 = obj.winCampId;
 if(val3 != default(int))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val3, dest);
 }
 
 int val4 = obj.failCampId;
 if(val4 != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val4, dest);
 }
 
 int val5 = obj.alliesTotalFraction;
 if(val5 != default(int))
 {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val5, dest);
 }
 
 int val6 = obj.axisTotalFraction;
 if(val6 != default(int))
 {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val6, dest);
 }
 
 bool val7 = obj.isChangeCamp;
 if(val7 != default(bool))
 {
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 ProtoWriter.WriteBoolean(val7, dest);
 }
 
@@ -778,7 +778,7 @@ TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Port_Defense_Remove_Member
 // errorCode is always written as field 1; defenseTeam entries follow as repeated field-2
 // sub-messages, one header per team, and a null list sends none.
 int val6 = obj.errorCode;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val6, dest);
 
 var defenseTeam = obj.defenseTeam;

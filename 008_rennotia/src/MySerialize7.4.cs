@@ -799,31 +799,31 @@ public sealed partial class MySerialize7 : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Wire values are mapped member by member instead of cast from the enum. Reordering or
 		// renumbering Team_Status members in code therefore does not change the bytes. The mapping
-		// is NEW=0, ONLINE=1, OFFLINE=2, DEAD=3, DISMISSED=4, and ReadTeam_Status must use the
+		// is ALLOW_JOIN=0, TEAM_FULL=1, NOT_ALLOW_JOIN=2, IS_IN_TEAM=3, TEAM_REMOVE=4, and ReadTeam_Status must use the
 		// same table.
-		if (instance == Defense_Team.Team_Status.NEW)
+		if (instance == Defense_Team.Team_Status.ALLOW_JOIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (instance == Defense_Team.Team_Status.ONLINE)
+		if (instance == Defense_Team.Team_Status.TEAM_FULL)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (instance == Defense_Team.Team_Status.OFFLINE)
+		if (instance == Defense_Team.Team_Status.NOT_ALLOW_JOIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (instance == Defense_Team.Team_Status.DEAD)
+		if (instance == Defense_Team.Team_Status.IS_IN_TEAM)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		// DISMISSED is the only value left that reaches the write below. Every other unlisted
+		// TEAM_REMOVE is the only value left that reaches the write below. Every other unlisted
 		// value throws here.
-		if (instance != Defense_Team.Team_Status.DISMISSED)
+		if (instance != Defense_Team.Team_Status.TEAM_REMOVE)
 		{
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
 			return;
@@ -839,15 +839,15 @@ public sealed partial class MySerialize7 : TypeModel
 		switch (value)
 		{
 		case 0:
-			return Defense_Team.Team_Status.NEW;
+			return Defense_Team.Team_Status.ALLOW_JOIN;
 		case 1:
-			return Defense_Team.Team_Status.ONLINE;
+			return Defense_Team.Team_Status.TEAM_FULL;
 		case 2:
-			return Defense_Team.Team_Status.OFFLINE;
+			return Defense_Team.Team_Status.NOT_ALLOW_JOIN;
 		case 3:
-			return Defense_Team.Team_Status.DEAD;
+			return Defense_Team.Team_Status.IS_IN_TEAM;
 		case 4:
-			return Defense_Team.Team_Status.DISMISSED;
+			return Defense_Team.Team_Status.TEAM_REMOVE;
 		default:
 			// Any number outside 0 to 4 is reported as an enum error. Values are never silently
 			// mapped to a default status.

@@ -19,7 +19,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 			// Field numbers 1 through 6 are the wire contract with the reader below; renumbering
 			// one side without the other makes the reader send that field to SkipField or into the
 			// wrong member.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 		}
 		// A Role_ID of 0 is indistinguishable on the wire from an absent Role_ID, so the receiver
@@ -27,7 +27,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 		var value3 = (global::System.Int32)instance.Role_ID;
 		if(value3 != default(global::System.Int32))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
 		}
 		var value4 = (global::System.String)instance.Admiral_Name;
@@ -48,7 +48,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 		var value6 = (global::System.Boolean)instance.Is_Team_Leader;
 		if(value6 != default(global::System.Boolean))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(value6, dest);
 		}
 		// Admiral_Degree is written last as field 6 even though it is read into value2; write
@@ -57,7 +57,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 		var value2 = (global::System.Int32)instance.Admiral_Degree;
 		if(value2 != default(global::System.Int32))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
 		}
 	}
@@ -157,7 +157,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 	/// Dispatches a write by the type key from GetKeyImpl. The cast assumes value is the type at
 	/// that index; a mismatch throws InvalidCastException.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 	{
 		switch(key)
 		{
@@ -450,7 +450,7 @@ public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 	/// Mirrors Serialize: each key maps to the reader for the same type. value is the existing
 	/// instance to merge into, or null to create one.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 		switch(key)
 		{

@@ -377,7 +377,7 @@ public sealed partial class MySerialize7 : TypeModel
 		// for field 1 as varint is the single byte 0x08, so a seaId of 0 takes two bytes. A
 		// negative value is sign-extended and takes ten bytes for the value alone.
 		int num = obj.seaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 
@@ -429,7 +429,7 @@ public sealed partial class MySerialize7 : TypeModel
 		// errorCode is always written, so a zero code still costs two bytes: header 0x08 and value
 		// 0x00.
 		int num = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 
@@ -476,13 +476,13 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		// All three fields are written even when zero, in field-number order 1, 2, 3.
 		int num = obj.seaId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.itemId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.itemNum;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 	}
 
@@ -626,14 +626,14 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Pack_General_Change_Equipment_Res), obj.GetType());
 		}
 		int num = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.generalListId;
 		// A zero generalListId is omitted. On read, an absent field leaves the target's value as
 		// it was, which for a new instance is the type's default.
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		// A null list and an empty list both put nothing on the wire, so the reader cannot tell
@@ -743,7 +743,7 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Pay_Get_Status_Res), obj.GetType());
 		}
 		int num = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		// orderId is omitted only when null; an empty string is still sent as a zero-length field
 		// 2.
@@ -758,7 +758,7 @@ public sealed partial class MySerialize7 : TypeModel
 		int num2 = obj.payStatus;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 	}
@@ -829,7 +829,7 @@ public sealed partial class MySerialize7 : TypeModel
 		}
 		// roleId is always written, even when zero, so every heartbeat carries field 1.
 		int num = obj.roleId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 

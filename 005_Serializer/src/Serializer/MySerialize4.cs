@@ -2,8 +2,6 @@
 
 using System;
 
-namespace Serializer
-{
 
     public sealed partial class MySerialize4 : ProtoBuf.Meta.TypeModel
     {
@@ -932,6 +930,5 @@ namespace Serializer
             return value;
         }
     }
-}
 
 #pragma warning restore 1591

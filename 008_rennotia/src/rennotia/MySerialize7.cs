@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace rennotia
-{
+using rennotia;
 	public sealed partial class MySerialize7 : TypeModel
 	{
 		/// <summary>
@@ -117,4 +116,3 @@ namespace rennotia
 			};
 		}
 	}
-}
