@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Engine.Utility;
 using Engine;
-using Packet;
 using UnityEngine;
 using Engine.Common;
 

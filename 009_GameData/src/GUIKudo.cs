@@ -1,7 +1,6 @@
 using UnityEngine;
 using Engine.Utility;
 using Engine;
-using Packet;
 
 /// <summary>
 /// 新手五日福利

@@ -1,7 +1,6 @@
 using System;
 using Engine.Utility;
 using Engine;
-using Packet;
 using Engine.Common;
 using UnityEngine;
 

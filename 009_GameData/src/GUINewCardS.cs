@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Engine.Utility;
 using Engine;
-using Packet;
 using Engine.Common;
 using UnityEngine;
 

@@ -6,7 +6,7 @@ public class TestFindWaypoint : MonoBehaviour
 	
 	FindWayPoint m_findWayPoint = new FindWayPoint();
 
-	Vector2[] m_wayPoints = new Vector2[FindWayPoint.COLLISTION_REGION_SIZE];
+	Vector2[] m_wayPoints = new Vector2[(int)FindWayPoint.COLLISTION_REGION_SIZE];
 	
 	// Use this for initialization
 	void Start ()

@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using UnityEngine;
 
-public delegate void UploadStepDelegate( FtpState state, string buffer );
 
 //-----------------------------------------------------------------
 // FtpState

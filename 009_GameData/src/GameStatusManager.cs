@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's state (ArtDef.cs GameState): Singleton&lt;GameStatusManager&gt;.Instance.
+/// </summary>
+public class GameStatusManager
+{
+    private GameState _mGameState = GameState.GAME_STATE_INITIAL;
+
+    public GameState MGameState
+    {
+        get { return _mGameState; }
+    }
+
+    public void SetGameState(GameState state)
+    {
+        Debug.Log("GameState " + _mGameState + " -> " + state);
+        _mGameState = state;
+    }
+}
