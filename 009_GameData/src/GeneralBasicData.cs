@@ -1,4 +1,3 @@
-using MyModel;
 
 /// <summary>
 /// 君主数据实体类

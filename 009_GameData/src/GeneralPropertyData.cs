@@ -1,5 +1,4 @@
 using System;
-using MyModel;
 
 /// <summary>
 /// 君主数值数据

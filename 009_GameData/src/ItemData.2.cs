@@ -1,6 +1,4 @@
 using UnityEngine;
-using Data_Pool;
-using common;
 
 /// <summary>
 /// 道具相关数据的类定义，针对配置文件生成的数据的基础上，进行扩充

@@ -1,4 +1,3 @@
-using Game.Logic;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

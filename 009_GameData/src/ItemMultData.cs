@@ -1,4 +1,3 @@
-using MyModel;
 
 /// <summary>
 /// 道具多倍掉落换取类型

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using GameData;
-using Config;
 using UnityEngine;
-using GameLogic;
 
 /// <summary>
 /// 玩家数据类，纯粹的存放数据的类

@@ -5,6 +5,9 @@ using UnityEngine;
 using GameData;
 using rennotia;
 using GameData.BattleGameData;
+using Fleet = GameData.BattleGameData.Fleet;
+using Ship = GameData.BattleGameData.Ship;
+using BattleStep = GameData.BattleGameData.BattleStep;
 
 public class ProtobufBuilder {
     /// <summary>
@@ -13,7 +16,7 @@ public class ProtobufBuilder {
     public static BattleResult BattleResProtocolToClient(rennotia.GS2C_Battle_Res protocolBattleResult) {
         var result = new BattleResult();
 
-        result.BattleType = protocolBattleResult.battleType;
+        result.BattleType = (BattleType)protocolBattleResult.battleType;
 
         // sneakAttack
         result.AttackerRoleID = protocolBattleResult.attackerId;
@@ -171,7 +174,7 @@ public class ProtobufBuilder {
         #endregion
 
         // 获取战报结果
-        result.BattleWinResult = protocolBattleResult.outcomeResult;
+        result.BattleWinResult = (EBattleWinResult)protocolBattleResult.outcomeResult;
 
         result.IsFinalBattle = protocolBattleResult.isLastBattle;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using UnityEngine;
-using CyvadorOnline.Shared.Xmllib;
 
 
 /// <summary>

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Security;
-using CyvadorOnline.Shared.Xmllib;
-using CyvadorOnline.APIs;
-using Module.Log;
 
     /// <summary>
     /// Warship ranks keyed by rank, each with an experience threshold.
