@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MyModel;
 
 /// <summary>
 /// 副本数据

@@ -15,6 +15,8 @@ public static class GameDefines
     public static string OfficialSkipToUrl = string.Empty;
     public static bool LowPerformenceSystem = false;
     public static bool ToastEnabled = false;
+    public static string LoginServerHost = string.Empty;
+    public static int LoginServerPort = 0;
 
     public static string Setting_LoginName = string.Empty;
     public static string Setting_LoginPass = string.Empty;
@@ -58,6 +60,8 @@ public static class GameDefines
                 case "OfficialSkipToUrl": OfficialSkipToUrl = value; break;
                 case "LowPerformenceSystem": LowPerformenceSystem = StrParser.ParseBool(value, false); break;
                 case "ToastEnabled": ToastEnabled = StrParser.ParseBool(value, false); break;
+                case "LoginServerHost": LoginServerHost = value; break;
+                case "LoginServerPort": LoginServerPort = StrParser.ParseDecInt(value, 0); break;
                 case "LoginName": Setting_LoginName = value; break;
                 case "LoginPass": Setting_LoginPass = value; break;
                 case "IsGuest": Setting_IsGuest = StrParser.ParseBool(value, true); break;

@@ -6,10 +6,16 @@ using UnityEngine;
 public class GameStatusManager
 {
     private GameState _mGameState = GameState.GAME_STATE_INITIAL;
+    private PortStatus _mPortStatus = new PortStatus();
 
     public GameState MGameState
     {
         get { return _mGameState; }
+    }
+
+    public PortStatus MPortStatus
+    {
+        get { return _mPortStatus; }
     }
 
     public void SetGameState(GameState state)

@@ -18,8 +18,18 @@ public class Globals
     public PlayerManager MPlayerManager;
     public CameraTrackController MCamTrackController;
     public GameDataManager MGameDataManager;
+    public SkillManager MSkillManager;
     public GUILayoutManager MGUILayoutManager;
     public AffectorManager MAffectorManager;
     public SoundManager MSoundManager;
     public ResourceMgr MResourceManager;
+    public TaskManager MTaskManager = new TaskManager();
+    public PortDefenseManager MPortDefenseManager = new PortDefenseManager();
+    public EvolutionManager mEvolutionManager = new EvolutionManager();
+    public ProduceManager mProduceManager = new ProduceManager();
+    public ReinForceManager MReinForceManager = new ReinForceManager();
+    public RepeateEventManager MRepeateEventManager = new RepeateEventManager();
+    public GUIDataManager MGUIDataManager = new GUIDataManager();
+    public LSNetManager MLSNetManager = new LSNetManager();
+    public ConnectManager MConnectManager;
 }

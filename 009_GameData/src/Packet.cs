@@ -3,4 +3,12 @@
 /// </summary>
 public class Packet
 {
+    public PacketOpcode Opcode;
+    public object Message;
+
+    public Packet(PacketOpcode opcode, object message)
+    {
+        Opcode = opcode;
+        Message = message;
+    }
 }

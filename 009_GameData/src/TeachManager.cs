@@ -4,10 +4,6 @@ using System.IO;
 using System.Collections;
 using GameData;
 using System.Collections.Generic;
-using BehaviorLibrary;
-using GameSys.MapObject;
-using GameSys.NetWork;
-using LibNet;
 
 /// <summary>
 /// Drives every tutorial stage. Each stage has a key ("x03" to "x40") whose step lives in

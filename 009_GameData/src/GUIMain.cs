@@ -1,0 +1,283 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The main screen in port: the function buttons (bottom list, left list, top bar) that open the
+/// game's windows.
+/// </summary>
+public class GUIMain : GUIWindow
+{
+    public enum EFunctionButtonType
+    {
+        ZhenXing,
+        BeiBao,
+        ZhiZao,
+        XiaKe,
+        NeiGong,
+        SheZhi,
+        HaoYou,
+        ShangCheng,
+        MenPai,
+        QiangHua,
+        HuaShan,
+        MeiRi,
+    }
+
+    /// <summary>
+    /// Same values as TeachManager.ETeachGUIMainDir.
+    /// </summary>
+    public enum EScrollListType
+    {
+        ListLeft = 0,
+        ListRight = 1,
+    }
+
+    public enum EScrollListVisibleType
+    {
+        Visible,
+        Invisible,
+    }
+
+    private const string BOTTOM_LIST = "ScrollListBottom";
+    private const string LEFT_LIST = "LeftLabel/ScrollList";
+    private const float BUTTON_SPACING = 90f;
+
+    // Bottom list first, then the left list; each button sits at <list>/Mover/Container<type>/ButtonInvisible.
+    private static readonly EFunctionButtonType[] BottomButtons = new EFunctionButtonType[]
+    {
+        EFunctionButtonType.XiaKe,
+        EFunctionButtonType.ZhenXing,
+        EFunctionButtonType.BeiBao,
+        EFunctionButtonType.ZhiZao,
+        EFunctionButtonType.NeiGong,
+        EFunctionButtonType.MenPai,
+        EFunctionButtonType.HaoYou,
+        EFunctionButtonType.ShangCheng,
+        EFunctionButtonType.SheZhi,
+    };
+
+    private static readonly EFunctionButtonType[] LeftButtons = new EFunctionButtonType[]
+    {
+        EFunctionButtonType.QiangHua,
+        EFunctionButtonType.HuaShan,
+        EFunctionButtonType.MeiRi,
+    };
+
+    private static readonly Dictionary<EFunctionButtonType, string> ButtonLabels = new Dictionary<EFunctionButtonType, string>
+    {
+        { EFunctionButtonType.ZhenXing, "Formation" },
+        { EFunctionButtonType.BeiBao, "Bag" },
+        { EFunctionButtonType.ZhiZao, "Craft" },
+        { EFunctionButtonType.XiaKe, "Heroes" },
+        { EFunctionButtonType.NeiGong, "Inner Power" },
+        { EFunctionButtonType.SheZhi, "Settings" },
+        { EFunctionButtonType.HaoYou, "Friends" },
+        { EFunctionButtonType.ShangCheng, "Shop" },
+        { EFunctionButtonType.MenPai, "Sect" },
+        { EFunctionButtonType.QiangHua, "Reinforce" },
+        { EFunctionButtonType.HuaShan, "Arena" },
+        { EFunctionButtonType.MeiRi, "Daily" },
+    };
+
+    private Dictionary<EFunctionButtonType, GameObject> _mContainers = new Dictionary<EFunctionButtonType, GameObject>();
+    private Transform _mBottomMover;
+    private Transform _mLeftMover;
+
+    public override void InitializeGUI()
+    {
+        if (_mIsLoaded)
+        {
+            return;
+        }
+        _mIsLoaded = true;
+
+        _mBottomMover = FindOrCreate(transform, BOTTOM_LIST + "/Mover");
+        _mLeftMover = FindOrCreate(transform, LEFT_LIST + "/Mover");
+        foreach (EFunctionButtonType type in BottomButtons)
+        {
+            CreateFunctionButton(_mBottomMover, type);
+        }
+        foreach (EFunctionButtonType type in LeftButtons)
+        {
+            CreateFunctionButton(_mLeftMover, type);
+        }
+        LayoutList(_mBottomMover, BottomButtons, true);
+        LayoutList(_mLeftMover, LeftButtons, false);
+
+        UIButton diamondPlus = FindOrCreateButton(transform, "TopLabel/BtnDiamondPlus");
+        diamondPlus.Data = EFunctionButtonType.ShangCheng;
+        diamondPlus.Text = "+";
+        diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
+
+        GUILevel = 0;
+    }
+
+    // The object at path under root, made (with the missing objects on the way) when the layout has none.
+    private static Transform FindOrCreate(Transform root, string path)
+    {
+        Transform current = root;
+        foreach (string part in path.Split('/'))
+        {
+            Transform next = current.Find(part);
+            if (null == next)
+            {
+                GameObject go = new GameObject(part);
+                go.transform.parent = current;
+                next = go.transform;
+            }
+            current = next;
+        }
+        return current;
+    }
+
+    private static UIButton FindOrCreateButton(Transform root, string path)
+    {
+        Transform trans = FindOrCreate(root, path);
+        UIButton btn = trans.GetComponent<UIButton>();
+        if (null == btn)
+        {
+            btn = trans.gameObject.AddComponent<UIButton>();
+        }
+        return btn;
+    }
+
+    private void CreateFunctionButton(Transform mover, EFunctionButtonType type)
+    {
+        Transform container = FindOrCreate(mover, "Container" + type);
+        UIButton btn = FindOrCreateButton(container, "ButtonInvisible");
+        btn.Data = type;
+        btn.Text = ButtonLabels[type];
+        btn.SetValueChangedDelegate(OnClickFunctionBtn);
+        _mContainers[type] = container.gameObject;
+    }
+
+    // The shown buttons side by side (bottom) or one under the other (left), in list order.
+    private void LayoutList(Transform mover, EFunctionButtonType[] types, bool horizontal)
+    {
+        int i = 0;
+        foreach (EFunctionButtonType type in types)
+        {
+            GameObject container = _mContainers[type];
+            if (!container.activeSelf)
+            {
+                continue;
+            }
+            container.transform.localPosition = horizontal ? new Vector3(i * BUTTON_SPACING, 0f, 0f) : new Vector3(0f, -i * BUTTON_SPACING, 0f);
+            ++i;
+        }
+    }
+
+    private void OnClickFunctionBtn(IUIObject obj)
+    {
+        FunctionBtnDelegate((EFunctionButtonType)obj.Data);
+    }
+
+    /// <summary>
+    /// Opens the window of a function button.
+    /// </summary>
+    public void FunctionBtnDelegate(EFunctionButtonType type)
+    {
+        Singleton<Globals>.Instance.MSoundManager.PlaySoundEffect("Sounds/UISounds/Button");
+        GUIManager manager = Singleton<Globals>.Instance.MGUIManager;
+        switch (type)
+        {
+            default:
+                Debug.Log("GUIMain: no window for " + type);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// The tutorial's reveal of the bottom buttons: only the named containers are shown, the
+    /// newest one last in its place.
+    /// </summary>
+    public void NewPlayerTeachFuncBtn(List<string> names, string newest)
+    {
+        foreach (EFunctionButtonType type in BottomButtons)
+        {
+            string name = "Container" + type;
+            _mContainers[type].SetActive(names.Contains(name) || name == newest);
+        }
+        foreach (EFunctionButtonType type in LeftButtons)
+        {
+            string name = "Container" + type;
+            if (names.Contains(name) || name == newest)
+            {
+                _mContainers[type].SetActive(true);
+            }
+        }
+        LayoutList(_mBottomMover, BottomButtons, true);
+        LayoutList(_mLeftMover, LeftButtons, false);
+    }
+
+    /// <summary>
+    /// Shows a button of the left list (the tutorial unlocks them one by one).
+    /// </summary>
+    public void AddLeftBtn(EFunctionButtonType type, bool scrollTo)
+    {
+        GameObject container;
+        if (!_mContainers.TryGetValue(type, out container))
+        {
+            return;
+        }
+        container.SetActive(true);
+        LayoutList(_mLeftMover, LeftButtons, false);
+        if (scrollTo)
+        {
+            _mLeftMover.localPosition = new Vector3(0f, -container.transform.localPosition.y, 0f);
+        }
+    }
+
+    /// <summary>
+    /// Scrolls the bottom list to its left or right end and shows or hides it.
+    /// </summary>
+    public void DownListMoveControl(EScrollListType dir, EScrollListVisibleType visible)
+    {
+        _mBottomMover.parent.gameObject.SetActive(visible == EScrollListVisibleType.Visible);
+        float width = 0f;
+        foreach (EFunctionButtonType type in BottomButtons)
+        {
+            if (_mContainers[type].activeSelf)
+            {
+                width = System.Math.Max(width, _mContainers[type].transform.localPosition.x);
+            }
+        }
+        _mBottomMover.localPosition = dir == EScrollListType.ListLeft ? Vector3.zero : new Vector3(-width, 0f, 0f);
+    }
+
+    /// <summary>
+    /// Rank insignia: ranks come in threes (one wing background each), the place in the three is the
+    /// number of insignia shown.
+    /// </summary>
+    public static void SetRankIconImpl(int rank, PackedSprite icon1, PackedSprite icon2, PackedSprite icon3)
+    {
+        PackedSprite[] icons = new PackedSprite[] { icon1, icon2, icon3 };
+        int shown = rank < 0 ? 0 : rank % 3 + 1;
+        for (int i = 0; i < icons.Length; ++i)
+        {
+            if (null == icons[i])
+            {
+                continue;
+            }
+            icons[i].Hide(i >= shown);
+            if (i < shown)
+            {
+                icons[i].PlayAnim("Rank" + (rank / 3));
+            }
+        }
+    }
+
+    public static void SetCampIcon(CampType camp, PackedSprite icon)
+    {
+        if (null == icon)
+        {
+            return;
+        }
+        bool hasCamp = camp == CampType.ALLIED_POWERS || camp == CampType.AXIS_POWSERS;
+        icon.Hide(!hasCamp);
+        if (hasCamp)
+        {
+            icon.PlayAnim("camp" + (int)camp);
+        }
+    }
+}
