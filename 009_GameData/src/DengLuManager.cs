@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using Engine.Utility;
-using Engine;
 using UnityEngine;
-using Engine.Common;
-
 /// <summary>
 /// Five-day new-player login reward panel. Its root is two parents above this object and is
 /// destroyed when a reward is claimed.

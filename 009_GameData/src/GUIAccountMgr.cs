@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngineEx;
 using System;
 
 public class GUIAccountMgr : GUIWindow

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using protocol;
-using proto.error;
 using rennotia;
 
 public class GUIArena : GUIWindowForm

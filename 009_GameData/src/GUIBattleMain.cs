@@ -4,8 +4,6 @@ using System.Collections.Generic;
 
 using GameData;
 using GameData.BattleGameData;
-using GameData.PlayerData;
-
 using UnityEngine;
 
 public class GUIBattleMain : GUIWindow

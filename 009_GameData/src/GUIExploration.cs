@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using declare;
 using rennotia;
 using UnityEngine;
-using EZReference; 
-
 public class GUIExploration : GUIWindowForm
 {
     private enum BtnType

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Engine.Utility;
-using Engine;
-
 /// <summary>
 /// 新手五日福利
 /// </summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Server.Common;
 using UnityEngine;
 
 public class GUINewCard : GUIWindowForm

@@ -1,7 +1,4 @@
 using System;
-using Engine.Utility;
-using Engine;
-using Engine.Common;
 using UnityEngine;
 
 /// <summary>

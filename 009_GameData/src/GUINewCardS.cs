@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Engine.Utility;
-using Engine;
-using Engine.Common;
 using UnityEngine;
 
 /// <summary>

@@ -1,8 +1,4 @@
 using System;
-using Engine.Utility;
-using Engine;
-using Engine.Common;
-
 /// <summary>
 /// Shop window: the shop's stock is shown above, and radio buttons switch the player's bag view
 /// between ship, equipment and pill cards.

@@ -2,14 +2,6 @@ using rennotia;
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using Mogo.FSM;
-using Mogo.Util;
-using GameLoader.Utils;
-using Mogo.GameData;
-using GameMain.GlobalManager;
-using PowerEditor;
-using Mogo.Game;
-
 /// <summary>
 /// Port screen that lists docked players five per page, using a three-page scroll list whose middle
 /// page is always the one in view.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using GameMain.Entities;
-using GameMain.GlobalManager;
 using rennotia;
 
 /// <summary>

@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using EZ_Pool;
-using Games.GlobalDefine;
-using Games.LogicObj;
-using Games.Events;
-using Games.Stage;
-
 public class GUIWorldMap : GUIWindow
 {
     public delegate void MapLoadedDelegate(int portId);

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Protocol;
-using Helper;
-
 /// <summary>
 /// Screen for transferring experience from a giving hero (mChuanGongXiakeID) to a receiving hero
 /// (mBeiChuanXiakeID). An ID of 0 means no hero is chosen for that side.

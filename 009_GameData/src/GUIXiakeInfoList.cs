@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Protocol;
-using Helper;
-
 /// <summary>
 /// Hero list window. Heroes in the battle formation are listed first, and the first item is
 /// selected automatically.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using StaGeneral;
-
 /// <summary>
 /// 侠客进化页面GUI类
 /// </summary>

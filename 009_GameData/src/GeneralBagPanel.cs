@@ -1,7 +1,4 @@
 using UnityEngine;
-using EZ;
-using EZ.Data;
-
 /******
  * 
  *  背包界面

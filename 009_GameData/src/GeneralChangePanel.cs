@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using EZ;
-using EZ.Data;
-
 /******
  * 
  *  切换说明界面

@@ -6,7 +6,7 @@ using UnityEngine;
 /// Hands each packet the net managers receive (on the main thread, in order) to the handlers
 /// registered for its message class.
 /// </summary>
-public static class NetReceiver
+public static partial class NetReceiver
 {
     // per message class: each registered handler and its call with the message as object
     private static readonly Dictionary<Type, List<KeyValuePair<Delegate, Action<object>>>> s_handlers =

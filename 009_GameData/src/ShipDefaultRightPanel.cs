@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameData.GameConfig;
-
 /// <summary>
 /// Side panel of the ship info screen for the selected equipment slot. It opens the change-equip
 /// and property child panels of its parent GUIShipInfo and lists the equipped item's name, quality,

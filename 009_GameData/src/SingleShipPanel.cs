@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using PelneLia.Common;
-using PelneLia.MGUI.Controls;
-
 /// <summary>
 /// One warship item in the scroll list. It clones the singleShip prefab, builds the chart, the
 /// slots and the avatar, and shows popup differences when the stats change.

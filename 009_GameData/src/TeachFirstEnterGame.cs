@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using GameData;
-using EZGUI.Event;
 using ICSharpCode.SharpZipLib.Zip;
 
 public class TeachFirstEnterGame : MonoBehaviour, IFingerEventListener 
