@@ -16,6 +16,7 @@ public class ConnectManager : MonoBehaviour
     void Update()
     {
         Globals.Instance.MLSNetManager.Update();
+        Globals.Instance.MGSNetManager.Update();
     }
 
     /// <summary>

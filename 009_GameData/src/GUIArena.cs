@@ -692,7 +692,7 @@ public class GUIArena : GUIWindowForm
                         GUIRadarScan.Show();
                         // The window is hidden before the request. mBattleResult is cleared so a
                         // result left from an earlier battle is not reused.
-                        NetSender.Instance.RequestEnterBattle(_playerID, mCurrSelectPlayerID, C2GS_Battle_Req.BattleType.BT_Ranking_Battle, C2GS_Battle_Req.SneakAttack.SA_NoAttack);
+                        NetSender.Instance.RequestEnterBattle(_playerID, mCurrSelectPlayerID, C2GS_Battle_Req.BattleType.ARENA_BATTLE, C2GS_Battle_Req.SneakAttack.FACE_ATTACK);
 
                         mBattleResult = null;
                     }

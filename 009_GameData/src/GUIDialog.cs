@@ -158,7 +158,7 @@ public class GUIDialog : GUIWindow
         }
     }
 
-    public void SetTextAnchor(ETextAnchor anchor, bool hasToggle)
+    public void SetTextAnchor(ETextAnchor anchor, bool hasToggle = false)
     {
         // Whether the checkbox shows is decided here, and some dialog types hide it again in
         // UpdateData.
@@ -1474,8 +1474,8 @@ public class GUIDialog : GUIWindow
             gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
             // The anchor is set before the type, because SetDialogType fills the text and may
             // confirm at once.
-            gui.SetDialogType(GameData.EDialogType.SELL_ITEM, itemData);
-        }, GameData.EDialogStyle.DialogOkCancel);
+            gui.SetDialogType(EDialogType.SELL_ITEM, itemData);
+        }, EDialogStyle.DialogOkCancel);
     }
     //辅助函数结束
     #region 确定按钮的回调方法

@@ -159,7 +159,7 @@ public class GUIFriend : GUIWindowForm
 			// Assumes a nearby player is already selected; if none is, this throws.
 			int enterBattleRoleID = m_currentSelectedItem_nearby.GetRoleId();
 			NetSender.Instance.RequestEnterBattle(enterBattleAccountID, enterBattleRoleID,
-					C2GS_Battle_Req.BattleType.Friend, C2GS_Battle_Req.SneakAttack.friendfight);
+					C2GS_Battle_Req.BattleType.ARENA_BATTLE, C2GS_Battle_Req.SneakAttack.FACE_ATTACK);
 		}
 		else if (m_viewPlayerBtn == _btn)
 		{

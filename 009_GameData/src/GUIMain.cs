@@ -82,6 +82,7 @@ public class GUIMain : GUIWindow
     private Dictionary<EFunctionButtonType, GameObject> _mContainers = new Dictionary<EFunctionButtonType, GameObject>();
     private Transform _mBottomMover;
     private Transform _mLeftMover;
+    private List<ChatMessage> _mChatBuffer = new List<ChatMessage>();
 
     public override void InitializeGUI()
     {
@@ -181,10 +182,53 @@ public class GUIMain : GUIWindow
         GUIManager manager = Singleton<Globals>.Instance.MGUIManager;
         switch (type)
         {
+            case EFunctionButtonType.ZhenXing: manager.CreateWindow<GUIFormation>(); break;
+            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(); break;
+            case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
+            case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
+            case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
+            case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
+            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(); break;
+            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
+            case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
+            case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
+            case EFunctionButtonType.HuaShan: manager.CreateWindow<GUIArena>(); break;
+            case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(); break;
             default:
                 Debug.Log("GUIMain: no window for " + type);
                 break;
         }
+    }
+
+    /// <summary>
+    /// Chat messages that arrived while the chat window was not open; GUIChat replays them when it opens.
+    /// </summary>
+    public List<ChatMessage> GetChatBufferredMessage()
+    {
+        return _mChatBuffer;
+    }
+
+    /// <summary>
+    /// The top bar: the player's name, level, money and ingots.
+    /// </summary>
+    public void UpdatePlayerInfo()
+    {
+        PlayerData actor = Singleton<Globals>.Instance.MGameDataManager.MActorData;
+        SetTopText("TopLabel/Name", actor.BasicData.Name);
+        SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
+        SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
+        SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+    }
+
+    private void SetTopText(string path, string text)
+    {
+        Transform trans = FindOrCreate(transform, path);
+        SpriteText label = trans.GetComponent<SpriteText>();
+        if (null == label)
+        {
+            label = trans.gameObject.AddComponent<SpriteText>();
+        }
+        label.Text = text;
     }
 
     /// <summary>

@@ -150,6 +150,31 @@ public class GUIManager : MonoBehaviour
     }
 
     /// <summary>
+    /// Opens the dialog window in the given style; confirm, when given, runs after its OK.
+    /// </summary>
+    public void CreateGUIDialog(GUICallback<GUIDialog> callback, EDialogStyle style, GUIDialog.ConfirmDelegate confirm = null)
+    {
+        CreateWindow<GUIDialog>(gui =>
+        {
+            gui.InitializeGUI(style);
+            gui.SetConfirmBtnDelegate(confirm);
+            if (null != callback)
+                callback(gui);
+        });
+    }
+
+    /// <summary>
+    /// Whether the player's money is short of price; if so, says so in a tip.
+    /// </summary>
+    public bool HandleNotEnoughMoney(int price)
+    {
+        if (Singleton<Globals>.Instance.MGameDataManager.MActorData.WealthData.Money >= price)
+            return false;
+        ShowSimpleCenterTips(Singleton<Globals>.Instance.MDataTableManager.GetWordText(21200008) + " " + price, 3f);
+        return true;
+    }
+
+    /// <summary>
     /// Turns the scene's main camera on or off, and the GUI camera with it when guiCamera is set.
     /// </summary>
     public void EnableDisableMainCamera(bool enable, bool guiCamera)

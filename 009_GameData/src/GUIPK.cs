@@ -464,7 +464,7 @@ public class GUIPK : GUIWindowForm
                 this.PlayerInfoTips.gameObject.transform.localPosition.z);
             PlayerInfoTips oPlayerInfoTips = this.PlayerInfoTips.GetComponent<PlayerInfoTips>();
             oPlayerInfoTips.LableName.Text = "" + playerInfo.Admiral_Name;
-            oPlayerInfoTips.LableTongMeng.Text = Globals.Instance.MDataTableManager.GetWordText(playerInfo.campId == (int)CampType.CAMP_RED ? 11020001 : 11020002);
+            oPlayerInfoTips.LableTongMeng.Text = Globals.Instance.MDataTableManager.GetWordText(playerInfo.campId == (int)CampType.ALLIED_POWERS ? 11020001 : 11020002);
             oPlayerInfoTips.LableLevel.Text = "" + playerInfo.Admiral_Degree;
             oPlayerInfoTips.LableJunXian.Text = "" + playerInfo.Role_Rank;
             oPlayerInfoTips.LableShengWang.Text = "" + playerInfo.Port_Reputation;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using rennotia;
+using UnityEngine;
 
 public class GUIPortDefense : GUIWindowForm
 {

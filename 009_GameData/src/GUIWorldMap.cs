@@ -526,7 +526,7 @@ public class GUIWorldMap : GUIWindow
     /// This stores the target and callback in statics and then requests map info. The trip starts
     /// when UpdateGUI next runs with isAutoTransfer set.
     /// </summary>
-    public static void AutoTransPort(int destPortId, MapLoadedDelegate callback)
+    public static void AutoTransPort(int destPortId, MapLoadedDelegate callback = null)
     {
         mapLoadedDel   = callback;
         isAutoTransfer = true;

@@ -146,7 +146,7 @@ public class GUIXiakeChuanGong : GUIWindowForm
         Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog((GUIDialog gui) =>
         {
             gui.SetTextAnchor(ETextAnchor.MiddleLeft);
-            gui.SetDialogType(Helper.EDialogType.EVOLUTION_CHUANGONG);
+            gui.SetDialogType(EDialogType.EVOLUTION_CHUANGONG);
         }, EDialogStyle.DialogOkCancel);
  
     }

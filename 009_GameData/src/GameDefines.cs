@@ -76,6 +76,14 @@ public static class GameDefines
         }
     }
 
+    /// <summary>
+    /// A player who has not finished the first-entry tutorial yet.
+    /// </summary>
+    public static bool IsNewPlayer()
+    {
+        return !Singleton<Globals>.Instance.MTeachManager.IsFirstEnterGameDone();
+    }
+
     public static void WriteConfigFile()
     {
         var lines = new List<string>

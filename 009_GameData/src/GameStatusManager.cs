@@ -7,6 +7,14 @@ public class GameStatusManager
 {
     private GameState _mGameState = GameState.GAME_STATE_INITIAL;
     private PortStatus _mPortStatus = new PortStatus();
+    private BattleStatus _mBattleStatus = new BattleStatus();
+    private CopyStatus _mCopyStatus = new CopyStatus();
+    private PlayerDockStatus _mPlayerDockStatus = new PlayerDockStatus();
+
+    /// <summary>
+    /// Set when a PK battle is started from the player dock, so that leaving the battle returns there.
+    /// </summary>
+    public bool EnterPKBattleByPlayerDock = false;
 
     public GameState MGameState
     {
@@ -16,6 +24,21 @@ public class GameStatusManager
     public PortStatus MPortStatus
     {
         get { return _mPortStatus; }
+    }
+
+    public BattleStatus MBattleStatus
+    {
+        get { return _mBattleStatus; }
+    }
+
+    public CopyStatus MCopyStatus
+    {
+        get { return _mCopyStatus; }
+    }
+
+    public PlayerDockStatus MPlayerDockStatus
+    {
+        get { return _mPlayerDockStatus; }
     }
 
     public void SetGameState(GameState state)

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 /// <summary>
 /// The game's global object: the manager components of the global GameObject, registered by
 /// TeachFirstEnterGame_GlobalScriptTest.Awake, and the managers it creates itself.
@@ -32,4 +34,31 @@ public class Globals
     public GUIDataManager MGUIDataManager = new GUIDataManager();
     public LSNetManager MLSNetManager = new LSNetManager();
     public ConnectManager MConnectManager;
+    public GSNetManager MGSNetManager = new GSNetManager();
+    public TeachManager MTeachManager;
+    public CopySweepManager MCopySweepManager = new CopySweepManager();
+    public PortVieManager MPortVieManager = new PortVieManager();
+    public HQGeneralManager MHQGeneralManager = new HQGeneralManager();
+    public NpcManager MNpcManager = new NpcManager();
+
+    /// <summary>
+    /// Leaves the game server and goes back to the login and its server list.
+    /// </summary>
+    public void GameInsideToServerList()
+    {
+        MGSNetManager.Close();
+        MLSNetManager.Close();
+        MGUIManager.GetComponent<LoginManager>().StartLogin();
+    }
+
+    /// <summary>
+    /// Leaves the game: closes both connections and ends the program.
+    /// </summary>
+    public void QuitGame()
+    {
+        Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_QUIT);
+        MGSNetManager.Close();
+        MLSNetManager.Close();
+        Application.Quit();
+    }
 }

@@ -83,4 +83,63 @@ public static class HelpUtil
         if (parts.Length > 1)
             row = StrParser.ParseDecInt(parts[1], 0);
     }
+
+    /// <summary>
+    /// Shows an item on an icon control: the child "Icon" (a PackedSprite) plays the item's icon and,
+    /// when showCount is set, the child "Count" shows how many there are (nothing for a single item).
+    /// An empty slot hides both.
+    /// </summary>
+    public static void SetItemIcon(Transform parent, ItemSlotData data, bool showCount = false)
+    {
+        bool hasItem = null != data && null != data.MItemData;
+        Transform iconTf = parent.FindChild("Icon");
+        if (null != iconTf)
+        {
+            PackedSprite icon = iconTf.GetComponent<PackedSprite>();
+            if (null != icon)
+            {
+                if (hasItem)
+                    icon.PlayAnim(data.MItemData.BasicData.Icon);
+                icon.Hide(!hasItem);
+            }
+        }
+
+        Transform countTf = parent.FindChild("Count");
+        if (null != countTf)
+        {
+            SpriteText count = countTf.GetComponent<SpriteText>();
+            if (null != count)
+            {
+                int n = hasItem ? data.MItemData.BasicData.Count : 0;
+                count.Text = showCount && n > 1 ? n.ToString() : string.Empty;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Whether the hero stands in the formation the player has selected.
+    /// </summary>
+    public static bool IsInBattleFormation(WarshipData data)
+    {
+        if (null == data)
+            return false;
+        PlayerData actor = Singleton<Globals>.Instance.MGameDataManager.MActorData;
+        GameData.FormationData formation;
+        if (null == actor || !actor.MHoldFormationDataList.TryGetValue(actor.currSelectFormationID, out formation))
+            return false;
+        return formation._dictFormationLocationShip.ContainsValue(data.WarShipID);
+    }
+
+    /// <summary>
+    /// Whether the hero is one of the four role heroes a player picks at role creation
+    /// (GUILogin.KnightManTmpIds and KnightWomanTmpIds), at any grade: the last three digits of the id
+    /// are left out.
+    /// </summary>
+    public static bool isFourBigXiake(WarshipData data)
+    {
+        if (null == data)
+            return false;
+        int baseID = data.BasicData.LogicID / 1000;
+        return baseID >= 1217901 && baseID <= 1217904;
+    }
 }

@@ -461,7 +461,7 @@ public class TeachFirstEnterGame : MonoBehaviour, IFingerEventListener
 
     private void InitBattleStatus()
     {
-        Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult = new BattleGameData.BattleResult();
+        Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult = new GameData.BattleGameData.BattleResult();
         Singleton<GameStatusManager>.Instance.MBattleStatus.SetTeachEventDelegateType(BattleStatus.TeachBattleEvent.e_startMoving, BattleEventDelegate);
         Singleton<GameStatusManager>.Instance.MBattleStatus.SetTeachEventDelegateType(BattleStatus.TeachBattleEvent.e_firstFire, BattleEventDelegate);
         Singleton<GameStatusManager>.Instance.MBattleStatus.SetTeachEventDelegateType(BattleStatus.TeachBattleEvent.e_battleEnd, BattleEventDelegate);
@@ -484,7 +484,7 @@ public class TeachFirstEnterGame : MonoBehaviour, IFingerEventListener
             Singleton<GameStatusManager>.Instance.MBattleStatus.m_guiLoadedCallback = null;
         };
 
-        Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleType = BattleGameData.BattleType.TASK_TEACH;
+        Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleType = GameData.BattleGameData.BattleType.TASK_TEACH;
 
         Singleton<GameStatusManager>.Instance.MBattleStatus.Initialize();
 		

@@ -1127,12 +1127,12 @@ public class TeachManager : MonoBehaviour
             return false;
         }
 
-        if (Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleType != BattleType.COPY)
+        if (Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleType != GameData.BattleGameData.BattleType.COPY_BATTLE)
         {
             return false;
         }
 
-        if (Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleWinResult == BattleGameData.EBattleWinResult.MONSTER_WIN)
+        if (Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleWinResult == GameData.BattleGameData.EBattleWinResult.MONSTER_WIN)
         {
             int taskId = Singleton<Globals>.Instance.MTaskManager.GetCurTaskCopyId();
             if (taskId <= 1701010160)

@@ -133,6 +133,12 @@ public class SpriteText : MonoBehaviour
 		lineSpacing = spacing;
 	}
 
+	// The width and height the text takes, in the sprite's units.
+	public Vector2 PixelSize
+	{
+		get { return new Vector2(GetWidth(), GetHeight()); }
+	}
+
 	public float GetHeight()
 	{
 		return Lines().Length * characterSize * lineSpacing;

@@ -35,8 +35,17 @@ namespace UnityEngine
 			Debug.Log("OpenURL: " + url);
 		}
 
+		// Set by Quit; the host ends its frame loop when it sees it.
+		public static bool quitRequested { get; private set; }
+
+		public static void Quit()
+		{
+			quitRequested = true;
+		}
+
 		public static void CancelQuit()
 		{
+			quitRequested = false;
 		}
 	}
 

@@ -53,6 +53,8 @@ namespace UnityEngine
 			z = 0f;
 		}
 
+		public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
+
 		public static Vector3 zero { get { return new Vector3(0f, 0f, 0f); } }
 		public static Vector3 one { get { return new Vector3(1f, 1f, 1f); } }
 		public static Vector3 forward { get { return new Vector3(0f, 0f, 1f); } }

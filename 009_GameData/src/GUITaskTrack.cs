@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The task tracker beside the main screen: its task button (GameObject/MainTaskButton0) leads to
+/// the current daily task's place, as UnfinishTaskDoSameThing does for any daily task.
+/// </summary>
+public class GUITaskTrack : GUIWindow
+{
+    private UIButton _mMainTaskBtn;
+
+    public override void InitializeGUI()
+    {
+        if (_mIsLoaded)
+        {
+            return;
+        }
+        _mIsLoaded = true;
+
+        Transform btn = transform.FindChild("GameObject/MainTaskButton0");
+        if (null == btn)
+        {
+            GameObject root = new GameObject("GameObject");
+            root.transform.parent = transform;
+            GameObject go = new GameObject("MainTaskButton0");
+            go.transform.parent = root.transform;
+            btn = go.transform;
+        }
+        _mMainTaskBtn = btn.GetComponent<UIButton>();
+        if (null == _mMainTaskBtn)
+        {
+            _mMainTaskBtn = btn.gameObject.AddComponent<UIButton>();
+        }
+        _mMainTaskBtn.SetValueChangedDelegate(delegate(IUIObject obj)
+        {
+            UnfinishTaskDoSameThing(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mCurDailyTaskId);
+        });
+        GUILevel = 1;
+    }
+
+    /// <summary>
+    /// Goes to where the daily task is done, by its Task_Type: reinforce, army soul, arena, dock PK,
+    /// world map, exploration or hero draw.
+    /// </summary>
+    public void UnfinishTaskDoSameThing(int taskId)
+    {
+        TaskDailyConfig config = Singleton<Globals>.Instance.MDataTableManager.GetConfig<TaskDailyConfig>();
+        Dictionary<int, TaskDailyConfig.TaskDailyObject> taskDailyObjectDic;
+        config.GeTaskDailyObjectList(out taskDailyObjectDic);
+        TaskDailyConfig.TaskDailyObject dailyTask;
+        if (!taskDailyObjectDic.TryGetValue(taskId, out dailyTask))
+        {
+            return;
+        }
+        int playerID = Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID;
+        switch (dailyTask.Task_Type)
+        {
+            case 1:
+                Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIReinforce>((gui) => { gui.SetVisible(true); });
+                break;
+            case 2:
+                NetSender.Instance.RequestJunHunGetOperateData();
+                break;
+            case 4:
+            case 5:
+                NetSender.Instance.RequestArenaInfo(playerID);
+                break;
+            case 7:
+                NetSender.Instance.RequestPlayerDockInfo();
+                break;
+            case 8:
+                NetSender.Instance.RequestMapInfo(playerID);
+                break;
+            case 9:
+                if (Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_COPY)
+                {
+                    Singleton<Globals>.Instance.MGUIManager.ShowSimpleCenterTips(23400045, 3f);
+                    return;
+                }
+                NetSender.Instance.Explore_Start_Req();
+                break;
+            case 11:
+                NetSender.Instance.RequestShipBlueprintEngineerGetCdTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
+                break;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using rennotia;
+using UnityEngine;
+
+/// <summary>
+/// The handlers of staying connected to the game server.
+/// </summary>
+public static partial class NetReceiver
+{
+    static NetReceiver()
+    {
+        Register<GS2C_Heartbeat_Res>(res => Globals.Instance.MGSNetManager.ReceiveHeartBeat());
+        Register<GS2C_Reconnection_Res>(OnReconnection);
+        Register<GS2C_Multiple_Login_Res>(res => OnKickedOut("[Net:]The account entered the game elsewhere."));
+        Register<GS2C_Manager_Kick_Out_Res>(res => OnKickedOut("[Net:]The server closed this session."));
+    }
+
+    private static void OnReconnection(GS2C_Reconnection_Res res)
+    {
+        if (res.errorCode == (int)PacketErrorCode.SUCCESS)
+            Globals.Instance.MGSNetManager.StartCrypt();
+    }
+
+    private static void OnKickedOut(string reason)
+    {
+        Debug.Log(reason);
+        if (Globals.Instance.MGUIManager)
+        {
+            // OK on this dialog quits the game
+            Globals.Instance.MGUIManager.CreateGUIDialog(delegate (GUIDialog gui)
+            {
+                gui.SetDialogType(EDialogType.MULTIPLE_LOGIN, null);
+            }, EDialogStyle.DialogOk);
+        }
+        else
+        {
+            Globals.Instance.QuitGame();
+        }
+    }
+}

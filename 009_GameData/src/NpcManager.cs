@@ -1,0 +1,33 @@
+/// <summary>
+/// 与港口中的建筑交互：打开该建筑的界面
+/// </summary>
+public class NpcManager
+{
+    public void InteractWith(Building building)
+    {
+        if (building == null)
+        {
+            return;
+        }
+
+        GUIManager guiManager = Singleton<Globals>.Instance.MGUIManager;
+        switch (building.Property.Type)
+        {
+        case EBuildingType.SHIPYARD:
+            guiManager.CreateWindow<GUIShipProduce>();
+            break;
+        case EBuildingType.TECHNOLOGY:
+            guiManager.CreateWindow<GUITechnology>();
+            break;
+        case EBuildingType.BLACK_MARKET:
+            guiManager.CreateWindow<GUIBlackMarket>();
+            break;
+        case EBuildingType.YuanBaoLou:
+            guiManager.CreateWindow<GUIEventsView>();
+            break;
+        case EBuildingType.ChuanDangJianghu:
+            guiManager.CreateWindow<GUIExploration>();
+            break;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using UnityEngine;
+
+/// <summary>
+/// The player's bag in the bag window: the ship bag's items, used with the operation button and
+/// sold with the sell button of its PackageUnit.
+/// </summary>
+public class ShipBagPanel : RoleBasePanel
+{
+    public PackageUnit OwnPackageUnit;
+
+    protected override void Awake()
+    {
+        base.Awake();
+
+        OwnPackageUnit.SetItemIconTapDelegate(OnItemIconTap);
+        OwnPackageUnit.SetOpBtnDelegate(OnOpBtn);
+    }
+
+    public override void UpdateGUI()
+    {
+        IsNeedCreate = false;
+        OwnPackageUnit.UpdatePackageItem(ItemSlotType.SHIP_BAG);
+    }
+
+    public override void HideGUI()
+    {
+        OwnPackageUnit.ClearSelectedIcon();
+    }
+
+    public override void OnClickNonFunctionalArea(IUIObject obj)
+    {
+        OwnPackageUnit.ClearSelectedIcon();
+    }
+
+    public void HidePackageUnitOpBtn(bool hide)
+    {
+        OwnPackageUnit.HideOpBtn(hide);
+    }
+
+    private void OnItemIconTap(PackageUnit.IconData iData)
+    {
+        GUIShipBag bag = GetGUIParentInst<GUIShipBag>();
+        if (null != bag)
+        {
+            bag.CallOnceOpOver();
+        }
+    }
+
+    // Gift packages and expendables are used up by the operation button.
+    private void OnOpBtn(PackageUnit.IconData iData)
+    {
+        if (null == iData || null == iData.itemData.MItemData)
+        {
+            return;
+        }
+        ItemMajorType type = iData.itemData.MItemData.BasicData.MajorType;
+        if (type == ItemMajorType.GIFT_PACKAGE || type == ItemMajorType.EXPENDABLE)
+        {
+            NetSender.Instance.RequestUseItem(-1, iData.itemData, 0);
+        }
+        GUIShipBag bag = GetGUIParentInst<GUIShipBag>();
+        if (null != bag)
+        {
+            bag.CallPackageOpBtn();
+        }
+    }
+}

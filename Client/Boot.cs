@@ -1,0 +1,59 @@
+using UnityEngine;
+
+namespace Client
+{
+	/// <summary>
+	/// What the engine would load first: the persistent global object with the game's boot component
+	/// and its managers, and its "UICamera" child. Everything after that is the game's own code.
+	/// </summary>
+	public static class Boot
+	{
+		public const float FrameTime = 1f / 30f;
+
+		public static GameObject Start()
+		{
+			GameObject global = new GameObject("GlobalScripts");
+			// Built inactive and woken at once, in component order, as a loaded prefab is.
+			global.SetActive(false);
+			GameObject uiCamera = new GameObject("UICamera");
+			uiCamera.transform.parent = global.transform;
+			uiCamera.AddComponent<Camera>();
+
+			global.AddComponent<TeachFirstEnterGame_GlobalScriptTest>();
+			global.AddComponent<DataTableManager>();
+			global.AddComponent<EZ3DItemManager>();
+			global.AddComponent<GUIManager>();
+			global.AddComponent<FingerEvent>();
+			global.AddComponent<EffectManager>();
+			global.AddComponent<PlayerManager>();
+			global.AddComponent<CameraTrackController>();
+			global.AddComponent<GameDataManager>();
+			global.AddComponent<SkillManager>();
+			global.AddComponent<GUILayoutManager>();
+			global.AddComponent<AffectorManager>();
+			global.AddComponent<SoundManager>();
+			global.AddComponent<ResourceMgr>();
+			global.AddComponent<ConnectManager>();
+			Globals.Instance.MTeachManager = global.AddComponent<TeachManager>();
+			global.AddComponent<LoginManager>();
+			Object.DontDestroyOnLoad(global);
+			global.SetActive(true);
+			return global;
+		}
+
+		/// <summary>
+		/// Runs the frame loop for the given time, a frame every FrameTime; sleeps between frames
+		/// when realTime is set, so that replies from the servers can arrive.
+		/// </summary>
+		public static void Run(float seconds, bool realTime = true)
+		{
+			int frames = Mathf.CeilToInt(seconds / FrameTime);
+			for (int i = 0; i < frames; ++i)
+			{
+				EngineLoop.Frame(FrameTime);
+				if (realTime)
+					System.Threading.Thread.Sleep((int)(FrameTime * 1000f));
+			}
+		}
+	}
+}
