@@ -13,6 +13,7 @@ public class LoginManager : MonoBehaviour
 
     private int _mAccountID;
     private bool _mConnectingGame = false;
+    private bool _mEnterAfterPushes = false;
 
     void Start()
     {
@@ -173,7 +174,7 @@ public class LoginManager : MonoBehaviour
             return;
         }
         Globals.Instance.MGameDataManager.MActorData.UpdateFromServerData(res.playerRole);
-        EnterGame();
+        _mEnterAfterPushes = true;
     }
 
     private void OnCheckPlayerName(rennotia.Check_Player_Name_Res res)
@@ -208,7 +209,7 @@ public class LoginManager : MonoBehaviour
         }
         else
         {
-            EnterGame();
+            _mEnterAfterPushes = true;
         }
     }
 
@@ -289,14 +290,21 @@ public class LoginManager : MonoBehaviour
         {
             actor.UpdateFormationData(formation);
         }
+        // The formations are the last of the pushes that follow entering the game or creating the
+        // role: the game-server connection is encrypted from the next packet on.
+        Globals.Instance.MGSNetManager.StartCrypt();
+        if (_mEnterAfterPushes)
+        {
+            _mEnterAfterPushes = false;
+            EnterGame();
+        }
     }
 
     /// <summary>
-    /// The role is in: the game-server connection is encrypted from here, and the home port is entered.
+    /// The role is in: the home port is entered.
     /// </summary>
     private void EnterGame()
     {
-        Globals.Instance.MGSNetManager.StartCrypt();
         SetLoading(GUILoading.ELoadingType.ENTER_PORT, LoadingState.REQUEST_CHANGE_SCENE, 0.7f);
         PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
         NetSender.Instance.RequestEnterPort(actor.PlayerID, actor.PortID);

@@ -66,7 +66,7 @@ public class PlayerData
         /*************************玩家基本信息***********************/
         if (source.playerRoleBase != null)  /*多人模式下的玩家信息设置*/
         {
-            destination.BasicData.Name = source.playerRoleBase.roleFleetName;
+            destination.BasicData.Name = source.playerRoleBase.admiralName;
             destination.BasicData.AvatarName = source.playerRoleBase.admiralAvatar;
             destination.BasicData.FleetName = source.playerRoleBase.roleFleetName;
             destination.BasicData.Gender = (PlayerGender)source.playerRoleBase.admiralGender;

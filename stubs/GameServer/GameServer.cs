@@ -85,7 +85,9 @@ public class GameServer
             Send(s, PacketOpcode.CHANNEL_AND_VERSION_RES, new LS2C_Channel_And_Version_Res { errorCode = SUCCESS, isEnforceUpgrade = false, versionDownload = "" }));
         On<C2LS_Login_Challenge_Req>(PacketOpcode.LOGIN_CHALLENGE_REQ, (s, req) =>
         {
-            s.Account = string.IsNullOrEmpty(req.accountName) ? null : AccountNamed(req.accountName);
+            // A guest has no account name: the device is the account.
+            string name = string.IsNullOrEmpty(req.accountName) ? req.deviceUniqueID : req.accountName;
+            s.Account = string.IsNullOrEmpty(name) ? null : AccountNamed(name);
             Send(s, PacketOpcode.LOGIN_CHALLENGE_RES, new LS2C_Login_Challenge_Res { errorCode = s.Account != null ? SUCCESS : LOGIN_FAILED });
         });
         On<C2LS_Login_Proof_Req>(PacketOpcode.LOGIN_PROOF_REQ, (s, req) =>

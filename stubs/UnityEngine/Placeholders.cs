@@ -23,6 +23,23 @@ namespace UnityEngine
 			return go;
 		}
 
+		// The prefab's arrays of objects or controls are not in the tree: an array of them gets
+		// ArrayLength blank elements (children named <field>0, <field>1 ...), enough for every fixed
+		// index the game's code uses; an array of anything else stays empty.
+		internal const int ArrayLength = 4;
+
+		private static Array MakeArray(Component c, string name, Type elementType)
+		{
+			bool objects = elementType == typeof(GameObject) || (typeof(Component).IsAssignableFrom(elementType) && !elementType.IsAbstract && !s_Filling.Contains(elementType));
+			Array array = Array.CreateInstance(elementType, objects ? ArrayLength : 0);
+			for (int i = 0; i < array.Length; ++i)
+			{
+				GameObject child = MakeChild(c.m_GameObject, name + i);
+				array.SetValue(elementType == typeof(GameObject) ? (object)child : child.GetComponent(elementType), i);
+			}
+			return array;
+		}
+
 		// Fills the null serialized fields of a component on a placeholder, as the prefab would have.
 		internal static void Fill(Component c)
 		{
@@ -44,7 +61,7 @@ namespace UnityEngine
 					else if (ft == typeof(string))
 						f.SetValue(c, "");
 					else if (ft.IsArray)
-						f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
+						f.SetValue(c, MakeArray(c, f.Name, ft.GetElementType()));
 					else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
 						f.SetValue(c, Activator.CreateInstance(ft));
 				}

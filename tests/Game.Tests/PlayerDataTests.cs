@@ -17,7 +17,8 @@ public class PlayerDataTests
 		rennotia.Player_Role role = new rennotia.Player_Role();
 		role.roleId = 7001;
 		role.playerRoleBase = new rennotia.Player_Role.Player_Role_Base();
-		role.playerRoleBase.roleFleetName = "Nelson";
+		role.playerRoleBase.admiralName = "Nelson";
+		role.playerRoleBase.roleFleetName = "Nelson Sect";
 		role.playerRoleBase.admiralAvatar = "Avatar3";
 		role.playerRoleBase.admiralGender = (int)PlayerGender.GENDER_FEMALE;
 		role.playerRoleBase.campId = (int)CampType.AXIS_POWSERS;
@@ -44,7 +45,7 @@ public class PlayerDataTests
 
 		Assert.Equal(7001, actor.PlayerID);
 		Assert.Equal("Nelson", actor.BasicData.Name);
-		Assert.Equal("Nelson", actor.BasicData.FleetName);
+		Assert.Equal("Nelson Sect", actor.BasicData.FleetName);
 		Assert.Equal("Avatar3", actor.BasicData.AvatarName);
 		Assert.Equal(PlayerGender.GENDER_FEMALE, actor.BasicData.Gender);
 		Assert.Equal(CampType.AXIS_POWSERS, actor.BasicData.CampID);
