@@ -13,7 +13,7 @@ public class LoginManager : MonoBehaviour
 
     private int _mAccountID;
     private bool _mConnectingGame = false;
-    private bool _mEnterAfterPushes = false;
+    private Action _mAfterPushes;
 
     void Start()
     {
@@ -174,7 +174,7 @@ public class LoginManager : MonoBehaviour
             return;
         }
         Globals.Instance.MGameDataManager.MActorData.UpdateFromServerData(res.playerRole);
-        _mEnterAfterPushes = true;
+        _mAfterPushes = EnterGame;
     }
 
     private void OnCheckPlayerName(rennotia.Check_Player_Name_Res res)
@@ -204,12 +204,15 @@ public class LoginManager : MonoBehaviour
         Globals.Instance.MGameDataManager.MActorData.UpdateFromServerData(res.playerRole);
         if (null != gui)
         {
-            gui._uiType = GUILogin.EUIType.UIFleetName;
-            gui.GoToLoginType(GUILogin.LoginType.FleetNameInput);
+            _mAfterPushes = delegate()
+            {
+                gui._uiType = GUILogin.EUIType.UIFleetName;
+                gui.GoToLoginType(GUILogin.LoginType.FleetNameInput);
+            };
         }
         else
         {
-            _mEnterAfterPushes = true;
+            _mAfterPushes = EnterGame;
         }
     }
 
@@ -292,11 +295,13 @@ public class LoginManager : MonoBehaviour
         }
         // The formations are the last of the pushes that follow entering the game or creating the
         // role: the game-server connection is encrypted from the next packet on.
+        // What comes next (the sect name step, or the home port) sends on the encrypted connection.
         Globals.Instance.MGSNetManager.StartCrypt();
-        if (_mEnterAfterPushes)
+        if (null != _mAfterPushes)
         {
-            _mEnterAfterPushes = false;
-            EnterGame();
+            Action next = _mAfterPushes;
+            _mAfterPushes = null;
+            next();
         }
     }
 

@@ -7,6 +7,7 @@ using Xunit;
 
 // The config tables, loaded the way the game loads them: a DataTableManager component reading
 // Resources/Config/<Table>.xml beside the program.
+[Collection("Game")]
 public class ConfigTests
 {
 	static DataTableManager NewTableManager()

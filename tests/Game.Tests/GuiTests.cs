@@ -4,6 +4,7 @@ using Xunit;
 
 // The window framework as the game uses it: GUIRadarScan.Show/Hide go through GUIManager.CreateWindow
 // and GetGUIWindow; windows are made once, set up before the caller sees them, and leave on Close.
+[Collection("Game")]
 public class GuiTests
 {
 	static GUIManager Manager()

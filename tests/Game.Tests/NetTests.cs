@@ -37,9 +37,9 @@ public class NetTests
 		int port = ((IPEndPoint)listener.LocalEndpoint).Port;
 		LSNetManager net = new LSNetManager();
 		List<object> received = new List<object>();
-		Action<LS2C_Confirm_Server_Res> onConfirm = res => received.Add(res);
+		Action<GS2C_Rank_List_Res> onRank = res => received.Add(res);
 		Action<GS2C_Heartbeat_Res> onHeartbeat = res => received.Add(res);
-		NetReceiver.Register(onConfirm);
+		NetReceiver.Register(onRank);
 		NetReceiver.Register(onHeartbeat);
 		try
 		{
@@ -61,7 +61,7 @@ public class NetTests
 			Assert.Equal(3, sent.serverID);
 
 			// one packet in three reads, the header itself split
-			byte[] first = Frame(PacketOpcode.CONFORM_SERVER_RES, new LS2C_Confirm_Server_Res { errorCode = 10000, serverID = 3, versionNum = "1.2" });
+			byte[] first = Frame(PacketOpcode.GS2C_Rank_List_Res, new GS2C_Rank_List_Res { errorCode = 10000, rankType = 3, rewardMsg = "1.2" });
 			server.Send(first, 0, 2, SocketFlags.None);
 			Thread.Sleep(30);
 			net.Update();
@@ -71,20 +71,20 @@ public class NetTests
 			Assert.Empty(received);
 			server.Send(first, 7, first.Length - 7, SocketFlags.None);
 			Pump(net, () => received.Count == 1);
-			Assert.Equal("1.2", ((LS2C_Confirm_Server_Res)received[0]).versionNum);
+			Assert.Equal("1.2", ((GS2C_Rank_List_Res)received[0]).rewardMsg);
 
 			// two packets in one read, handed on in order
 			List<byte> both = new List<byte>(Frame(PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = 10000 }));
-			both.AddRange(Frame(PacketOpcode.CONFORM_SERVER_RES, new LS2C_Confirm_Server_Res { errorCode = 10001, serverID = 4, versionNum = "x" }));
+			both.AddRange(Frame(PacketOpcode.GS2C_Rank_List_Res, new GS2C_Rank_List_Res { errorCode = 10001, rankType = 4, rewardMsg = "x" }));
 			server.Send(both.ToArray());
 			Pump(net, () => received.Count == 3);
 			Assert.IsType<GS2C_Heartbeat_Res>(received[1]);
-			Assert.Equal(4, ((LS2C_Confirm_Server_Res)received[2]).serverID);
+			Assert.Equal(4, ((GS2C_Rank_List_Res)received[2]).rankType);
 			server.Close();
 		}
 		finally
 		{
-			NetReceiver.Unregister(onConfirm);
+			NetReceiver.Unregister(onRank);
 			NetReceiver.Unregister(onHeartbeat);
 			net.Close();
 			listener.Stop();

@@ -3,6 +3,7 @@ using UnityEngine;
 using Xunit;
 
 // The player's own data as the game fills it from the server's role message, and the store of the last reply of each type.
+[Collection("Game")]
 public class PlayerDataTests
 {
 	static PlayerData NewActor()
