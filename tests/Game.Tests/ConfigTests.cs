@@ -68,7 +68,8 @@ public class ConfigTests
 	[Fact]
 	public void WordTextsComeFromTheWordTable()
 	{
-		DataTableManager manager = NewTableManager();
+		// the table manager the boot registered in Globals, as the windows reach it
+		DataTableManager manager = Globals.Instance.MDataTableManager;
 		Assert.Equal("Righteous", manager.GetWordText(22710021));
 		Assert.Equal("Level 5", string.Format(manager.GetWordText(23400045), 5));
 		Assert.Equal(string.Empty, manager.GetWordText(-12345));
