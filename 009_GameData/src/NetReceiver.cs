@@ -33,6 +33,8 @@ public static partial class NetReceiver
 
     public static void Receive(Packet packet)
     {
+        // every reply is kept as the last of its type, for GameDataManager.GetServerData<T>
+        GameDataManager.SetServerData(packet.Message);
         List<KeyValuePair<Delegate, Action<object>>> handlers;
         if (packet.Message == null || !s_handlers.TryGetValue(packet.Message.GetType(), out handlers) || handlers.Count == 0)
         {

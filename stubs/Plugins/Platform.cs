@@ -2,7 +2,6 @@
 // bridge and the analytics SDK). Nothing here reaches a platform: an account call only changes the
 // local state, nobody is ever signed in through the platform unless a caller sets it, and the
 // analytics events are logged and kept.
-using System.Collections.Generic;
 using UnityEngine;
 
 public static class ThirdPartyPlatform
@@ -65,12 +64,8 @@ public class Statistics
 
 	public static readonly Statistics INSTANCE = new Statistics();
 
-	// The events sent so far, each as its type and its "key, value, ..." arguments.
-	public readonly List<KeyValuePair<CustomEventType, object[]>> SentEvents = new List<KeyValuePair<CustomEventType, object[]>>();
-
 	public void CustomEventCall(CustomEventType type, params object[] args)
 	{
-		SentEvents.Add(new KeyValuePair<CustomEventType, object[]>(type, args));
 		Debug.Log("Statistics " + type + " " + string.Join(",", System.Array.ConvertAll(args, a => "" + a)));
 	}
 }
