@@ -19,12 +19,12 @@ using System.Threading;
 using ProtoBuf.Meta;
 using rennotia;
 
-public class GameServer
+public partial class GameServer
 {
     const int SUCCESS = 10000;
     const int LOGIN_FAILED = 10003;
 
-    class Account
+    partial class Account
     {
         public int Id;
         public string Name;
@@ -34,7 +34,7 @@ public class GameServer
         public Session GameSession;
     }
 
-    class Session
+    partial class Session
     {
         public Socket Socket;
         public Account Account;

@@ -1,20 +1,32 @@
 extern alias server;
 using System;
+using System.Net;
+using System.Net.Sockets;
+using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// One game per test run, as a player starts it: the server stand-in on loopback and the client
-/// booted the way Client does (the engine stand-in has one scene per process).
+/// One game per test run, as a player starts it: the server stand-in on loopback (on free ports, to
+/// which the client's settings are pointed) and the client booted the way Client does (the engine
+/// stand-in has one scene per process).
 /// </summary>
 public class GameFixture : IDisposable
 {
     public readonly server::GameServer Server;
 
+    // the name of the role that EnterPort created, once it has
+    private static string s_roleName;
+
     public GameFixture()
     {
-        Server = new server::GameServer(GameDefines.LoginServerHost, GameDefines.LoginServerPort, GameDefines.LoginServerPort + 1);
+        // each run starts as a new install: nothing saved by an earlier run
+        string saved = System.IO.Path.Combine(Application.dataPath, "PersistentData");
+        if (System.IO.Directory.Exists(saved))
+            System.IO.Directory.Delete(saved, true);
+        GameDefines.LoginServerPort = FreePort();
+        Server = new server::GameServer(GameDefines.LoginServerHost, GameDefines.LoginServerPort, FreePort());
         Server.Start();
         Client.Boot.Start();
     }
@@ -22,6 +34,55 @@ public class GameFixture : IDisposable
     public void Dispose()
     {
         Server.Stop();
+    }
+
+    private static int FreePort()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
+    /// <summary>
+    /// Runs the client's frames until done() holds or the time is up.
+    /// </summary>
+    public static bool RunUntil(Func<bool> done, float seconds)
+    {
+        for (float t = 0f; t < seconds; t += 0.1f)
+        {
+            if (done())
+                return true;
+            Client.Boot.Run(0.1f);
+        }
+        return done();
+    }
+
+    /// <summary>
+    /// The start, once per run: a new player creates a role through GUILogin's controls and reaches
+    /// the main screen in the home port. Returns the role's name.
+    /// </summary>
+    public static string EnterPort()
+    {
+        if (null != s_roleName)
+            return s_roleName;
+        Assert.True(RunUntil(() => null != GameObject.Find("GUILogin/RadioAlliance"), 10f), Client.Commands.Show(""));
+
+        Assert.True(Client.Commands.Click("GUILogin/RadioAlliance"));
+        Assert.True(Client.Commands.Click("GUILogin/RoleSelectButtonOk"));
+        // A random name is checked with the server before OK is enabled.
+        Assert.True(RunUntil(() => GameObject.Find("GUILogin/TextField").GetComponent<UITextField>().Text.Length > 0, 5f));
+        string name = GameObject.Find("GUILogin/TextField").GetComponent<UITextField>().Text;
+        Assert.True(Client.Commands.Click("GUILogin/InputButtonOK"));
+
+        // Sect (fleet) name step, then the home port.
+        Assert.True(RunUntil(() => GameObject.Find("GUILogin/TextField").GetComponent<UITextField>().Text != name
+            && GameObject.Find("GUILogin/InputButtonOK").GetComponent<UIButton>().controlIsEnabled, 5f));
+        Assert.True(Client.Commands.Click("GUILogin/InputButtonOK"));
+        Assert.True(RunUntil(() => null != GameObject.Find("GUIMain"), 10f), Client.Commands.Show(""));
+        s_roleName = name;
+        return name;
     }
 }
 
