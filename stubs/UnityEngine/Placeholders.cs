@@ -25,14 +25,52 @@ namespace UnityEngine
 
 		// The prefab's arrays of objects or controls are not in the tree: an array of them gets
 		// ArrayLength blank elements (children named <field>0, <field>1 ...), enough for every fixed
-		// index the game's code uses; an array of anything else stays empty.
+		// index the game's code uses, or the size the prefab content file gives; an array of anything
+		// else stays empty.
 		internal const int ArrayLength = 4;
+
+		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
+		// program: "Type.field = N" (the size of an array field of the component Type) and
+		// "Type: a/b/c" (a child path made when a component of Type is filled).
+		private static Dictionary<string, int> s_Sizes;
+		private static Dictionary<string, List<string>> s_Children;
+
+		private static void LoadContent()
+		{
+			if (s_Sizes != null)
+				return;
+			s_Sizes = new Dictionary<string, int>();
+			s_Children = new Dictionary<string, List<string>>();
+			TextAsset content = Resources.Load("Prefabs") as TextAsset;
+			if (content == null)
+				return;
+			foreach (string raw in content.text.Split('\n'))
+			{
+				string line = raw.Trim();
+				int colon = line.IndexOf(':');
+				int equals = line.IndexOf('=');
+				if (line.StartsWith("#"))
+					continue;
+				if (colon > 0)
+				{
+					string type = line.Substring(0, colon).Trim();
+					if (!s_Children.ContainsKey(type))
+						s_Children[type] = new List<string>();
+					s_Children[type].Add(line.Substring(colon + 1).Trim());
+				}
+				else if (equals > 0)
+					s_Sizes[line.Substring(0, equals).Trim()] = int.Parse(line.Substring(equals + 1).Trim());
+			}
+		}
 
 		private static Array MakeArray(Component c, string name, Type elementType)
 		{
 			bool objects = elementType == typeof(GameObject) || (typeof(Component).IsAssignableFrom(elementType) && !elementType.IsAbstract && !s_Filling.Contains(elementType));
-			Array array = Array.CreateInstance(elementType, objects ? ArrayLength : 0);
-			for (int i = 0; i < array.Length; ++i)
+			int size;
+			if (!s_Sizes.TryGetValue(c.GetType().Name + "." + name, out size))
+				size = objects ? ArrayLength : 0;
+			Array array = Array.CreateInstance(elementType, size);
+			for (int i = 0; objects && i < array.Length; ++i)
 			{
 				GameObject child = MakeChild(c.m_GameObject, name + i);
 				array.SetValue(elementType == typeof(GameObject) ? (object)child : child.GetComponent(elementType), i);
@@ -47,8 +85,13 @@ namespace UnityEngine
 			if (s_Filling.Count > 8 || s_Filling.Contains(type))
 				return;
 			s_Filling.Add(type);
+			LoadContent();
 			try
 			{
+				List<string> children;
+				if (s_Children.TryGetValue(type.Name, out children))
+					foreach (string path in children)
+						c.m_GameObject.m_Transform.FindPath(path, true);
 				foreach (FieldInfo f in Cloner.SerializedFields(type))
 				{
 					if (f.GetValue(c) != null)
