@@ -31,6 +31,11 @@ public class ItemDataManager
         {
             slotData.UpdateFromServerData(source);
         }
+        // a place that comes without an item is empty
+        if (null == source.playerItem)
+        {
+            slotData.MItemData = null;
+        }
         return slotData;
     }
 

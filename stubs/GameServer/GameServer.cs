@@ -175,6 +175,7 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterHeroes();
     }
 
     public void Start()
@@ -366,23 +367,20 @@ public partial class GameServer
     {
         Account account = s.Account;
         Player_Role role = account.Role;
+        if (null == account.Warships)
+            StartHeroes(account);
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
+        items.itemPackList.AddRange(account.Items);
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 
-        Role_General admiral = new Role_General { generalListId = 1 };
-        admiral.roleGeneralBase = new Role_General.Role_General_Base { generalId = 1400001, isAdmiral = true, profession = 1, admiralName = role.playerRoleBase.admiralName, admiralAvatar = role.playerRoleBase.admiralAvatar };
-        admiral.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
-        admiral.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
         Send_Role_General generals = new Send_Role_General { reasonCode = SUCCESS };
-        generals.roleGeneralList.Add(admiral);
+        generals.roleGeneralList.AddRange(account.Generals);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_GENERAL, generals);
 
-        Role_WarShip warship = new Role_WarShip { roleWarShipId = 1, roleCurrentLife = 1000, generalListId = admiral.generalListId };
-        warship.roleWarShipBase = new Role_WarShip.Role_WarShip_Base { warShipName = role.playerRoleBase.admiralName, warShipId = account.WarshipId, warShipTypeId = 1, warShipTon = 10, warShipRank = 1, warShipExp = 0, warShipNextExp = 100 };
-        warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3 };
+        Role_WarShip warship = account.Warships[0];
         Send_Role_Warship warships = new Send_Role_Warship { reasonCode = SUCCESS };
-        warships.roleWarShipList.Add(warship);
+        warships.roleWarShipList.AddRange(account.Warships);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, warships);
 
         Role_Formation formation = new Role_Formation { roleFormationId = 1, formationTypeId = 1, formationDegree = 1, aiTacticsId = 0, roleUsedFormaition = true, shipLimit = 5 };
