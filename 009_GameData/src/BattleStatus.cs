@@ -6,9 +6,10 @@ using GameData.BattleGameData;
 using UnityEngine;
 
 /// <summary>
-/// The battle being played: MBattleResult is shown by GUIBattleMain, whose steps Update runs each
-/// frame until the battle ends; then Release closes the battle windows and announces the leave
-/// through BattleStatusPublisher. The tutorial battle registers delegates for its events; each such
+/// The battle being played: a battle report from the server (GS2C_Battle_Res) becomes MBattleResult,
+/// shown by GUIBattleMain, whose steps Update runs each frame until the battle ends; then Release
+/// closes the battle windows, gives the player's warships the life they ended with and announces
+/// the leave through BattleStatusPublisher. The tutorial battle registers delegates for its events; each such
 /// event pauses the battle until Resume.
 /// </summary>
 public class BattleStatus
@@ -46,6 +47,29 @@ public class BattleStatus
 
 	private Dictionary<TeachBattleEvent, Action<TeachBattleEvent>> _mTeachEvents = new Dictionary<TeachBattleEvent, Action<TeachBattleEvent>>();
 	private List<TeachBattleEvent> _mFiredTeachEvents = new List<TeachBattleEvent>();
+
+	public BattleStatus()
+	{
+		NetReceiver.Register<rennotia.GS2C_Battle_Res>(OnBattleRes);
+	}
+
+	private void OnBattleRes(rennotia.GS2C_Battle_Res res)
+	{
+		GUIRadarScan.Hide();
+		if (res.errorCode != (int)PacketErrorCode.SUCCESS)
+		{
+			Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
+			return;
+		}
+
+		MBattleResult = ProtobufBuilder.BattleResProtocolToClient(res);
+		Singleton<Globals>.Instance.MGameDataManager.FillEnemyPlayerData(MBattleResult);
+		if (null != Singleton<Globals>.Instance.MTeachManager)
+		{
+			Singleton<Globals>.Instance.MTeachManager.NewEnterBattleEvent(Singleton<Globals>.Instance.MGameDataManager.MCurrentCopyData.MCopyBasicData.CopyID);
+		}
+		Initialize();
+	}
 
 	public void SetTeachEventDelegateType(TeachBattleEvent type, Action<TeachBattleEvent> del)
 	{
@@ -181,6 +205,17 @@ public class BattleStatus
 		}
 		_mGUIBattleMain = null;
 
+		if (null != MBattleResult)
+		{
+			foreach (WarshipBattleEndCurrLife life in MBattleResult.ListWarshipBattleEndCurrLife)
+			{
+				Singleton<Globals>.Instance.MGameDataManager.MActorData.UpdateWarshipDataLife(life.ShipID, life.ShipCurrLife);
+			}
+			if (null != Singleton<Globals>.Instance.MTeachManager)
+			{
+				Singleton<Globals>.Instance.MTeachManager.NewBattleEndEvent();
+			}
+		}
 		_mPublisher.Notify(BattleStatusPublisher.EVENT_LEAVE_BATTLE, new object[] { MBattleResult });
 	}
 

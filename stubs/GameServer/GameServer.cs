@@ -32,6 +32,8 @@ public partial class GameServer
         public Player_Role Role;
         public int WarshipId;
         public Session GameSession;
+        public readonly List<Role_WarShip> Warships = new List<Role_WarShip>();
+        public readonly List<Role_Formation> Formations = new List<Role_Formation>();
     }
 
     partial class Session
@@ -175,6 +177,7 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterBattle();
     }
 
     public void Start()
@@ -378,17 +381,23 @@ public partial class GameServer
         generals.roleGeneralList.Add(admiral);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_GENERAL, generals);
 
-        Role_WarShip warship = new Role_WarShip { roleWarShipId = 1, roleCurrentLife = 1000, generalListId = admiral.generalListId };
-        warship.roleWarShipBase = new Role_WarShip.Role_WarShip_Base { warShipName = role.playerRoleBase.admiralName, warShipId = account.WarshipId, warShipTypeId = 1, warShipTon = 10, warShipRank = 1, warShipExp = 0, warShipNextExp = 100 };
-        warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3 };
+        // the first warship and formation are made once; ids of warships are unique among accounts
+        if (account.Warships.Count == 0)
+        {
+            Role_WarShip warship = new Role_WarShip { roleWarShipId = account.Id * 100 + 1, roleCurrentLife = 1000, generalListId = admiral.generalListId };
+            warship.roleWarShipBase = new Role_WarShip.Role_WarShip_Base { warShipName = role.playerRoleBase.admiralName, warShipId = account.WarshipId, warShipTypeId = 1, warShipTon = 10, warShipRank = 1, warShipExp = 0, warShipNextExp = 100 };
+            warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3, fillSpeed = 2 };
+            account.Warships.Add(warship);
+            Role_Formation formation = new Role_Formation { roleFormationId = 1, formationTypeId = 1, formationDegree = 1, aiTacticsId = 0, roleUsedFormaition = true, shipLimit = 5 };
+            formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = 1, roleWarShipId = warship.roleWarShipId });
+            account.Formations.Add(formation);
+        }
         Send_Role_Warship warships = new Send_Role_Warship { reasonCode = SUCCESS };
-        warships.roleWarShipList.Add(warship);
+        warships.roleWarShipList.AddRange(account.Warships);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, warships);
 
-        Role_Formation formation = new Role_Formation { roleFormationId = 1, formationTypeId = 1, formationDegree = 1, aiTacticsId = 0, roleUsedFormaition = true, shipLimit = 5 };
-        formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = 1, roleWarShipId = warship.roleWarShipId });
         Send_Role_Formation formations = new Send_Role_Formation { reasonCode = SUCCESS };
-        formations.roleFormationList.Add(formation);
+        formations.roleFormationList.AddRange(account.Formations);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
