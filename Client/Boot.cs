@@ -4,7 +4,8 @@ namespace Client
 {
 	/// <summary>
 	/// What the engine would load first: the persistent global object with the game's boot component
-	/// and its managers, and its "UICamera" child. Everything after that is the game's own code.
+	/// and its managers, and its "UICamera" child; and the scene's main camera, looking at the 3D
+	/// objects (the port's buildings). Everything after that is the game's own code.
 	/// </summary>
 	public static class Boot
 	{
@@ -38,6 +39,11 @@ namespace Client
 			global.AddComponent<LoginManager>();
 			Object.DontDestroyOnLoad(global);
 			global.SetActive(true);
+
+			GameObject mainCamera = new GameObject("Main Camera");
+			mainCamera.tag = "MainCamera";
+			mainCamera.transform.position = new Vector3(0f, 0f, -10f);
+			mainCamera.AddComponent<Camera>();
 			return global;
 		}
 

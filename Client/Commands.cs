@@ -62,12 +62,29 @@ namespace Client
 		}
 
 		/// <summary>
-		/// A tap on the control at path, delivered as EZGUI delivers it: PRESS then TAP.
+		/// A tap on the control at path, delivered as EZGUI delivers it: PRESS then TAP; on a 3D
+		/// object (one with a collider, e.g. EZ3DItemParent/BuildYanWuTang), a finger put down and
+		/// lifted at its point on the main camera's screen, as the touch input delivers it.
 		/// </summary>
 		public static bool Click(string path)
 		{
 			GameObject go = Find(path);
 			IUIObject control = null == go ? null : Control<IUIObject>(go);
+			Collider collider = null == go ? null : Control<Collider>(go);
+			if (null == control && null != collider && null != Camera.main)
+			{
+				Vector2 point = Camera.main.WorldToScreenPoint(collider.bounds.center);
+				try
+				{
+					FingerGestures.FingerDown(0, point);
+					FingerGestures.FingerUp(0, point, 0.1f);
+				}
+				catch (Exception e)
+				{
+					Debug.LogError(e.ToString());
+				}
+				return true;
+			}
 			if (null == control)
 				return false;
 			POINTER_INFO ptr = new POINTER_INFO();

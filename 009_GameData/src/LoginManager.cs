@@ -329,6 +329,7 @@ public class LoginManager : MonoBehaviour
         SetLoading(GUILoading.ELoadingType.ENTER_PORT, LoadingState.LOADED_SCENE, 1f);
         Globals.Instance.MGUIManager.GetGUIWindow<GUILoading>().MLoadingState = LoadingState.END;
         Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_PORT);
+        Singleton<GameStatusManager>.Instance.MPortStatus.EnterPort(data.MCurrentPortData.PortID, data.MCurrentPortData.FlourishData.FlourishLevel);
         Globals.Instance.MGUIManager.CreateWindow<GUIMain>(delegate(GUIMain gui)
         {
             gui.SetVisible(true);

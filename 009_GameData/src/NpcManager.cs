@@ -19,6 +19,13 @@ public class NpcManager
         case EBuildingType.TECHNOLOGY:
             guiManager.CreateWindow<GUITechnology>();
             break;
+        case EBuildingType.GuanShiFang:
+            // TeachManager's stage x28 shows this building's plate and leads to the arena.
+            guiManager.CreateWindow<GUIArena>();
+            break;
+        case EBuildingType.DIRECTORATE:
+            guiManager.CreateWindow<GUIHeadQuarter>();
+            break;
         case EBuildingType.BLACK_MARKET:
             guiManager.CreateWindow<GUIBlackMarket>();
             break;

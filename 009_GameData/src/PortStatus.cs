@@ -5,13 +5,18 @@ using UnityEngine;
 
 /// <summary>
 /// The port the player is in: its buildings (from PortsBuildingConfig, those the port's prosperity
-/// allows), moving the main camera to one, and EnterPortDoneEvent, run once when the port has been
-/// entered.
+/// allows) as scene objects under EZ3DItemParent, named after their icon, a tap on one opening its
+/// window (NpcManager), moving the main camera to one, and EnterPortDoneEvent, run once when the port
+/// has been entered.
 /// </summary>
-public class PortStatus
+public class PortStatus : IFingerEventListener
 {
 	// Seconds the main camera takes to move to a building.
 	private const float CameraMoveTime = 1.0f;
+	// The buildings stand in a row, this far apart.
+	private const float BuildingSpacing = 2.0f;
+	// Tag of the building objects (TeachManager.GetFullPathFrmGO).
+	private const string BuildingTag = "Dordano_Npc";
 
 	public Action EnterPortDoneEvent;
 
@@ -31,6 +36,11 @@ public class PortStatus
 		}
 		_mHoldBuildingList.Clear();
 
+		GameObject itemParent = GameObject.Find("EZ3DItemParent");
+		if (null == itemParent)
+		{
+			itemParent = new GameObject("EZ3DItemParent");
+		}
 		PortBuildingElement portElement;
 		if (Singleton<Globals>.Instance.MDataTableManager.GetConfig<PortsBuildingConfig>().GetPortBuildingElement(portID, out portElement))
 		{
@@ -53,10 +63,16 @@ public class PortStatus
 				Building building = new Building();
 				building.Property.Type = (EBuildingType)kind.Key;
 				building.Property.Icon = held._buildIcon;
-				building.U3DGameObject = new GameObject(building.Property.Type.ToString());
+				building.U3DGameObject = UnityEngine.Object.Instantiate(Resources.Load("Building/" + held._buildIcon)) as GameObject;
+				building.U3DGameObject.name = held._buildIcon;
+				building.U3DGameObject.tag = BuildingTag;
+				building.U3DGameObject.transform.parent = itemParent.transform;
+				building.U3DGameObject.transform.localPosition = new Vector3(_mHoldBuildingList.Count * BuildingSpacing, 0f, 0f);
+				building.U3DGameObject.AddComponent<BoxCollider>();
 				_mHoldBuildingList[kind.Key] = building;
 			}
 		}
+		Singleton<Globals>.Instance.MFingerEvent.Add3DEventListener(this);
 
 		if (null != EnterPortDoneEvent)
 		{
@@ -64,6 +80,39 @@ public class PortStatus
 			EnterPortDoneEvent = null;
 			doneEvent();
 		}
+	}
+
+	public bool IsFingerEventActive()
+	{
+		return Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT;
+	}
+
+	public bool OnFingerDownEvent(int fingerIndex, Vector2 fingerPos)
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// A tap on a building: its window opens and the tutorial hears of it.
+	/// </summary>
+	public bool OnFingerUpEvent(int fingerIndex, Vector2 fingerPos, float timeHeldDown)
+	{
+		Camera camera = Camera.main;
+		RaycastHit hit;
+		if (null == camera || !Physics.Raycast(camera.ScreenPointToRay(new Vector3(fingerPos.x, fingerPos.y, 0f)), out hit))
+		{
+			return false;
+		}
+		foreach (Building building in _mHoldBuildingList.Values)
+		{
+			if (building.U3DGameObject == hit.collider.gameObject)
+			{
+				Singleton<Globals>.Instance.MNpcManager.InteractWith(building);
+				Singleton<Globals>.Instance.MTeachManager.NewBuildingClickedEvent(building.U3DGameObject.name);
+				return true;
+			}
+		}
+		return false;
 	}
 
 	public Dictionary<int, Building> GetHoldBuildingList()

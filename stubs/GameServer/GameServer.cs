@@ -351,7 +351,7 @@ public partial class GameServer
 
     static Player_Role NewRole(int id, Create_Player_Req req)
     {
-        Player_Role role = new Player_Role { roleId = id, portId = 1 };
+        Player_Role role = new Player_Role { roleId = id, portId = HomePort };
         role.playerRoleBase = new Player_Role.Player_Role_Base { campId = req.countryId, countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
         role.playerRoleWealth = new Player_Role.Player_Role_Wealth { roleIngot = 100, roleMoney = 10000, roleOil = 100, roleMostOil = 100, roleTechnology = 0, changeValue = 0, honour = 0, strength = 0 };
         role.playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };

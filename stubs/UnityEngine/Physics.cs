@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine): colliders and rigid bodies keep their values; there is no physics simulation.
+// Stand-in for the Unity engine (UnityEngine): colliders and rigid bodies keep their values; there is no physics
+// simulation. A ray along the camera's view (+z) hits the nearest active collider whose box holds its x, y.
 using System;
 
 namespace UnityEngine
@@ -41,13 +42,15 @@ namespace UnityEngine
 	public struct Bounds
 	{
 		private Vector3 m_Center;
-		private Vector3 m_Extents;
+		internal Vector3 m_Extents;
 
 		internal Bounds(Vector3 center, Vector3 size)
 		{
 			m_Center = center;
 			m_Extents = size * 0.5f;
 		}
+
+		public Vector3 center { get { return m_Center; } }
 
 		public bool Intersects(Bounds bounds)
 		{
@@ -64,6 +67,44 @@ namespace UnityEngine
 		{
 			return false;
 		}
+
+		// Rays go along +z (the cameras do not turn): the nearest collider in front whose box holds the ray's x, y.
+		public static bool Raycast(Ray ray, out RaycastHit hitInfo)
+		{
+			hitInfo = new RaycastHit();
+			float nearest = float.MaxValue;
+			foreach (Collider c in Object.FindObjectsOfType(typeof(Collider)))
+			{
+				Bounds b = c.bounds;
+				float distance = b.center.z - ray.origin.z;
+				if (c.enabled && distance >= 0f && distance < nearest
+					&& Math.Abs(ray.origin.x - b.center.x) <= b.m_Extents.x && Math.Abs(ray.origin.y - b.center.y) <= b.m_Extents.y)
+				{
+					nearest = distance;
+					hitInfo.collider = c;
+					hitInfo.distance = distance;
+				}
+			}
+			return hitInfo.collider != null;
+		}
+	}
+
+	public struct Ray
+	{
+		public Vector3 origin;
+		public Vector3 direction;
+
+		public Ray(Vector3 origin, Vector3 direction)
+		{
+			this.origin = origin;
+			this.direction = direction;
+		}
+	}
+
+	public struct RaycastHit
+	{
+		public Collider collider;
+		public float distance;
 	}
 
 	public struct LayerMask

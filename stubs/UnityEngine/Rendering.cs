@@ -23,6 +23,19 @@ namespace UnityEngine
 		public void Render()
 		{
 		}
+
+		// The screen is the camera's view plane, centred on it, one unit a point; the camera does not turn.
+		public Vector3 WorldToScreenPoint(Vector3 position)
+		{
+			Vector3 eye = transform.position;
+			return new Vector3(position.x - eye.x, position.y - eye.y, position.z - eye.z);
+		}
+
+		public Ray ScreenPointToRay(Vector3 position)
+		{
+			Vector3 eye = transform.position;
+			return new Ray(new Vector3(eye.x + position.x, eye.y + position.y, eye.z), new Vector3(0f, 0f, 1f));
+		}
 	}
 
 	public class Renderer : Component
