@@ -17,7 +17,6 @@ public partial class GameServer
     partial class Account
     {
         public List<Item_Pack> Items;
-        public List<Role_WarShip> Warships;
         public List<Role_General> Generals;
     }
 
@@ -34,7 +33,7 @@ public partial class GameServer
         });
     }
 
-    // the hero the role chose, the admiral, the start items
+    // the hero the role chose and its formation, the admiral, the start items
     static void StartHeroes(Account account)
     {
         Player_Role role = account.Role;
@@ -43,7 +42,12 @@ public partial class GameServer
         admiral.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
         admiral.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
         account.Generals = new List<Role_General> { admiral };
-        account.Warships = new List<Role_WarShip> { NewWarship(1, account.WarshipId, role.playerRoleBase.admiralName, admiral.generalListId) };
+        // the first warship and formation; ids of warships are unique among accounts
+        Role_WarShip warship = NewWarship(account.Id * 100 + 1, account.WarshipId, role.playerRoleBase.admiralName, admiral.generalListId);
+        account.Warships.Add(warship);
+        Role_Formation formation = new Role_Formation { roleFormationId = 1, formationTypeId = 1, formationDegree = 1, aiTacticsId = 0, roleUsedFormaition = true, shipLimit = 5 };
+        formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = 1, roleWarShipId = warship.roleWarShipId });
+        account.Formations.Add(formation);
         account.Items = new List<Item_Pack>();
         foreach (string line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "StartItems.txt")))
         {
@@ -78,7 +82,7 @@ public partial class GameServer
     {
         Role_WarShip warship = new Role_WarShip { roleWarShipId = id, roleCurrentLife = 1000, generalListId = generalListId };
         warship.roleWarShipBase = new Role_WarShip.Role_WarShip_Base { warShipName = name, warShipId = warshipId, warShipTypeId = 1, warShipTon = 10, warShipRank = 1, warShipExp = 0, warShipNextExp = 100 };
-        warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3 };
+        warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3, fillSpeed = 2 };
         // the equipment places the hero window shows, empty
         foreach (int place in new[] { 11, 31, 41, 51 })
             warship.roleWarShipEquipmentList.Add(new Item_Pack { packType = SHIP_EQUIPMENT, serialNumber = place });
