@@ -236,6 +236,12 @@ public class LoginManager : MonoBehaviour
     private void OnSendPlayerRole(rennotia.Send_Player_Role msg)
     {
         Globals.Instance.MGameDataManager.MActorData.UpdateFromServerData(msg.playerRole);
+        // the top bar shows what the role has now
+        GUIMain main = Globals.Instance.MGUIManager.GetGUIWindow<GUIMain>();
+        if (null != main)
+        {
+            main.UpdatePlayerInfo();
+        }
     }
 
     private void OnSendItemPack(rennotia.Send_Item_Pack msg)

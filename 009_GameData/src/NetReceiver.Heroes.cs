@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using rennotia;
 
 /// <summary>
 /// The handlers of the heroes' (warships') and generals' replies: the player data is updated and
-/// the windows hear of it through NetReceiverPublisher.
+/// the windows hear of it through NetReceiverPublisher or their own methods; the hero draw and the
+/// evolution keep their state in the reply store and EvolutionManager.
 /// </summary>
 public static partial class NetReceiver
 {
@@ -11,6 +13,125 @@ public static partial class NetReceiver
     private static void RegisterHeroes()
     {
         Register<Pack_Warship_Change_Equipment_Res>(OnWarshipChangeEquipment);
+        Register<Ship_Blueprint_Engineer_Get_Cd_Time_Res>(OnEngineerCdTime);
+        Register<Ship_Blueprint_Engineer_Draw_Res>(OnEngineerDraw);
+        Register<Evolution_Description_Res>(OnEvolutionDescription);
+        Register<Evolution_Get_Info_Res>(OnEvolutionInfo);
+        Register<Evolution_Flush_Place_Res>(OnEvolutionFlushPlace);
+        Register<Evolution_Choice_Place_Res>(OnEvolutionChoicePlace);
+        Register<Evolution_Create_Res>(OnEvolutionCreate);
+        Register<Evolution_ChuanGong_Res>(OnChuanGong);
+    }
+
+    // a refused request shows the server's reason; true when it was
+    private static bool Refused(int errorCode)
+    {
+        if (errorCode == (int)PacketErrorCode.SUCCESS)
+        {
+            return false;
+        }
+        Globals.Instance.MGUIManager.ShowErrorTips(errorCode);
+        return true;
+    }
+
+    // the engineers of the hero draw: their window, and the building's glow while a card is free
+    private static void OnEngineerCdTime(Ship_Blueprint_Engineer_Get_Cd_Time_Res res)
+    {
+        if (Refused(res.errorCode))
+        {
+            return;
+        }
+        Globals.Instance.MGUIManager.CreateWindow<GUIShipProduce>(delegate(GUIShipProduce gui) { gui.UpdateData(); });
+        GUIShipProduce.Tishi(GUIShipProduce.isHasFreeCard(res));
+    }
+
+    // the drawn hero itself arrives by the warship push before this reply
+    private static void OnEngineerDraw(Ship_Blueprint_Engineer_Draw_Res res)
+    {
+        GUIShipProduce gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIShipProduce>();
+        if (Refused(res.errorCode) || null == gui)
+        {
+            return;
+        }
+        gui.UpadateEngineerData(res);
+    }
+
+    private static void OnEvolutionDescription(Evolution_Description_Res res)
+    {
+        EvolutionManager manager = Globals.Instance.mEvolutionManager;
+        manager.gFlushConsumeIngot = res.flushConsumeIngot;
+        manager.gFlushConsumeStrength = res.flushConsumeStrength;
+        manager.gChoiceCosumeStrength = res.choiceCosumeStrength;
+        manager.gMaxStrength = res.maxStrength;
+    }
+
+    private static void OnEvolutionInfo(Evolution_Get_Info_Res res)
+    {
+        GUIXiakeJinhua gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIXiakeJinhua>();
+        if (Refused(res.errorCode))
+        {
+            return;
+        }
+        Globals.Instance.mEvolutionManager.UpdateXiakeInfo(Globals.Instance.mEvolutionManager.gCurrentEvolutionXiakeID, res);
+        if (null != gui)
+        {
+            gui.updateCurrentXiakeInfo();
+        }
+    }
+
+    private static void OnEvolutionFlushPlace(Evolution_Flush_Place_Res res)
+    {
+        EvolutionManager manager = Globals.Instance.mEvolutionManager;
+        manager.gEvolutionRefreashing = false;
+        GUIXiakeJinhua gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIXiakeJinhua>();
+        if (Refused(res.errorCode))
+        {
+            return;
+        }
+        manager.FlushPlaceIdList = new List<int>(res.placeIds);
+        if (null != gui)
+        {
+            gui.updateFlushPlaces();
+        }
+    }
+
+    private static void OnEvolutionChoicePlace(Evolution_Choice_Place_Res res)
+    {
+        GUIXiakeJinhua gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIXiakeJinhua>();
+        if (Refused(res.errorCode))
+        {
+            return;
+        }
+        foreach (EvolutionManager.RequireInfo place in Globals.Instance.mEvolutionManager.EvolutionPlaceRequireList)
+        {
+            place.isHave |= place.requiretType == res.placeId;
+        }
+        if (null != gui)
+        {
+            gui.updateRequirePlaces(res.placeId);
+        }
+    }
+
+    // the evolved hero arrives by the warship push; the window asks for its next evolution
+    private static void OnEvolutionCreate(Evolution_Create_Res res)
+    {
+        GUIXiakeJinhua gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIXiakeJinhua>();
+        if (Refused(res.errorCode) || null == gui)
+        {
+            return;
+        }
+        gui.updateJinHuaSucess();
+        NetSender.Instance.RequestEvolutionXiakeGetInfo(Globals.Instance.mEvolutionManager.gCurrentEvolutionXiakeID);
+    }
+
+    private static void OnChuanGong(Evolution_ChuanGong_Res res)
+    {
+        GUIXiakeChuanGong gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIXiakeChuanGong>();
+        if (Refused(res.errorCode) || null == gui)
+        {
+            return;
+        }
+        gui.updateChuanGongSucess();
     }
 
     // the two places whose items were swapped, the bag's first: a hero's place goes on the hero

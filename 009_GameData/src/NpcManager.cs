@@ -14,7 +14,8 @@ public class NpcManager
         switch (building.Property.Type)
         {
         case EBuildingType.SHIPYARD:
-            guiManager.CreateWindow<GUIShipProduce>();
+            // the engineers' draw state first: its reply opens the window
+            NetSender.Instance.RequestShipBlueprintEngineerGetCdTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.TECHNOLOGY:
             guiManager.CreateWindow<GUITechnology>();

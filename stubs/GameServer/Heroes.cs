@@ -1,5 +1,7 @@
 // Part of the server stand-in (see GameServer.cs): the account's bags, heroes (warships) and
-// generals, and the requests that change them: equipment on a hero or a general.
+// generals, and the requests that change them: equipment on a hero, the hero draw (engineers with
+// a free draw after a cool-down, else paid), evolution (places bought with strength or ingots,
+// then the hero's next level) and skill transfer (exp from one hero to another).
 // A new role gets the hero it chose, the admiral general and the items of StartItems.txt
 // (a line: bag, item id, amount, then the item's properties as name=value).
 using System;
@@ -18,7 +20,18 @@ public partial class GameServer
     {
         public List<Item_Pack> Items;
         public List<Role_General> Generals;
+        // per engineer: when its next free draw is
+        public readonly Dictionary<int, DateTime> FreeDrawAt = new Dictionary<int, DateTime>();
+        // per hero: the evolution places it has, the places the last refresh offered
+        public readonly Dictionary<int, List<int>> PlacesHad = new Dictionary<int, List<int>>();
+        public readonly Dictionary<int, List<int>> PlacesOffered = new Dictionary<int, List<int>>();
     }
+
+    // engineer id, minutes between free draws, cost of a paid draw (11: honour, else ingots), the hero drawn
+    static readonly int[,] Engineers = { { 11, 10, 10, 1217905000 }, { 12, 60 * 24, 50, 1217907000 }, { 13, 60 * 72, 200, 1217907000 } };
+    // the evolution places (SPlaceConfig); a hero of evolution level L needs the places L and L+1
+    static readonly int[] Places = { 2100001, 2100002, 2100003, 2100004 };
+    const int MAX_STRENGTH = 20, FLUSH_STRENGTH = 5, FLUSH_INGOT = 10, CHOICE_STRENGTH = 5, BUY_WITH_INGOT = 3;
 
     void RegisterHeroes()
     {
@@ -31,6 +44,172 @@ public partial class GameServer
                 PushWarship(s, ship);
             Send(s, PacketOpcode.GS2C_WARSHIP_CHANGE_EQUIPMENT_RES, res);
         });
+        On<Ship_Blueprint_Engineer_Get_Cd_Time_Req>(PacketOpcode.Ship_Blueprint_Engineer_Get_Cd_Time_Req, (s, req) =>
+        {
+            Ship_Blueprint_Engineer_Get_Cd_Time_Res res = new Ship_Blueprint_Engineer_Get_Cd_Time_Res { errorCode = SUCCESS };
+            for (int i = 0; i < Engineers.GetLength(0); ++i)
+                res.shipBlueprintEngineerList.Add(Engineer(s.Account, i));
+            Send(s, PacketOpcode.Ship_Blueprint_Engineer_Get_Cd_Time_Res, res);
+        });
+        On<Ship_Blueprint_Engineer_Draw_Req>(PacketOpcode.Ship_Blueprint_Engineer_Draw_Req, (s, req) =>
+        {
+            int row = 0;
+            while (row < Engineers.GetLength(0) - 1 && Engineers[row, 0] != req.shipBlueprintEngineerId)
+                ++row;
+            Ship_Blueprint_Engineer engineer = Engineer(s.Account, row);
+            Player_Role.Player_Role_Wealth wealth = s.Account.Role.playerRoleWealth;
+            Ship_Blueprint_Engineer_Draw_Res res = new Ship_Blueprint_Engineer_Draw_Res { errorCode = SUCCESS };
+            if (engineer.hasFreeDraw)
+                s.Account.FreeDrawAt[Engineers[row, 0]] = DateTime.UtcNow.AddMinutes(Engineers[row, 1]);
+            else if (wealth.honour >= engineer.consumeHonour && wealth.roleIngot >= engineer.consumeIngot)
+            {
+                wealth.honour -= engineer.consumeHonour;
+                wealth.roleIngot -= engineer.consumeIngot;
+                Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
+            }
+            else
+                res.errorCode = PACK_FAILED;
+            res.shipBlueprintEngineer = Engineer(s.Account, row);
+            if (res.errorCode == SUCCESS)
+            {
+                res.isSuccess = true;
+                res.itemId = Engineers[row, 3];
+                res.roleWarShip = NewWarship(s.Account.Id * 100 + s.Account.Warships.Count + 1, res.itemId, "", 0);
+                s.Account.Warships.Add(res.roleWarShip);
+                PushWarship(s, res.roleWarShip);
+            }
+            Send(s, PacketOpcode.Ship_Blueprint_Engineer_Draw_Res, res);
+        });
+
+        On<Evolution_Description_Req>(PacketOpcode.EVOLUTION_DESCRIPTION_REQ, (s, req) =>
+            Send(s, PacketOpcode.EVOLUTION_DESCRIPTION_RES, new Evolution_Description_Res { errorCode = SUCCESS, flushConsumeIngot = FLUSH_INGOT, flushConsumeStrength = FLUSH_STRENGTH, choiceCosumeStrength = CHOICE_STRENGTH, resumeStrength = 1, maxStrength = MAX_STRENGTH }));
+        On<Evolution_Get_Info_Req>(PacketOpcode.EVOLUTION_GET_INFO_REQ, (s, req) =>
+        {
+            Role_WarShip ship = s.Account.Warships.Find(w => w.roleWarShipId == req.roleWarShipId);
+            Evolution_Get_Info_Res res = new Evolution_Get_Info_Res { errorCode = null == ship ? PACK_FAILED : SUCCESS, strength = s.Account.Role.playerRoleWealth.strength };
+            if (null != ship)
+            {
+                int level = ship.evolutionLevel;
+                res.roleLevel = level;
+                res.roleMaxRank = 10 * (level + 1);
+                res.nextLevel = level + 1;
+                res.nextMaxRank = 10 * (level + 2);
+                res.addAttack = 10;
+                res.addDefense = 5;
+                res.addLife = 100;
+                res.addFillSpeed = 1;
+                foreach (int place in PlacesNeeded(ship))
+                    res.places.Add(new Evolution_Get_Info_Res.RequireInfo { id = place, isHave = PlacesOf(s.Account.PlacesHad, ship).Contains(place) });
+                res.lastFlushPlaceIds.AddRange(PlacesOf(s.Account.PlacesOffered, ship));
+            }
+            Send(s, PacketOpcode.EVOLUTION_GET_INFO_RES, res);
+        });
+        // a refresh offers the first place the hero lacks and the two places after it
+        On<Evolution_Flush_Place_Req>(PacketOpcode.EVOLUTION_FLUSH_PLACE_REQ, (s, req) =>
+        {
+            Role_WarShip ship = s.Account.Warships.Find(w => w.roleWarShipId == req.roleWarShipId);
+            Evolution_Flush_Place_Res res = new Evolution_Flush_Place_Res { flushType = req.flushType };
+            res.errorCode = null == ship ? PACK_FAILED : Spend(s, req.flushType == BUY_WITH_INGOT ? FLUSH_INGOT : 0, req.flushType == BUY_WITH_INGOT ? 0 : FLUSH_STRENGTH);
+            if (res.errorCode == SUCCESS)
+            {
+                int first = Array.IndexOf(Places, PlacesNeeded(ship).Find(p => !PlacesOf(s.Account.PlacesHad, ship).Contains(p)));
+                List<int> offered = PlacesOf(s.Account.PlacesOffered, ship);
+                offered.Clear();
+                for (int i = 0; i < 3; ++i)
+                    offered.Add(Places[(Math.Max(first, 0) + i) % Places.Length]);
+                res.placeIds.AddRange(offered);
+                res.newLevel = ship.evolutionLevel + 1;
+            }
+            Send(s, PacketOpcode.EVOLUTION_FLUSH_PLACE_RES, res);
+        });
+        // a place the last refresh offered, which the hero needs
+        On<Evolution_Choice_Place_Req>(PacketOpcode.EVOLUTION_CHOICE_PLACE_REQ, (s, req) =>
+        {
+            Role_WarShip ship = s.Account.Warships.Find(w => w.roleWarShipId == req.roleWarShipId);
+            Evolution_Choice_Place_Res res = new Evolution_Choice_Place_Res { choiceType = req.choiceType, placeId = req.placeId, errorCode = PACK_FAILED };
+            if (null != ship && PlacesOf(s.Account.PlacesOffered, ship).Contains(req.placeId) && PlacesNeeded(ship).Contains(req.placeId))
+                res.errorCode = Spend(s, req.choiceType == BUY_WITH_INGOT ? FLUSH_INGOT : 0, req.choiceType == BUY_WITH_INGOT ? 0 : CHOICE_STRENGTH);
+            if (res.errorCode == SUCCESS)
+            {
+                PlacesOf(s.Account.PlacesHad, ship).Add(req.placeId);
+                PlacesOf(s.Account.PlacesOffered, ship).Remove(req.placeId);
+                res.newLevel = ship.evolutionLevel + 1;
+            }
+            Send(s, PacketOpcode.EVOLUTION_CHOICE_PLACE_RES, res);
+        });
+        // with every place it needs, the hero reaches its next evolution level and its bonuses
+        On<Evolution_Create_Req>(PacketOpcode.EVOLUTION_CREATE_REQ, (s, req) =>
+        {
+            Role_WarShip ship = s.Account.Warships.Find(w => w.roleWarShipId == req.roleWarShipId);
+            Evolution_Create_Res res = new Evolution_Create_Res { errorCode = PACK_FAILED };
+            if (null != ship && PlacesNeeded(ship).TrueForAll(p => PlacesOf(s.Account.PlacesHad, ship).Contains(p)))
+            {
+                PlacesOf(s.Account.PlacesHad, ship).Clear();
+                PlacesOf(s.Account.PlacesOffered, ship).Clear();
+                ship.evolutionLevel += 1;
+                Role_WarShip.Role_WarShip_Property property = ship.roleWarShipProperty;
+                property.minSeaAttack += 10;
+                property.maxSeaAttack += 10;
+                property.warShipDefense += 5;
+                property.maxLife += 100;
+                property.fillSpeed += 1;
+                PushWarship(s, ship);
+                res.errorCode = SUCCESS;
+                res.newLevel = ship.evolutionLevel;
+            }
+            Send(s, PacketOpcode.EVOLUTION_CREATE_RES, res);
+        });
+        // four fifths of the giver's exp go to the other hero; the giver starts again at level 1
+        On<Evolution_ChuanGong_Req>(PacketOpcode.EVULUTION_CHUANGONG_REQ, (s, req) =>
+        {
+            Role_WarShip giver = s.Account.Warships.Find(w => w.roleWarShipId == req.ChuanXiakeId);
+            Role_WarShip taker = s.Account.Warships.Find(w => w.roleWarShipId == req.beiChuanXiakeId);
+            Evolution_ChuanGong_Res res = new Evolution_ChuanGong_Res { errorCode = PACK_FAILED };
+            if (null != giver && null != taker && giver != taker)
+            {
+                taker.roleWarShipBase.warShipExp += giver.roleWarShipBase.warShipExp * 8 / 10;
+                giver.roleWarShipBase.warShipExp = 0;
+                giver.roleWarShipBase.warShipRank = 1;
+                PushWarship(s, giver);
+                PushWarship(s, taker);
+                res.errorCode = SUCCESS;
+            }
+            Send(s, PacketOpcode.EVULUTION_CHUANGONG_RES, res);
+        });
+    }
+
+    Ship_Blueprint_Engineer Engineer(Account account, int row)
+    {
+        int id = Engineers[row, 0];
+        DateTime free;
+        if (!account.FreeDrawAt.TryGetValue(id, out free))
+            free = DateTime.UtcNow;
+        int cd = Math.Max(0, (int)(free - DateTime.UtcNow).TotalMilliseconds);
+        return new Ship_Blueprint_Engineer { shipBlueprintEngineerId = id, cdTime = cd, hasFreeDraw = 0 == cd, consumeHonour = 11 == id ? Engineers[row, 2] : 0, consumeIngot = 11 == id ? 0 : Engineers[row, 2] };
+    }
+
+    static List<int> PlacesNeeded(Role_WarShip ship)
+    {
+        return new List<int> { Places[ship.evolutionLevel % Places.Length], Places[(ship.evolutionLevel + 1) % Places.Length] };
+    }
+
+    static List<int> PlacesOf(Dictionary<int, List<int>> places, Role_WarShip ship)
+    {
+        if (!places.ContainsKey(ship.roleWarShipId))
+            places[ship.roleWarShipId] = new List<int>();
+        return places[ship.roleWarShipId];
+    }
+
+    // ingots and strength of the role, refused when it has too little
+    static int Spend(Session s, int ingots, int strength)
+    {
+        Player_Role.Player_Role_Wealth wealth = s.Account.Role.playerRoleWealth;
+        if (wealth.roleIngot < ingots || wealth.strength < strength)
+            return PACK_FAILED;
+        wealth.roleIngot -= ingots;
+        wealth.strength -= strength;
+        Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
+        return SUCCESS;
     }
 
     // the hero the role chose and its formation, the admiral, the start items
@@ -49,6 +228,7 @@ public partial class GameServer
         formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = 1, roleWarShipId = warship.roleWarShipId });
         account.Formations.Add(formation);
         account.Items = new List<Item_Pack>();
+        role.playerRoleWealth.strength = MAX_STRENGTH;
         foreach (string line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "StartItems.txt")))
         {
             string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);

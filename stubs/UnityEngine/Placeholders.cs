@@ -30,9 +30,11 @@ namespace UnityEngine
 		internal const int ArrayLength = 4;
 
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
-		// program: "Type.field = N" (the size of an array field of the component Type) and
-		// "Type: a/b/c" (a child path made when a component of Type is filled).
+		// program: "Type.field = N" (the size of an array field of the component Type; "." for a
+		// component field: the component of that type on the object itself) and "Type: a/b/c" (a child
+		// path made when a component of Type is filled).
 		private static Dictionary<string, int> s_Sizes;
+		private const int Self = -1;
 		private static Dictionary<string, List<string>> s_Children;
 
 		private static void LoadContent()
@@ -59,7 +61,7 @@ namespace UnityEngine
 					s_Children[type].Add(line.Substring(colon + 1).Trim());
 				}
 				else if (equals > 0)
-					s_Sizes[line.Substring(0, equals).Trim()] = int.Parse(line.Substring(equals + 1).Trim());
+					s_Sizes[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim() == "." ? Self : int.Parse(line.Substring(equals + 1).Trim());
 			}
 		}
 
@@ -94,10 +96,23 @@ namespace UnityEngine
 						c.m_GameObject.m_Transform.FindPath(path, true);
 				foreach (FieldInfo f in Cloner.SerializedFields(type))
 				{
+					Type ft = f.FieldType;
+					// a list the prefab file gives a size is filled as an array would be
+					if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && s_Sizes.ContainsKey(type.Name + "." + f.Name))
+					{
+						System.Collections.IList list = (System.Collections.IList)(f.GetValue(c) ?? Activator.CreateInstance(ft));
+						if (list.Count == 0)
+							foreach (object element in MakeArray(c, f.Name, ft.GetGenericArguments()[0]))
+								list.Add(element);
+						f.SetValue(c, list);
+						continue;
+					}
 					if (f.GetValue(c) != null)
 						continue;
-					Type ft = f.FieldType;
-					if (ft == typeof(GameObject))
+					int size;
+					if (s_Sizes.TryGetValue(type.Name + "." + f.Name, out size) && size == Self)
+						f.SetValue(c, c.m_GameObject.GetComponent(ft));
+					else if (ft == typeof(GameObject))
 						f.SetValue(c, MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, MakeChild(c.m_GameObject, f.Name).GetComponent(ft));

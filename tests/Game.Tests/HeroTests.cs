@@ -17,18 +17,17 @@ public class HeroTests
         Assert.True(Client.Commands.Click(path));
     }
 
+    // the hero of the hero list's first line (the formation's come first)
     static WarshipData FirstHero()
     {
-        foreach (WarshipData ship in Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Values)
-            return ship;
-        return null;
+        return GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData;
     }
 
     // a hero's equipment place: the item on it, or null
-    static ItemData Worn(int place)
+    static ItemData Worn(WarshipData hero, int place)
     {
         ItemSlotData slot;
-        return FirstHero().EquipmentDatas.TryGetValue(place, out slot) ? slot.MItemData : null;
+        return hero.EquipmentDatas.TryGetValue(place, out slot) ? slot.MItemData : null;
     }
 
     [Fact]
@@ -36,8 +35,9 @@ public class HeroTests
     {
         GameFixture.EnterPort();
         Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
-        Click("GUIXiakeInfoList/changeEqutBtn");
+        Click("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)");
         WarshipData hero = FirstHero();
+        Click("GUIXiakeInfoList/changeEqutBtn");
         int attack = hero.PropertyData.SeaAttack;
         int defense = hero.PropertyData.Defense;
 
@@ -46,12 +46,12 @@ public class HeroTests
         Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/AddEquipBtn");
         Click(CHANGE_EQUIP + "allEquipSList0/Container0/0/eventBtn");
         Click(CHANGE_EQUIP + "okBtn");
-        Assert.True(GameFixture.RunUntil(() => null != Worn(11), 5f));
+        Assert.True(GameFixture.RunUntil(() => null != Worn(hero, 11), 5f));
         Click(SHIP_MAIN + "EquipHull/ItemBGBtn");
         Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/AddEquipBtn");
         Click(CHANGE_EQUIP + "allEquipSList1/Container0/0/eventBtn");
         Click(CHANGE_EQUIP + "okBtn");
-        Assert.True(GameFixture.RunUntil(() => null != Worn(31), 5f));
+        Assert.True(GameFixture.RunUntil(() => null != Worn(hero, 31), 5f));
         Assert.Equal(attack + 20, hero.PropertyData.SeaAttack);
         Assert.Equal(defense + 15, hero.PropertyData.Defense);
         Assert.Contains("\"" + (attack + 20) + "\"", Client.Commands.Show(SHIP_MAIN + "ShipSeaAttack"));
@@ -61,7 +61,7 @@ public class HeroTests
         Click(SHIP_MAIN + "EquipCannon0/ItemBGBtn");
         Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/ChangeEquipBtn");
         Click(CHANGE_EQUIP + "okBtn");
-        Assert.True(GameFixture.RunUntil(() => null == Worn(11), 5f));
+        Assert.True(GameFixture.RunUntil(() => null == Worn(hero, 11), 5f));
         Assert.Equal(attack, hero.PropertyData.SeaAttack);
         Assert.Equal(1802001000, ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).Find(s => null != s.MItemData).MItemData.BasicData.LogicID);
 
@@ -69,7 +69,128 @@ public class HeroTests
         Click(SHIP_MAIN + "EquipHull/ItemBGBtn");
         Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/ChangeEquipBtn");
         Click(CHANGE_EQUIP + "okBtn");
-        Assert.True(GameFixture.RunUntil(() => null == Worn(31), 5f));
+        Assert.True(GameFixture.RunUntil(() => null == Worn(hero, 31), 5f));
         Click("GUIShipInfo/_mCloseBtn");
+    }
+
+    static int Ingots()
+    {
+        return Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot;
+    }
+
+    static int HeroCount()
+    {
+        return Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Count;
+    }
+
+    // a tap on an engineer's card in the hero draw (the building's window), through the dialog of
+    // a paid draw; true when a hero came
+    static bool Draw(int engineer)
+    {
+        int heroes = HeroCount();
+        object reply = GameDataManager.GetServerData<rennotia.Ship_Blueprint_Engineer_Draw_Res>();
+        Click("EZ3DItemParent/BuildJuXianGuan");
+        Click("GUIShipProduce/ShipList/Container" + engineer + "/ItemBtn");
+        GameFixture.RunUntil(() => HeroCount() > heroes || Client.Commands.Show("GUIDialog/_mTipsTextST").Contains("Invite for"), 5f);
+        if (null != GameObject.Find("GUIDialog/_mOkBTN"))
+        {
+            Click("GUIDialog/_mOkBTN");
+            GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 3f);
+        }
+        GameFixture.RunUntil(() => reply != GameDataManager.GetServerData<rennotia.Ship_Blueprint_Engineer_Draw_Res>(), 3f);
+        bool drawn = GameFixture.RunUntil(() => HeroCount() > heroes && null != GameObject.Find("GUILanTuAni/_CustomRoot/HuodePanel1/ContinueBtn"), 0.5f);
+        if (drawn)
+        {
+            Click("GUILanTuAni/_CustomRoot/HuodePanel1/ContinueBtn");
+            Click("GUILanTuAni/_CustomRoot/HuodePanel2/ContinueBtn");
+        }
+        Click("GUIShipProduce/_mCloseBtn");
+        return drawn;
+    }
+
+    [Fact]
+    public void TheHeroDrawGivesAHeroFreeThenForIngotsAndRefusesWithoutThem()
+    {
+        GameFixture.EnterPort();
+        int heroes = HeroCount();
+        Assert.True(Draw(12));
+        Assert.Equal(heroes + 1, HeroCount());
+        Assert.Contains("Crane Sage", Client.Commands.Show("GUILanTuAni"));
+
+        // the free draw is cooling down: the next one costs 50 ingots
+        int ingots = Ingots();
+        Assert.True(Draw(12));
+        Assert.True(GameFixture.RunUntil(() => Ingots() == ingots - 50, 3f));
+        Assert.Contains("\"" + (ingots - 50) + "\"", Client.Commands.Show("GUIMain/TopLabel/Ingot"));
+
+        // paid draws until the ingots run short: the last one is refused and costs nothing
+        int left = Ingots();
+        while (Draw(12))
+            left = Ingots();
+        heroes = HeroCount();
+        Assert.True(left < 50);
+        Assert.Equal(left, Ingots());
+        Assert.Equal(heroes, HeroCount());
+    }
+
+    [Fact]
+    public void AHeroEvolvesWithTwoPlacesAndPassesItsExpToAnother()
+    {
+        GameFixture.EnterPort();
+        PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
+        WarshipData rare = null;
+        foreach (WarshipData ship in actor.GetWarshipDataList().Values)
+            rare = ship.BasicData.RarityLevel > 2 ? ship : rare;
+        if (null == rare)
+        {
+            Assert.True(Draw(12));
+            foreach (WarshipData ship in actor.GetWarshipDataList().Values)
+                rare = ship.BasicData.RarityLevel > 2 ? ship : rare;
+        }
+        int attack = rare.PropertyData.SeaAttack;
+
+        // the hero chosen in the list, its evolution: a refresh, the two places it needs, evolve
+        Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
+        int line = 0;
+        while (GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData != rare)
+            ++line;
+        Click("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)");
+        Click("GUIXiakeInfoList/evolveBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("Strength 20/20"), 5f));
+        Click("GUIXiakeJinhua/mBtnRefreshPlace");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("15/20"), 5f));
+        Click("GUIXiakeJinhua/listPlacesButtons0");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mPlaceNeedText").Contains("[#44C778]Mount Hua"), 5f));
+        Click("GUIXiakeJinhua/listPlacesButtons1");
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.mEvolutionManager.EvolutionPlaceRequireList.TrueForAll(p => p.isHave), 5f));
+        Click("GUIXiakeJinhua/mBtnJinHua");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mJinJieText").Contains("Jinjiecur: 1  -> Jinjiecur: 2"), 5f));
+        Assert.Equal(attack + 10, actor.GetWarshipData(rare.WarShipID).PropertyData.SeaAttack);
+
+        // with 5 strength left a refresh (5) goes, a place (5) is refused: the dialog offers it for ingots
+        Click("GUIXiakeJinhua/mBtnRefreshPlace");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("Strength 0/20"), 5f));
+        Click("GUIXiakeJinhua/listPlacesButtons0");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIDialog/_mTipsTextST").Contains("\"Dialog\""), 3f));
+        Assert.False(Globals.Instance.mEvolutionManager.EvolutionPlaceRequireList[0].isHave);
+        Click("GUIDialog/_mCancelBTN");
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 3f));
+        Click("GUIXiakeJinhua/_mCloseBtn");
+
+        // skill transfer: from the evolved hero to another one
+        Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
+        Click("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)");
+        Click("GUIXiakeInfoList/chuangongBtn");
+        Click("GUIXiakeChuanGong/mBeginSleXiakeBtn");
+        int other = 0;
+        while (GameObject.Find("GUIXiakeChuanGong/mListShip/Knight" + other + "/KnightInfoInFmtTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData == rare)
+            ++other;
+        Click("GUIXiakeChuanGong/mListShip/Knight" + other + "/KnightInfoInFmtTp(Clone)");
+        Click("GUIXiakeChuanGong/mSelXiakeEnterBtn");
+        Click("GUIXiakeChuanGong/mChuanGongBtn");
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeChuanGong/mChuanGongJYValue").Contains("\"0\""), 5f), Client.Commands.Show("GUIXiakeChuanGong"));
+        Assert.Equal(0, actor.GetWarshipData(rare.WarShipID).PropertyData.CurrExp);
+        Click("GUIXiakeChuanGong/_mCloseBtn");
     }
 }
