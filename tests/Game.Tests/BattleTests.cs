@@ -41,8 +41,10 @@ public class BattleTests
 
     private static int FirstShipId()
     {
-        foreach (int id in Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Keys)
-            return id;
+        // the first of the formation's (the player may have drawn heroes who do not fight)
+        foreach (WarshipData ship in Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Values)
+            if (HelpUtil.IsInBattleFormation(ship))
+                return ship.WarShipID;
         return -1;
     }
 
