@@ -100,7 +100,8 @@ public class GameDataManager : MonoBehaviour
     }
 
     /// <summary>
-    /// 用战报中对方舰队的战舰重建MEnemyData；哪一方是对方与GUIBattleMain的判断相同
+    /// 用战报中对方舰队的战舰重建MEnemyData；哪一方是对方与GUIBattleMain的判断相同。
+    /// 己方舰队中玩家没有的战舰（新手战斗的演示战舰）加入MActorData
     /// </summary>
     public void FillEnemyPlayerData(BattleResult battleResult)
     {
@@ -108,12 +109,13 @@ public class GameDataManager : MonoBehaviour
         bool actorIsAttacker = MActorData.PlayerID == battleResult.AttackerRoleID;
         foreach (Fleet fleet in battleResult.Fleets)
         {
-            if (fleet.IsAttacker == actorIsAttacker)
-            {
-                continue;
-            }
+            PlayerData side = fleet.IsAttacker == actorIsAttacker ? MActorData : MEnemyData;
             foreach (Ship ship in fleet.Ships)
             {
+                if (side == MActorData && null != MActorData.GetWarshipData(ship.ShipID))
+                {
+                    continue;
+                }
                 WarshipData warshipData = new WarshipData(ship.ShipID, ship.LogicShipID, ship.IsNpc);
                 if (!string.IsNullOrEmpty(ship.ShipName))
                 {
@@ -123,7 +125,7 @@ public class GameDataManager : MonoBehaviour
                 warshipData.PropertyData.Life = ship.InitialCurrentLife;
                 warshipData.WarshipGeneralLogicID = ship.GeneralLogicID;
                 warshipData.WarshipGeneralAvatar = ship.GeneralAvatar;
-                MEnemyData.UpdateWarshipData(warshipData);
+                side.UpdateWarshipData(warshipData);
             }
         }
     }

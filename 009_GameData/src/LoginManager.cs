@@ -10,10 +10,31 @@ using UnityEngine;
 public class LoginManager : MonoBehaviour
 {
     private const int SUCCESS = (int)PacketErrorCode.SUCCESS;
+    private const string FIRST_ENTER_SCENE = "TeachFirstEnterGame";
 
     private int _mAccountID;
     private bool _mConnectingGame = false;
     private Action _mAfterPushes;
+
+    /// <summary>
+    /// The first-entry scene has ended (role creation): the enter-game reply it kept waiting is
+    /// handled now, and the scene is left.
+    /// </summary>
+    void Update()
+    {
+        TeachManager teach = Globals.Instance.MTeachManager;
+        if (null == teach || null == teach.m_bufferEnterGamePacket || Singleton<GameStatusManager>.Instance.MGameState != GameState.GAME_STATE_ROLE_CREATE)
+        {
+            return;
+        }
+        Packet parked = teach.m_bufferEnterGamePacket;
+        teach.m_bufferEnterGamePacket = null;
+        UnityEngine.Object.Destroy(GameObject.Find(FIRST_ENTER_SCENE));
+        Singleton<GameStatusManager>.Instance.MBattleStatus.Release();
+        // the scene's demo ship is not the player's
+        Globals.Instance.MGameDataManager.MActorData.ClearWarshipDatas();
+        NetReceiver.Receive(parked);
+    }
 
     void Start()
     {
@@ -163,6 +184,18 @@ public class LoginManager : MonoBehaviour
         SetLoading(GUILoading.ELoadingType.LOGIN, LoadingState.CONNECTED_GAME, 0.6f);
         if (null == res.playerRole || res.isFirst)
         {
+            // A new player first plays the first-entry scene (as nobody yet); this reply waits for its end.
+            TeachManager teach = Globals.Instance.MTeachManager;
+            if (!teach.IsFirstEnterGameDone())
+            {
+                teach.m_bufferEnterGamePacket = new Packet(PacketOpcode.GS2C_LOGIN_GAME_SERVER_RES, res);
+                Globals.Instance.MGUIManager.GetGUIWindow<GUILoading>().SetVisible(false);
+                GameObject scene = (GameObject)UnityEngine.Object.Instantiate(Resources.Load(FIRST_ENTER_SCENE));
+                scene.name = FIRST_ENTER_SCENE;
+                scene.transform.parent = Globals.Instance.MGUIManager.MGUICamera.transform;
+                scene.AddComponent<TeachFirstEnterGame>();
+                return;
+            }
             Globals.Instance.MGameDataManager.MActorData.PlayerID = _mAccountID;
             Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_ROLE_CREATE);
             Globals.Instance.MGUIManager.GetGUIWindow<GUILoading>().SetVisible(false);

@@ -509,9 +509,7 @@ public class TeachFirstEnterGame : MonoBehaviour, IFingerEventListener
                 }
             case BattleStatus.TeachBattleEvent.e_firstFire:
                 {
-                    // e_firstFire also goes to e_battleTeach1, the same state as e_startMoving, so
-                    // step 5 is prepared again rather than step 6.
-                    SetTeachState(TeachSceneState.e_battleTeach1);
+                    SetTeachState(TeachSceneState.e_battleTeach2);
                     break;
                 }
             case BattleStatus.TeachBattleEvent.e_battleEnd:
@@ -733,6 +731,7 @@ public class TeachFirstEnterGame : MonoBehaviour, IFingerEventListener
             GameObject.Destroy(bubble.gameObject);
         }
         m_teachBubbleList.Clear();
+        m_teachBubbleControlViewList.Clear();
 
         m_talkViewList.Clear();
         m_currTalkViewIdx = 0;

@@ -97,7 +97,7 @@ namespace UnityEngine
 					if (f.GetValue(c) != null)
 						continue;
 					Type ft = f.FieldType;
-					if (ft == typeof(GameObject))
+					if (ft == typeof(GameObject) || ft == typeof(Object))
 						f.SetValue(c, MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, MakeChild(c.m_GameObject, f.Name).GetComponent(ft));

@@ -60,13 +60,23 @@ public class GameFixture : IDisposable
     }
 
     /// <summary>
-    /// The start, once per run: a new player creates a role through GUILogin's controls and reaches
-    /// the main screen in the home port. Returns the role's name.
+    /// The start, once per run: a new player plays the first-entry scene, creates a role through
+    /// GUILogin's controls and reaches the main screen in the home port. Returns the role's name.
     /// </summary>
     public static string EnterPort()
     {
         if (null != s_roleName)
             return s_roleName;
+        Assert.True(RunUntil(() => null != GameObject.Find("TeachFirstEnterGame"), 10f), Client.Commands.Show(""));
+
+        // The first-entry scene: its talks and bubbles are tapped as they come. It needs no server,
+        // so its frames run without waiting.
+        for (float t = 0f; t < 60f && null == GameObject.Find("GUILogin/RadioAlliance"); t += Client.Boot.FrameTime)
+        {
+            if (!Client.Commands.Click("GUITaskTalkView/background"))
+                Client.Commands.Click("TEACH_BUBBLE_PREFAB(Clone)/eventBtn");
+            Client.Boot.Run(Client.Boot.FrameTime, false);
+        }
         Assert.True(RunUntil(() => null != GameObject.Find("GUILogin/RadioAlliance"), 10f), Client.Commands.Show(""));
 
         Assert.True(Client.Commands.Click("GUILogin/RadioAlliance"));
