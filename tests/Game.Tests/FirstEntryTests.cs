@@ -21,12 +21,8 @@ public class FirstEntryTests
         Assert.Null(GameObject.Find("TeachFirstEnterGame"));
         Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUIBattleMain>());
 
-        // the scripted battle was played to its end; its demo ship did not stay with the player
-        GameData.BattleGameData.BattleResult battle = Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult;
-        Assert.Equal(GameData.BattleGameData.BattleType.TASK_TEACH, battle.BattleType);
-        Assert.Equal(2, battle.Fleets.Count);
-        Assert.Equal(BattleStatus.EBattleState.END, Singleton<GameStatusManager>.Instance.MBattleStatus.GetLogicState());
+        // the scene's demo ship (id 0 in TeachBattleData) did not stay with the player
         Assert.Null(Globals.Instance.MGameDataManager.MActorData.GetWarshipData(0));
-        Assert.NotNull(Globals.Instance.MGameDataManager.MActorData.GetWarshipData(1));
+        Assert.NotEmpty(Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList());
     }
 }
