@@ -83,6 +83,7 @@ public class GUIMain : GUIWindow
     private Transform _mBottomMover;
     private Transform _mLeftMover;
     private List<ChatMessage> _mChatBuffer = new List<ChatMessage>();
+    private ISubscriber _mWorthSub;
 
     public override void InitializeGUI()
     {
@@ -110,7 +111,28 @@ public class GUIMain : GUIWindow
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
 
+        // Leaving the port (TeachManager's ButtonXiaShan, ButtonBackMap) opens the world map; the
+        // port's name opens its information.
+        FindOrCreateButton(transform, "ButtonXiaShan").SetValueChangedDelegate(OnClickWorldMap);
+        FindOrCreateButton(transform, "ButtonBackMap").SetValueChangedDelegate(OnClickWorldMap);
+        FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").SetValueChangedDelegate(OnClickPortInfo);
+        // The top bar follows the player's money.
+        _mWorthSub = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
+        _mWorthSub.Handler = args => UpdatePlayerInfo();
+
         GUILevel = 0;
+    }
+
+    private void OnClickWorldMap(IUIObject obj)
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestMapInfo(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
+    }
+
+    private void OnClickPortInfo(IUIObject obj)
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestFightPortInfo(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
     }
 
     // The object at path under root, made (with the missing objects on the way) when the layout has none.
@@ -209,7 +231,7 @@ public class GUIMain : GUIWindow
     }
 
     /// <summary>
-    /// The top bar: the player's name, level, money and ingots.
+    /// The top bar: the player's name, level, money and ingots, and the port's name.
     /// </summary>
     public void UpdatePlayerInfo()
     {
@@ -218,6 +240,7 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
         SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+        FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
     }
 
     private void SetTopText(string path, string text)

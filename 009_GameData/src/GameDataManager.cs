@@ -34,6 +34,94 @@ public class GameDataManager : MonoBehaviour
 
     private static Dictionary<Type, object> _mServerDatas = new Dictionary<Type, object>();
 
+    void Start()
+    {
+        NetReceiver.Register<rennotia.GS2C_Map_Port_Info_Res>(OnMapPortInfo);
+        NetReceiver.Register<rennotia.GS2C_Fight_Port_Info_Res>(OnFightPortInfo);
+        NetReceiver.Register<rennotia.GS2C_Port_Invest_Info_Res>(OnPortInvestInfo);
+        NetReceiver.Register<rennotia.GS2C_Port_Invest_Res>(OnPortInvest);
+    }
+
+    // 回复失败时提示错误，返回false
+    private static bool IsSuccess(int errorCode)
+    {
+        GUIRadarScan.Hide();
+        if (errorCode != (int)PacketErrorCode.SUCCESS)
+        {
+            Globals.Instance.MGUIManager.ShowErrorTips(errorCode);
+            return false;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// 世界地图：各海区港口的状态，然后打开地图
+    /// </summary>
+    private void OnMapPortInfo(rennotia.GS2C_Map_Port_Info_Res res)
+    {
+        if (!IsSuccess(res.errorCode))
+        {
+            return;
+        }
+        foreach (rennotia.GS2C_Map_Port_Info_Res.PortInfo info in res.portInfo)
+        {
+            SeaAreaData seaArea;
+            if (!MSeaAreaDataList.TryGetValue(info.seaId, out seaArea))
+            {
+                seaArea = new SeaAreaData();
+                seaArea.SeaAreaID = info.seaId;
+                seaArea.FillDataFromConfig();
+                MSeaAreaDataList[info.seaId] = seaArea;
+            }
+            seaArea.MPortData.UpdateFromServerData(info);
+        }
+        Globals.Instance.MGUIManager.CreateWindow<GUIWorldMap>(gui => gui.UpdateGUI());
+    }
+
+    /// <summary>
+    /// 当前港口的信息，然后打开港口信息界面
+    /// </summary>
+    private void OnFightPortInfo(rennotia.GS2C_Fight_Port_Info_Res res)
+    {
+        if (!IsSuccess(res.errorCode))
+        {
+            return;
+        }
+        MCurrentSeaAreaData.MPortData.UpdateFromServerData(res);
+        Globals.Instance.MGUIManager.CreateWindow<GUIPortInfo>();
+    }
+
+    /// <summary>
+    /// 投资信息：钱够一次投资时询问是否投资（PORT_INVEST）
+    /// </summary>
+    private void OnPortInvestInfo(rennotia.GS2C_Port_Invest_Info_Res res)
+    {
+        if (!IsSuccess(res.errorCode))
+        {
+            return;
+        }
+        PortData port = MCurrentSeaAreaData.MPortData;
+        port.UpdateFromServerData(res);
+        int money = null == port.InvestArrayData.rolePortInvest ? 0 : port.InvestArrayData.rolePortInvest.RoleMostMoney;
+        if (money <= 0 || Globals.Instance.MGUIManager.HandleNotEnoughMoney(money))
+        {
+            return;
+        }
+        Globals.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.PORT_INVEST, port.BasicData.PortName, money), EDialogStyle.DialogOkCancel);
+    }
+
+    /// <summary>
+    /// 投资完成：投入的钱、声望、影响力和港口繁荣度（PORT_INVEST_OK）；钱由角色推送更新
+    /// </summary>
+    private void OnPortInvest(rennotia.GS2C_Port_Invest_Res res)
+    {
+        if (!IsSuccess(res.errorCode))
+        {
+            return;
+        }
+        Globals.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.PORT_INVEST_OK, res.money, res.reputation, res.influence, res.portFlourish), EDialogStyle.DialogOk);
+    }
+
     /// <summary>
     /// 保存服务器的回复，同类型的前一个回复被替换
     /// </summary>

@@ -329,11 +329,19 @@ public class LoginManager : MonoBehaviour
         SetLoading(GUILoading.ELoadingType.ENTER_PORT, LoadingState.LOADED_SCENE, 1f);
         Globals.Instance.MGUIManager.GetGUIWindow<GUILoading>().MLoadingState = LoadingState.END;
         Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_PORT);
+        // The scene changes: the world map that travelled here closes.
+        GUIWorldMap map = Globals.Instance.MGUIManager.GetGUIWindow<GUIWorldMap>();
+        if (null != map)
+        {
+            map.Close();
+        }
+        GUIRadarScan.Hide();
         Singleton<GameStatusManager>.Instance.MPortStatus.EnterPort(data.MCurrentPortData.PortID, data.MCurrentPortData.FlourishData.FlourishLevel);
         Globals.Instance.MGUIManager.CreateWindow<GUIMain>(delegate(GUIMain gui)
         {
             gui.SetVisible(true);
             gui.UpdatePlayerInfo();
         });
+        Globals.Instance.MTeachManager.NewTeachEnterPort();
     }
 }

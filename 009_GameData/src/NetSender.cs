@@ -130,6 +130,13 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ENTER_PORT_REQ, req);
     }
 
+    public void RequestFightPortInfo(int seaId)
+    {
+        C2GS_Fight_Port_Info_Req req = new C2GS_Fight_Port_Info_Req();
+        req.seaId = seaId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_FIGHT_PORT_INFO_REQ, req);
+    }
+
     public void RequestPortInvestInfo(int seaId)
     {
         C2GS_Port_Invest_Info_Req req = new C2GS_Port_Invest_Info_Req();

@@ -92,6 +92,95 @@ public class PortData
         FillBuildingData();
     }
 
+    /// <summary>
+    /// 世界地图上的港口状态
+    /// </summary>
+    public void UpdateFromServerData(rennotia.GS2C_Map_Port_Info_Res.PortInfo source)
+    {
+        PortID = source.seaId;
+        BasicData.LogicID = PortID;
+        BasicData.CampID = source.campId;
+        BasicData.FillDataFromConfig();
+        BasicData.IsCanEnter = source.isCanEnter;
+        BasicData.LevelRequire = source.levelRequire;
+        BasicData.FeatRequire = source.featRequire;
+        BasicData.TaskRequire = source.taskRequire;
+        BasicData.HighestInvestorName = source.maxFlourishMoneyName;
+        BasicData.OccupierName = source.winnerPlayerName;
+        FlourishData.FlourishLevel = source.flourishLevel;
+        FlourishData.FlourishValue = source.flourishValue;
+        FillBuildingData();
+    }
+
+    /// <summary>
+    /// 港口信息：阵营、繁荣度、投资者和兼并战参与者
+    /// </summary>
+    public void UpdateFromServerData(rennotia.GS2C_Fight_Port_Info_Res source)
+    {
+        BasicData.CampID = source.campId;
+        BasicData.FillDataFromConfig();
+        if (!string.IsNullOrEmpty(source.portName))
+        {
+            BasicData.PortName = source.portName;
+        }
+        BasicData.IsCanContest = source.camp_change;
+        BasicData.Reputation_Rate = source.Reputation_Rate;
+        FlourishData.FlourishLevel = source.Flourish_Level;
+        FlourishData.FlourishValue = source.Current_Flourishi_Value;
+        FlourishData.FlourishValueNext = source.Flourish_Value;
+
+        InvestArrayData.listPortInfoInvest.Clear();
+        foreach (rennotia.GS2C_Fight_Port_Info_Res.Port_Invest item in source.portInvest)
+        {
+            PortInvestArrayData.PortInfoInvest invest = new PortInvestArrayData.PortInfoInvest();
+            invest.roleName = item.roleName;
+            invest.moneyInvest = item.totalMoney;
+            invest.influence = item.affect;
+            InvestArrayData.listPortInfoInvest.Add(invest);
+        }
+        FightArrayData.listPortInfoFight.Clear();
+        foreach (rennotia.GS2C_Fight_Port_Info_Res.Port_Fight item in source.portFight)
+        {
+            PortFightArrayData.PortInfoFight fight = new PortFightArrayData.PortInfoFight();
+            fight.roleName = item.roleName;
+            fight.portFightOut = item.fightValue;
+            FightArrayData.listPortInfoFight.Add(fight);
+        }
+        FillBuildingData();
+    }
+
+    /// <summary>
+    /// 船坞投资：阵营声望、资金总数、自己的投资和各玩家的投资
+    /// </summary>
+    public void UpdateFromServerData(rennotia.GS2C_Port_Invest_Info_Res source)
+    {
+        InvestArrayData.PortCampID = source.campId;
+        InvestArrayData.AllianceReputation = source.Allies_Reputation;
+        InvestArrayData.AxisReputation = source.Axis_Reputation;
+        InvestArrayData.AllRolePortMoney = source.Port_Money;
+        if (source.rolePortInvest != null)
+        {
+            InvestArrayData.rolePortInvest = new PortInvestArrayData.RolePortInvest();
+            InvestArrayData.rolePortInvest.RoleInvest = source.rolePortInvest.Role_Invest;
+            InvestArrayData.rolePortInvest.RoleInfluence = source.rolePortInvest.Role_Influence;
+            InvestArrayData.rolePortInvest.RoleMostMoney = source.rolePortInvest.Most_Money;
+            InvestArrayData.rolePortInvest.RoleReputation = source.rolePortInvest.Contribution;
+        }
+        InvestArrayData.listAllPortInvest.Clear();
+        foreach (rennotia.GS2C_Port_Invest_Info_Res.All_Port_Invest item in source.allPortInvest)
+        {
+            PortInvestArrayData.AllPortInvest invest = new PortInvestArrayData.AllPortInvest();
+            invest.CampID = item.campId;
+            invest.RoleName = item.roleName;
+            invest.money = item.money;
+            invest.Flourish = item.Flourish;
+            invest.Influence = item.Influence;
+            InvestArrayData.listAllPortInvest.Add(invest);
+        }
+        FlourishData.FlourishLevel = source.Flourish_Level;
+        FlourishData.FlourishValue = source.Flourish_Value;
+    }
+
     // PortsBuildingConfig中该港口繁荣度等级已达到要求的建筑
     private void FillBuildingData()
     {

@@ -21,9 +21,11 @@ public class PortStatus : IFingerEventListener
 	public Action EnterPortDoneEvent;
 
 	private Dictionary<int, Building> _mHoldBuildingList = new Dictionary<int, Building>();
+	private PortStatusPublisher _mPublisher = new PortStatusPublisher();
 
 	/// <summary>
-	/// Builds the port's buildings in the scene and runs EnterPortDoneEvent.
+	/// Builds the port's buildings in the scene, announces the port entered (PortStatusPublisher) and
+	/// runs EnterPortDoneEvent.
 	/// </summary>
 	public void EnterPort(int portID, int flourish)
 	{
@@ -73,6 +75,7 @@ public class PortStatus : IFingerEventListener
 			}
 		}
 		Singleton<Globals>.Instance.MFingerEvent.Add3DEventListener(this);
+		_mPublisher.Notify(PortStatusPublisher.EVENT_ENTER_PORT, portID);
 
 		if (null != EnterPortDoneEvent)
 		{

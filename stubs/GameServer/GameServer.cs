@@ -157,12 +157,6 @@ public partial class GameServer
         });
         On<C2GS_Player_Beginners_Req>(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_PLAYER_BEGINNERS_RES, new GS2C_Player_Beginners_Res()));
-        On<Enter_Port_Req>(PacketOpcode.C2GS_ENTER_PORT_REQ, (s, req) =>
-        {
-            if (s.Account != null && s.Account.Role != null)
-                s.Account.Role.portId = req.seaId;
-            Send(s, PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = SUCCESS, seaPort = Port(req.seaId) });
-        });
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
         On<C2GS_Reconnection_Req>(PacketOpcode.C2GS_RECONNECT_REQ, (s, req) =>
@@ -175,6 +169,7 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterPorts();
     }
 
     public void Start()
@@ -352,7 +347,7 @@ public partial class GameServer
     static Player_Role NewRole(int id, Create_Player_Req req)
     {
         Player_Role role = new Player_Role { roleId = id, portId = HomePort };
-        role.playerRoleBase = new Player_Role.Player_Role_Base { campId = req.countryId, countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
+        role.playerRoleBase = new Player_Role.Player_Role_Base { campId = CampOfCountry(req.countryId), countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
         role.playerRoleWealth = new Player_Role.Player_Role_Wealth { roleIngot = 100, roleMoney = 10000, roleOil = 100, roleMostOil = 100, roleTechnology = 0, changeValue = 0, honour = 0, strength = 0 };
         role.playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
         role.playerRoleVip = new Player_Role.Player_Role_Vip { vipDegree = 0, rechargeIngot = 0, nextLevelRequireIngot = 100 };
@@ -392,13 +387,5 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
-    }
-
-    static Sea_Port Port(int seaId)
-    {
-        Sea_Port port = new Sea_Port { seaId = seaId };
-        port.seaPortBase = new Sea_Port.Sea_Port_Base { countryId = 0, seaName = "Sea " + seaId, portName = "Port " + seaId, campId = 0, campChange = false, levelRequire = 1, featRequire = 0, taskRequire = 0, campRequire = 0 };
-        port.seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishValue = 0, flourishLevel = 1, nextLevelFlourishValue = 100, alliesReputation = 0, axisReputation = 0, neutralReputation = 0, flourishMoneyCount = 0 };
-        return port;
     }
 }
