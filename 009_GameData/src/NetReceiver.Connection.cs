@@ -10,8 +10,8 @@ public static partial class NetReceiver
     {
         Register<GS2C_Heartbeat_Res>(res => Globals.Instance.MGSNetManager.ReceiveHeartBeat());
         Register<GS2C_Reconnection_Res>(OnReconnection);
-        Register<GS2C_Multiple_Login_Res>(res => OnKickedOut("[Net:]The account entered the game elsewhere."));
-        Register<GS2C_Manager_Kick_Out_Res>(res => OnKickedOut("[Net:]The server closed this session."));
+        Register<GS2C_Multiple_Login_Res>(res => OnKickedOut("[Net:]The account entered the game elsewhere.", 23200001));
+        Register<GS2C_Manager_Kick_Out_Res>(res => OnKickedOut("[Net:]The server closed this session.", 23200004));
         RegisterHeroes();
     }
 
@@ -19,9 +19,11 @@ public static partial class NetReceiver
     {
         if (res.errorCode == (int)PacketErrorCode.SUCCESS)
             Globals.Instance.MGSNetManager.StartCrypt();
+        else
+            Globals.Instance.MGUIManager.ShowErrorTips(res.errorCode);
     }
 
-    private static void OnKickedOut(string reason)
+    private static void OnKickedOut(string reason, int wordId)
     {
         Debug.Log(reason);
         if (Globals.Instance.MGUIManager)
@@ -29,7 +31,7 @@ public static partial class NetReceiver
             // OK on this dialog quits the game
             Globals.Instance.MGUIManager.CreateGUIDialog(delegate (GUIDialog gui)
             {
-                gui.SetDialogType(EDialogType.MULTIPLE_LOGIN, null);
+                gui.SetDialogType(EDialogType.MULTIPLE_LOGIN, Globals.Instance.MDataTableManager.GetWordText(wordId));
             }, EDialogStyle.DialogOk);
         }
         else

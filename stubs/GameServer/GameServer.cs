@@ -42,6 +42,8 @@ public partial class GameServer
         public Account Account;
         public Cryptography.PacketCrypt Crypt;
         public readonly object SendLock = new object();
+        // closed by the server itself (a second login, or the server stopping)
+        public bool Closed;
     }
 
     static readonly TypeModel[] Models = { new MySerialize1(), new MySerialize2(), new MySerialize3(), new MySerialize4(), new MySerialize5(), new MySerialize6(), new MySerialize7() };
@@ -53,6 +55,7 @@ public partial class GameServer
     readonly Dictionary<string, Account> m_accounts = new Dictionary<string, Account>();
     readonly Dictionary<int, KeyValuePair<Type, Action<Session, object>>> m_handlers = new Dictionary<int, KeyValuePair<Type, Action<Session, object>>>();
     readonly List<TcpListener> m_listeners = new List<TcpListener>();
+    readonly List<Session> m_sessions = new List<Session>();
     readonly Random m_random = new Random();
 
     public static void Main(string[] args)
@@ -131,7 +134,7 @@ public partial class GameServer
             if (old != null && old != s)
             {
                 Send(old, PacketOpcode.GS2C_MULTIPLE_LOGIN, new GS2C_Multiple_Login_Res { errorCode = SUCCESS });
-                old.Socket.Close();
+                Close(old);
             }
             Send(s, PacketOpcode.GS2C_LOGIN_GAME_SERVER_RES, new Enter_Game_Res { errorCode = SUCCESS, isFirst = account.Role == null, playerRole = account.Role });
             if (account.Role != null)
@@ -194,6 +197,18 @@ public partial class GameServer
         foreach (TcpListener listener in m_listeners)
             listener.Stop();
         m_listeners.Clear();
+        // the accounts are kept: a client reconnects when the server is started again
+        lock (m_sessions)
+        {
+            foreach (Session s in m_sessions.ToArray())
+                Close(s);
+        }
+    }
+
+    static void Close(Session s)
+    {
+        s.Closed = true;
+        s.Socket.Close();
     }
 
     void On<T>(PacketOpcode opcode, Action<Session, T> handler)
@@ -216,6 +231,8 @@ public partial class GameServer
             }
             socket.NoDelay = true;
             Session session = new Session { Socket = socket };
+            lock (m_sessions)
+                m_sessions.Add(session);
             Thread reader = new Thread(() => ReadLoop(session));
             reader.IsBackground = true;
             reader.Start();
@@ -249,9 +266,17 @@ public partial class GameServer
         }
         catch (Exception e)
         {
-            Console.WriteLine("Connection closed: " + e.Message);
+            if (!s.Closed)
+                Console.WriteLine("Connection closed: " + e.Message);
         }
         s.Socket.Close();
+        lock (m_sessions)
+            m_sessions.Remove(s);
+        lock (m_accounts)
+        {
+            if (s.Account != null && s.Account.GameSession == s)
+                s.Account.GameSession = null;
+        }
     }
 
     static bool ReadFully(Socket socket, byte[] data)
@@ -301,7 +326,8 @@ public partial class GameServer
             }
             catch (Exception e)
             {
-                Console.WriteLine("Send " + opcode + " failed: " + e.Message);
+                if (!s.Closed)
+                    Console.WriteLine("Send " + opcode + " failed: " + e.Message);
             }
         }
     }
