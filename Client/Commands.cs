@@ -54,11 +54,28 @@ namespace Client
 
 		/// <summary>
 		/// The active object at a hierarchy path ("GUIMain/TopLabel/BtnDiamondPlus"), searched from
-		/// every root.
+		/// every root; one part of it may be "Name[n]", the n-th (from 0) active child of that name,
+		/// for the rows of a list.
 		/// </summary>
 		public static GameObject Find(string path)
 		{
-			return GameObject.Find(path);
+			int open = path.IndexOf('[');
+			int close = path.IndexOf(']', open + 1);
+			int slash = open < 0 ? -1 : path.LastIndexOf('/', open);
+			int n;
+			if (slash < 0 || close < 0 || !int.TryParse(path.Substring(open + 1, close - open - 1), out n))
+				return GameObject.Find(path);
+			GameObject parent = GameObject.Find(path.Substring(0, slash));
+			string name = path.Substring(slash + 1, open - slash - 1);
+			for (int i = 0; null != parent && i < parent.transform.GetChildCount(); ++i)
+			{
+				GameObject row = parent.transform.GetChild(i).gameObject;
+				if (row.name != name || !row.activeInHierarchy || n-- > 0)
+					continue;
+				Transform rest = close + 1 < path.Length ? row.transform.Find(path.Substring(close + 2)) : row.transform;
+				return null == rest ? null : rest.gameObject;
+			}
+			return null;
 		}
 
 		/// <summary>

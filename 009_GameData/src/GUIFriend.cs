@@ -65,6 +65,7 @@ public class GUIFriend : GUIWindowForm
         m_fightBtn.SetValueChangedDelegate(ButtonDelegate);
         m_addFriendBtn.SetValueChangedDelegate(ButtonDelegate);
         m_nearFriendBtn.SetValueChangedDelegate(ButtonDelegate);
+        m_loadMoreNearbyFriend.SetValueChangedDelegate(ButtonDelegate);
 
 
 		GUILevel = 13;

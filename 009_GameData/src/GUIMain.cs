@@ -41,6 +41,8 @@ public class GUIMain : GUIWindow
     private const string BOTTOM_LIST = "ScrollListBottom";
     private const string LEFT_LIST = "LeftLabel/ScrollList";
     private const float BUTTON_SPACING = 90f;
+    // the chat entry: its button opens GUIChat, the line beside it is the newest chat line
+    private const string CHAT_LABEL = "ChatLabel";
 
     // Bottom list first, then the left list; each button sits at <list>/Mover/Container<type>/ButtonInvisible.
     private static readonly EFunctionButtonType[] BottomButtons = new EFunctionButtonType[]
@@ -110,7 +112,12 @@ public class GUIMain : GUIWindow
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
 
+        UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
+        chatBtn.Text = "Chat";
+        chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
+
         GUILevel = 0;
+        ShowBufferedNotice();
     }
 
     // The object at path under root, made (with the missing objects on the way) when the layout has none.
@@ -206,6 +213,24 @@ public class GUIMain : GUIWindow
     public List<ChatMessage> GetChatBufferredMessage()
     {
         return _mChatBuffer;
+    }
+
+    public void ShowChatLine(ChatMessage msg)
+    {
+        SetTopText(CHAT_LABEL + "/LastMessage", msg.GetComposedMessage());
+    }
+
+    /// <summary>
+    /// The notices that came after entering the game (GUIAnnounce.bufferSystemMessage) open once the port is shown.
+    /// </summary>
+    public void ShowBufferedNotice()
+    {
+        Packet notice = GUIAnnounce.bufferSystemMessage;
+        GUIAnnounce.bufferSystemMessage = null;
+        if (null != notice)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIAnnounce>(gui => gui.UpdateData(((rennotia.GS2C_System_Notice_Res)notice.Message).noticeDetail));
+        }
     }
 
     /// <summary>
