@@ -5,11 +5,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Xml.Linq;
 using rennotia;
 
 public partial class GameServer
 {
-    const int INVALID_CLIENT_PARAMETER = 10002;
     // the client names 10022 (already a friend); its neighbours are the stand-in's other refusals
     const int NO_SUCH_PLAYER = 10021;
     const int ALREADY_FRIEND = 10022;
@@ -129,9 +129,12 @@ public partial class GameServer
         return new Friend_Res { roleId = id, Admiral_Name = rival.Name, level = rival.Level, location = PortName(rival.Port) };
     }
 
+    // the port's name as the client's tables give it
     static string PortName(int seaId)
     {
-        return Port(seaId).seaPortBase.portName;
+        XElement sea = ConfigRow("SeaAreaConfig", "Sea_ID", seaId);
+        XElement word = sea == null ? null : ConfigRow("WordConfig", "ID", Int(sea, "Port_Name"));
+        return word == null ? "" : (string)word.Attribute("Word1");
     }
 
     // the game sessions of the accounts in the game

@@ -84,7 +84,7 @@ public class FriendChatTests
 		OpenFriends();
 		AddByName("Greywater");
 		Assert.True(GameFixture.RunUntil(() => null != Row(FRIEND_ROWS, "Greywater"), 5f), Commands.Show("GUIFriend/m_friendsList"));
-		Assert.Contains(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater" && f.level == 2);
+		Assert.Contains(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater" && f.level == 2 && f.location == "Peach Blossom Isle");
 
 		Delete("Greywater");
 		Assert.DoesNotContain(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater");
