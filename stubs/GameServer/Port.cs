@@ -12,6 +12,8 @@ public partial class GameServer
     const int INVALID_CLIENT_PARAMETER = 10002;
     // prosperity a port needs for each level
     const long FlourishPerLevel = 10000;
+    // sea ids of the map's copy entries start here (GUIWorldMap.CopyEntryBaseId)
+    const int CopyEntryBaseId = 1610000001;
 
     partial class Account
     {
@@ -118,7 +120,7 @@ public partial class GameServer
 
     static bool CanEnter(Player_Role role, PortRow row)
     {
-        return role.playerRoleDegree.generalDegree >= row.LevelRequire && (row.CampRequire == 0 || row.CampRequire == role.playerRoleBase.campId);
+        return row.SeaId < CopyEntryBaseId && role.playerRoleDegree.generalDegree >= row.LevelRequire && (row.CampRequire == 0 || row.CampRequire == role.playerRoleBase.campId);
     }
 
     static long InvestedBy(Account account, int seaId)

@@ -85,7 +85,7 @@ public class ConfigTests
 		Assert.True(seaAreas.GetSeaAreaElement(1600000001, out home));
 		Assert.Equal("Peach Blossom Isle", manager.GetWordText(home.PortNameID));
 		Assert.Equal(new Vector2(0.25f, 0.6f), StrParser.ParseVec2(home.PortPosition));
-		Assert.Equal(3, seaAreas.GetSeaAreaMap().Count);
+		Assert.Equal(4, seaAreas.GetSeaAreaMap().Count);
 		// the third port's designer building is for the other camp only
 		Assert.Equal(new[] { 1600000001 }, seaAreas.GetSeaAreaHasDesignerBuilding(800000001).Select(s => s.SeaAreaID).ToArray());
 		Assert.Equal(new[] { 1600000001, 1600000003 }, seaAreas.GetSeaAreaHasDesignerBuilding(800000002).Select(s => s.SeaAreaID).ToArray());

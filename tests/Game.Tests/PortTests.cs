@@ -10,7 +10,7 @@ using Xunit;
 [Collection("Game")]
 public class PortTests
 {
-    const int Home = 1600000001, Second = 1600000002, OtherCamp = 1600000003;
+    const int Home = 1600000001, Second = 1600000002, OtherCamp = 1600000003, CopyEntry = 1610000001;
 
     static GameDataManager Data
     {
@@ -86,6 +86,20 @@ public class PortTests
 
         Assert.True(Client.Commands.Click("GUIWorldMap/exitBtn"));
         Assert.True(GameFixture.RunUntil(() => null == Gui.GetGUIWindow<GUIWorldMap>(), 5f));
+    }
+
+    [Fact]
+    public void ACopyEntryOfTheMapAsksForItsCopies()
+    {
+        GameFixture.EnterPort();
+        int before = Data.MCurrentPortData.PortID;
+        TravelTo(CopyEntry);
+        Assert.Contains("Pirate Cove", Client.Commands.Show("GUIWorldMap/theMapBG/" + CopyEntry));
+        // the copy list is asked for (the radar shows until its reply opens the copy list)
+        Assert.True(GameFixture.RunUntil(() => Gui.GetGUIWindow<GUIRadarScan>().IsVisible || null != GameObject.Find("GUICopySelect"), 5f));
+        Assert.Equal(before, Data.MCurrentPortData.PortID);
+        GUIRadarScan.Hide();
+        Gui.GetGUIWindow<GUIWorldMap>().Close();
     }
 
     [Fact]
