@@ -41,6 +41,8 @@ public class GUIMain : GUIWindow
     private const string BOTTOM_LIST = "ScrollListBottom";
     private const string LEFT_LIST = "LeftLabel/ScrollList";
     private const float BUTTON_SPACING = 90f;
+    // the chat entry: its button opens GUIChat, the line beside it is the newest chat line
+    private const string CHAT_LABEL = "ChatLabel";
 
     // Bottom list first, then the left list; each button sits at <list>/Mover/Container<type>/ButtonInvisible.
     private static readonly EFunctionButtonType[] BottomButtons = new EFunctionButtonType[]
@@ -119,8 +121,12 @@ public class GUIMain : GUIWindow
         // The top bar follows the player's money.
         _mWorthSub = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
         _mWorthSub.Handler = args => UpdatePlayerInfo();
+        UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
+        chatBtn.Text = "Chat";
+        chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
 
         GUILevel = 0;
+        ShowBufferedNotice();
     }
 
     private void OnClickWorldMap(IUIObject obj)
@@ -228,6 +234,24 @@ public class GUIMain : GUIWindow
     public List<ChatMessage> GetChatBufferredMessage()
     {
         return _mChatBuffer;
+    }
+
+    public void ShowChatLine(ChatMessage msg)
+    {
+        SetTopText(CHAT_LABEL + "/LastMessage", msg.GetComposedMessage());
+    }
+
+    /// <summary>
+    /// The notices that came after entering the game (GUIAnnounce.bufferSystemMessage) open once the port is shown.
+    /// </summary>
+    public void ShowBufferedNotice()
+    {
+        Packet notice = GUIAnnounce.bufferSystemMessage;
+        GUIAnnounce.bufferSystemMessage = null;
+        if (null != notice)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIAnnounce>(gui => gui.UpdateData(((rennotia.GS2C_System_Notice_Res)notice.Message).noticeDetail));
+        }
     }
 
     /// <summary>

@@ -177,6 +177,7 @@ public partial class GameServer
         RegisterPorts();
         RegisterBattle();
         RegisterHeroes();
+        RegisterFriends();
     }
 
     public void Start()
