@@ -15,8 +15,8 @@ public partial class GameServer
     const int ALREADY_FRIEND = 10022;
     const int NOT_ONLINE = 10023;
     const int NEARBY_PAGE = 5;
-    // told to everyone online when a role is created; 31500011 is the home port's name word
-    const string NEW_ROLE_NOTIFY = "{0} sets sail from {{PORT_NAME:31500011}}";
+    // told to everyone online when a role is created: its name and its port's name word
+    const string NEW_ROLE_NOTIFY = "{0} sets sail from {{PORT_NAME:{1}}}";
 
     partial class Account
     {
@@ -64,6 +64,9 @@ public partial class GameServer
                 Send(partner, PacketOpcode.GS2C_Friend_Chat_Notify_Res, new GS2C_Friend_Chat_Notify_Res { roleId = s.Account.Id, Admiral_Name = s.Account.Role.playerRoleBase.admiralName, message = req.Chat_Content });
         });
 
+        // a fight with a nearby player (GUIFriend asks for it as an arena battle)
+        m_opponents[C2GS_Battle_Req.BattleType.ARENA_BATTLE] = (s, req) => OtherPlayerSide(req.RoleID_Attacked);
+
         // after the pushes of entering the game or creating the role: the friend list and the
         // notices; a new role is told to the others
         foreach (PacketOpcode entering in new[] { PacketOpcode.C2GS_LOGIN_GAME_SERVER_REQ, PacketOpcode.C2GS_CREATE_ROLE_REQ })
@@ -80,7 +83,7 @@ public partial class GameServer
                 if (!hadRole)
                     foreach (Session online in Online())
                         if (online != s)
-                            Send(online, PacketOpcode.GS2C_Notify_System_Send_Res, new GS2C_Notify_System_Send_Res { message = string.Format(NEW_ROLE_NOTIFY, s.Account.Role.playerRoleBase.admiralName) });
+                            Send(online, PacketOpcode.GS2C_Notify_System_Send_Res, new GS2C_Notify_System_Send_Res { message = string.Format(NEW_ROLE_NOTIFY, s.Account.Role.playerRoleBase.admiralName, Int(ConfigRow("SeaAreaConfig", "Sea_ID", s.Account.Role.portId), "Port_Name")) });
             });
         }
     }

@@ -3,6 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Xml.Linq;
+using rennotia;
 
 public partial class GameServer
 {
@@ -48,5 +50,30 @@ public partial class GameServer
     public Rival RivalWithId(int id)
     {
         return Rivals.Find(r => r.Id == id);
+    }
+
+    // another player's side in a battle: an account's ships in its formation (the fight leaves their
+    // life as it was), or a rival's fleet placed in formation 1
+    public BattleSide OtherPlayerSide(int id)
+    {
+        Account account = AccountWithId(id);
+        if (account != null && account.Role != null)
+        {
+            BattleSide side = PlayerSide(account);
+            side.Ships.ForEach(ship => ship.Warship = null);
+            return side;
+        }
+        Rival rival = RivalWithId(id);
+        if (rival == null)
+            return null;
+        BattleSide fleet = new BattleSide { RoleId = rival.Id, FleetId = rival.Id, Formation = new Role_Formation { formationTypeId = 1, formationDegree = 1 } };
+        for (int i = 0; i < rival.Fleet.Count; ++i)
+        {
+            XElement warship = ConfigRow("WarshipConfig", "WarShip_ID", rival.Fleet[i].WarshipId);
+            Fighter ship = new Fighter { ShipId = rival.Id * 10 + i + 1, LogicId = rival.Fleet[i].WarshipId, TypeId = Int(warship, "WarShip_Type_ID"), Name = rival.Name, Life = rival.Fleet[i].Life, MaxLife = rival.Fleet[i].Life, Attack = rival.Fleet[i].Attack, Defence = rival.Fleet[i].Defence, FillSpeed = Int(warship, "Fill_Speed") };
+            Place(ship, 1, i + 1);
+            fleet.Ships.Add(ship);
+        }
+        return fleet;
     }
 }

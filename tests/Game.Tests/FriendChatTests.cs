@@ -123,6 +123,23 @@ public class FriendChatTests
 	}
 
 	[Fact]
+	public void AFightWithANearbyPlayerIsPlayed()
+	{
+		OpenFriends();
+		Assert.True(Commands.Click("GUIFriend/m_nearFriendBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Row(NEARBY_ROWS, "Greywater"), 5f));
+		Assert.True(Commands.Click(Row(NEARBY_ROWS, "Greywater")));
+		Assert.Contains("Greywater", Commands.Show("GUIFriend/m_playerName"));
+		Assert.True(Commands.Click("GUIFriend/m_fightBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIBattleMain"), 5f));
+		Assert.Contains(Globals.Instance.MGameDataManager.MEnemyData.GetWarshipDataList().Values, ship => ship.BasicData.Name == "Greywater");
+		for (int frame = 0; frame < 600 && null != Commands.Find("GUIBattleMain"); ++frame)
+			Client.Boot.Run(0.1f, false);
+		Assert.Null(Commands.Find("GUIBattleMain"));
+		CloseFriends();
+	}
+
+	[Fact]
 	public void WorldChatReachesEveryoneOnline()
 	{
 		string me = GameFixture.EnterPort();
