@@ -112,7 +112,7 @@ namespace UnityEngine
 					int size;
 					if (s_Sizes.TryGetValue(type.Name + "." + f.Name, out size) && size == Self)
 						f.SetValue(c, c.m_GameObject.GetComponent(ft));
-					else if (ft == typeof(GameObject))
+					else if (ft == typeof(GameObject) || ft == typeof(Object))
 						f.SetValue(c, MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, MakeChild(c.m_GameObject, f.Name).GetComponent(ft));
