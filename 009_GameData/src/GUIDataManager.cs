@@ -1,8 +1,200 @@
+using System.Collections.Generic;
+using rennotia;
+
 /// <summary>
-/// 界面用的服务器数据：元宝兑换、新手登录礼包
+/// 界面用的服务器数据：元宝兑换、新手登录礼包; the replies of the event house (元宝楼: gifts, ingot
+/// exchange, oil purchase, month card) and of the login and reward packages that fill them.
 /// </summary>
 public class GUIDataManager
 {
+    private const int SUCCESS = (int)PacketErrorCode.SUCCESS;
+
     public IngotExData mIngotExData = new IngotExData();
     public NewPalyerPakeageData mNewPalyerPakeageData = new NewPalyerPakeageData();
+
+    public GUIDataManager()
+    {
+        NetReceiver.Register<Gift_Is_Has_Res>(OnGiftList);
+        NetReceiver.Register<Gift_Have_New_Res>(res => NetSender.Instance.RequestGiftList());
+        NetReceiver.Register<Gift_Receive_Res>(OnGiftReceive);
+        NetReceiver.Register<GS2C_Pay_Card_Month_Res>(OnCardMonth);
+        NetReceiver.Register<GS2C_Ingot_Exchange_Get_Exchange_Info_Res>(OnIngotExchangeInfo);
+        NetReceiver.Register<GS2C_Ingot_Exchange_Exchange_Res>(OnIngotExchange);
+        NetReceiver.Register<GS2C_Buy_Oil_Price_Res>(OnBuyOilPrice);
+        NetReceiver.Register<GS2C_Buy_Oil_Res>(res => ShowError(res.errorCode));
+        NetReceiver.Register<GS2C_Login_Package_List_Res>(OnLoginPackageList);
+        NetReceiver.Register<GS2C_Receive_Login_Package_Res>(OnReceiveLoginPackage);
+    }
+
+    private static GUIEventsView EventsView
+    {
+        get { return Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIEventsView>(); }
+    }
+
+    private static bool ShowError(int errorCode)
+    {
+        if (errorCode == SUCCESS)
+        {
+            return false;
+        }
+        Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(errorCode);
+        return true;
+    }
+
+    /// <summary>
+    /// 打开元宝楼: the window shows the gift list the server last sent, on the tab the opener goes to.
+    /// </summary>
+    public static void OpenEventsView(bool xingDong)
+    {
+        Gift_Is_Has_Res gifts = GameDataManager.GetServerData<Gift_Is_Has_Res>();
+        if (null == gifts || gifts.giftCatalog.Count == 0)
+        {
+            return;
+        }
+        Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIEventsView>(delegate(GUIEventsView gui)
+        {
+            gui.UpdateData(gifts.giftCatalog);
+            if (xingDong)
+            {
+                gui.gotoXiongDongLiDuiHuan();
+            }
+            else
+            {
+                gui.gotoYubaoDuiHuan();
+            }
+        });
+    }
+
+    private void OnGiftList(Gift_Is_Has_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        GUIEventsView.Tishi(GUIEventsView.HasNewGIft(res.giftCatalog));
+        if (null != EventsView)
+        {
+            EventsView.UpdateData(res.giftCatalog);
+        }
+    }
+
+    private void OnGiftReceive(Gift_Receive_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        if (null != EventsView)
+        {
+            EventsView.SubItem(res.giftId);
+        }
+        Singleton<Globals>.Instance.MGUIManager.ShowSimpleCenterTips(res.giftExplain);
+    }
+
+    private void OnCardMonth(GS2C_Pay_Card_Month_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        if (null != EventsView)
+        {
+            EventsView.RefreshYueKaLingQu(res);
+        }
+        Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
+        {
+            gui.SetDialogType(EDialogType.MONTH_CARD_LINGQU, new object[] { res.rewardIngot });
+        }, EDialogStyle.DialogOk);
+    }
+
+    private void OnIngotExchangeInfo(GS2C_Ingot_Exchange_Get_Exchange_Info_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        mIngotExData.exchangeMaxNumber = res.exchangeMaxNumber;
+        UpdateIngotEx(res.exchangedNumber, res.consumeIngot, res.getMoney, false);
+    }
+
+    private void OnIngotExchange(GS2C_Ingot_Exchange_Exchange_Res res)
+    {
+        mIngotExData.curExchangeTimes = 0;
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        mIngotExData.extraGetMoney = res.extraGetMoney;
+        UpdateIngotEx(res.exchangedNumber, res.consumeIngot, res.getMoney, true);
+    }
+
+    /// <summary>
+    /// exchangedNumber: the exchanges left today.
+    /// </summary>
+    private void UpdateIngotEx(int exchangedNumber, int consumeIngot, int getMoney, bool exchanged)
+    {
+        mIngotExData.exchangedNumber = exchangedNumber;
+        mIngotExData.consumeIngot = consumeIngot;
+        mIngotExData.getMoney = getMoney;
+        if (null == EventsView)
+        {
+            return;
+        }
+        if (exchanged)
+        {
+            EventsView.UpdateResult();
+        }
+        EventsView.UpdateData(exchangedNumber > 0);
+    }
+
+    /// <summary>
+    /// 行动力: the price of one full tank.
+    /// </summary>
+    private void OnBuyOilPrice(GS2C_Buy_Oil_Price_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        mIngotExData.exchangeXingDongIngotCosted = res.costIngot;
+        mIngotExData.exchangeXingDongValue = Singleton<Globals>.Instance.MGameDataManager.MActorData.WealthData.MaxOil;
+        if (null != EventsView)
+        {
+            EventsView.UpdateXingDongPrice();
+        }
+    }
+
+    /// <summary>
+    /// 新手五日福利: shown after entering the game while today's package is not taken; behind the
+    /// announcements when they are up (GUIAnnounce shows it as it closes).
+    /// </summary>
+    private void OnLoginPackageList(GS2C_Login_Package_List_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        mNewPalyerPakeageData.loginPackageReceiveDay = res.loginPackageReceiveDay;
+        if (res.loginPackageIsReceive)
+        {
+            return;
+        }
+        GUIManager manager = Singleton<Globals>.Instance.MGUIManager;
+        GUIAnnounce announce = manager.GetGUIWindow<GUIAnnounce>();
+        manager.mWillShowKudoUI = null != announce && announce.IsVisible;
+        manager.CreateWindow<GUIKudo>(delegate(GUIKudo gui)
+        {
+            gui.UpdateData();
+            gui.SetVisible(!manager.mWillShowKudoUI);
+        });
+    }
+
+    private void OnReceiveLoginPackage(GS2C_Receive_Login_Package_Res res)
+    {
+        if (ShowError(res.errorCode))
+        {
+            return;
+        }
+        mNewPalyerPakeageData.loginPackageReceiveDay = res.loginPackageReceiveDay;
+    }
 }

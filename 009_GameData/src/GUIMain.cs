@@ -83,6 +83,7 @@ public class GUIMain : GUIWindow
     private Transform _mBottomMover;
     private Transform _mLeftMover;
     private List<ChatMessage> _mChatBuffer = new List<ChatMessage>();
+    private ISubscriber _mWorthUpdate;
 
     public override void InitializeGUI()
     {
@@ -109,6 +110,12 @@ public class GUIMain : GUIWindow
         diamondPlus.Data = EFunctionButtonType.ShangCheng;
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
+        // 行动力不足：元宝楼的行动力兑换
+        UIButton oilPlus = FindOrCreateButton(transform, "TopLabel/BtnOilPlus");
+        oilPlus.Text = "+";
+        oilPlus.SetValueChangedDelegate(delegate(IUIObject obj) { GUIDataManager.OpenEventsView(true); });
+        _mWorthUpdate = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
+        _mWorthUpdate.Handler = delegate(object[] args) { UpdatePlayerInfo(); };
 
         GUILevel = 0;
     }
@@ -200,6 +207,15 @@ public class GUIMain : GUIWindow
         }
     }
 
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        if (null != _mWorthUpdate)
+        {
+            _mWorthUpdate.Unsubscribe();
+        }
+    }
+
     /// <summary>
     /// Chat messages that arrived while the chat window was not open; GUIChat replays them when it opens.
     /// </summary>
@@ -209,7 +225,7 @@ public class GUIMain : GUIWindow
     }
 
     /// <summary>
-    /// The top bar: the player's name, level, money and ingots.
+    /// The top bar: the player's name, level, money, ingots and oil.
     /// </summary>
     public void UpdatePlayerInfo()
     {
@@ -218,6 +234,7 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
         SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+        SetTopText("TopLabel/Oil", actor.WealthData.Oil + "/" + actor.WealthData.MaxOil);
     }
 
     private void SetTopText(string path, string text)

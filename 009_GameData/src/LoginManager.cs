@@ -313,6 +313,9 @@ public class LoginManager : MonoBehaviour
         SetLoading(GUILoading.ELoadingType.ENTER_PORT, LoadingState.REQUEST_CHANGE_SCENE, 0.7f);
         PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
         NetSender.Instance.RequestEnterPort(actor.PlayerID, actor.PortID);
+        // the event house's gifts (its glow) and the day's login package
+        NetSender.Instance.RequestGiftList();
+        NetSender.Instance.RequestLoginPackageList();
     }
 
     private void OnEnterPort(rennotia.Enter_Port_Res res)

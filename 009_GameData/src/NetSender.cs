@@ -832,6 +832,16 @@ public class NetSender
     #endregion
 
     #region 礼包、元宝楼
+    public void RequestLoginPackageList()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_LOGIN_PACKAGE_LIST_REQ, new C2GS_Login_Package_List_Req());
+    }
+
+    public void RequestGiftList()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GIFT_IS_HAS_REQ, new Gift_Is_Has_Req());
+    }
+
     public void RequestReceiveLoginPackage(int loginDay)
     {
         C2GS_Receive_Login_Package_Req req = new C2GS_Receive_Login_Package_Req();

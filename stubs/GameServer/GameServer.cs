@@ -175,6 +175,7 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterEvents();
     }
 
     public void Start()

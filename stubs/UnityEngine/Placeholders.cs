@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine): blank objects that stand for prefab content missing from the tree.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -30,8 +31,9 @@ namespace UnityEngine
 		internal const int ArrayLength = 4;
 
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
-		// program: "Type.field = N" (the size of an array field of the component Type) and
-		// "Type: a/b/c" (a child path made when a component of Type is filled).
+		// program: "Type.field = N" (the size of an array or list field of the component Type) and
+		// "Type: a/b/c" (a child path made when a component of Type is filled; a field named c is
+		// the object there).
 		private static Dictionary<string, int> s_Sizes;
 		private static Dictionary<string, List<string>> s_Children;
 
@@ -94,13 +96,23 @@ namespace UnityEngine
 						c.m_GameObject.m_Transform.FindPath(path, true);
 				foreach (FieldInfo f in Cloner.SerializedFields(type))
 				{
+					Type ft = f.FieldType;
+					// a list the content file gives a size gets its elements as an array would
+					IList list = f.GetValue(c) as IList;
+					if (list != null && list.Count == 0 && ft.IsGenericType && s_Sizes.ContainsKey(type.Name + "." + f.Name))
+						foreach (object element in MakeArray(c, f.Name, ft.GetGenericArguments()[0]))
+							list.Add(element);
 					if (f.GetValue(c) != null)
 						continue;
-					Type ft = f.FieldType;
+					// a field's object sits at the child path listed for the type that ends in its name
+					string path = children == null ? null : children.Find(p => p.EndsWith("/" + f.Name));
+					GameObject child = null;
+					if (path != null)
+						child = c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject;
 					if (ft == typeof(GameObject))
-						f.SetValue(c, MakeChild(c.m_GameObject, f.Name));
+						f.SetValue(c, child ?? MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
-						f.SetValue(c, MakeChild(c.m_GameObject, f.Name).GetComponent(ft));
+						f.SetValue(c, (child ?? MakeChild(c.m_GameObject, f.Name)).GetComponent(ft));
 					else if (ft == typeof(string))
 						f.SetValue(c, "");
 					else if (ft.IsArray)

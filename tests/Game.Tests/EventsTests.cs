@@ -1,0 +1,149 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The event house (元宝楼: gifts, ingot exchange, oil purchase, month card) and the login packages
+/// (GUIKudo), against the server stand-in, through the windows' controls.
+/// </summary>
+[Collection("Game")]
+public class EventsTests
+{
+    private const string Tab = "GUIEventsView/m_UISLSignList/Container{0}/{0}";
+    private const string Claim = "GUIEventsView/m_BTNLingqu";
+
+    public EventsTests(GameFixture fixture)
+    {
+    }
+
+    private static PlayerWealthData Wealth
+    {
+        get { return Globals.Instance.MGameDataManager.MActorData.WealthData; }
+    }
+
+    private static string Text(string path)
+    {
+        GameObject go = GameObject.Find(path);
+        return null == go ? null : go.GetComponent<SpriteText>().Text;
+    }
+
+    // the tip in the middle of the screen, cleared before an action whose tip is awaited
+    private static string Tip
+    {
+        get { return Text("SimpleCenterTips"); }
+        set { Globals.Instance.MGUIManager.ShowSimpleCenterTips(value); }
+    }
+
+    // the event house from the top bar's oil "+", then the tab of the list's place (0 exchange,
+    // 1 oil, 2 daily gifts, 3 month card)
+    private static void OpenTab(int index)
+    {
+        GameFixture.EnterPort();
+        Assert.True(GameFixture.RunUntil(() => null != GameDataManager.GetServerData<rennotia.Gift_Is_Has_Res>(), 5f));
+        Assert.True(Client.Commands.Click("GUIMain/TopLabel/BtnOilPlus"));
+        Assert.True(Client.Commands.Click(string.Format(Tab, index)));
+    }
+
+    private static void CloseEventsView()
+    {
+        Globals.Instance.MGUIManager.GetGUIWindow<GUIEventsView>().Close();
+    }
+
+    [Fact]
+    public void LoginPackageOfTheDayIsTakenOnce()
+    {
+        GameFixture.EnterPort();
+        const string day1 = "GUIKudo/Panel/mDengLuManager/mDayList0/Button1Text";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(day1), 5f), Client.Commands.Show(""));
+        Assert.Equal("Claim", Text(day1 + "/spriteText"));
+        Assert.Equal("Not yet", Text("GUIKudo/Panel/mDengLuManager/mDayList1/Button1Text/spriteText"));
+        int ingots = Wealth.GoldIngot, oil = Wealth.Oil;
+
+        Assert.True(Client.Commands.Click(day1));
+        Assert.True(GameFixture.RunUntil(() => Wealth.GoldIngot == ingots + 5 && Wealth.Oil == oil + 10, 5f));
+        Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUIKudo>());
+
+        // the day taken, and a day not come yet
+        Tip = "";
+        NetSender.Instance.RequestReceiveLoginPackage(1);
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        NetSender.Instance.RequestReceiveLoginPackage(2);
+        Assert.True(GameFixture.RunUntil(() => Tip == "That day has not come yet.", 5f));
+        Assert.Equal(ingots + 5, Wealth.GoldIngot);
+    }
+
+    [Fact]
+    public void DailyGiftsAreClaimedOneAfterTheOther()
+    {
+        OpenTab(2);
+        Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_BTNLingqu/spriteText") == "Claim", 5f));
+        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil;
+
+        Tip = "";
+        Assert.True(Client.Commands.Click(Claim));
+        Assert.True(GameFixture.RunUntil(() => Tip == "1000 money.", 5f));
+        Assert.Equal(money + 1000, Wealth.Money);
+        Assert.True(Client.Commands.Click(Claim));
+        Assert.True(GameFixture.RunUntil(() => Wealth.GoldIngot == ingots + 10 && Wealth.Oil == oil + 20, 5f));
+        Assert.Equal((ingots + 10).ToString(), Text("GUIEventsView/wealthGroup/iconDiamond/SpriteText"));
+
+        // both taken: nothing to claim, and the server refuses one more
+        Assert.Equal(UIButton.CONTROL_STATE.DISABLED, GameObject.Find(Claim).GetComponent<UIButton>().controlState);
+        NetSender.Instance.RequestReceiveGift(1000001);
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.Equal(money + 1000, Wealth.Money);
+        CloseEventsView();
+    }
+
+    [Fact]
+    public void IngotsAreExchangedForMoneyUntilNoExchangesAreLeft()
+    {
+        OpenTab(0);
+        Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "2/2", 5f));
+        Assert.Equal("10 ingots for 1000 money.", Text("GUIEventsView/mYuanBaoText"));
+        int money = Wealth.Money, ingots = Wealth.GoldIngot;
+
+        Assert.True(Client.Commands.Click("GUIEventsView/mExChangeBtn"));
+        Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "1/2", 5f));
+        Assert.True(Client.Commands.Click("GUIEventsView/mExChangeBtn"));
+        Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "0/2", 5f));
+        Assert.Equal("No exchanges left today.", Text("GUIEventsView/mYuanBaoText"));
+        Assert.True(GameFixture.RunUntil(() => Wealth.Money == money + 2000 && Wealth.GoldIngot == ingots - 20, 5f));
+
+        Tip = "";
+        Assert.True(Client.Commands.Click("GUIEventsView/mExChangeBtn"));
+        Assert.True(GameFixture.RunUntil(() => Tip == "No exchanges left today.", 5f));
+        Assert.Equal(money + 2000, Wealth.Money);
+        Assert.Equal(0, Globals.Instance.MGUIDataManager.mIngotExData.curExchangeTimes);
+        CloseEventsView();
+    }
+
+    [Fact]
+    public void OilIsBoughtWithIngotsFromTheTopBar()
+    {
+        GameFixture.EnterPort();
+        Assert.True(GameFixture.RunUntil(() => null != GameDataManager.GetServerData<rennotia.Gift_Is_Has_Res>(), 5f));
+        Assert.True(Client.Commands.Click("GUIMain/TopLabel/BtnOilPlus"));
+        Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_STExplain") == "A full tank: 100 action points for 10 ingots.", 5f));
+        int ingots = Wealth.GoldIngot, oil = Wealth.Oil;
+
+        Assert.True(Client.Commands.Click(Claim));
+        Assert.True(GameFixture.RunUntil(() => Wealth.Oil == oil + 100 && Wealth.GoldIngot == ingots - 10, 5f));
+        Assert.Equal((oil + 100) + "/100", Text("GUIMain/TopLabel/Oil"));
+        CloseEventsView();
+    }
+
+    [Fact]
+    public void MonthCardClaimIsRefusedWithoutACard()
+    {
+        OpenTab(3);
+        Assert.True(GameFixture.RunUntil(() => GameObject.Find(Claim).GetComponent<UIButton>().controlState == UIButton.CONTROL_STATE.NORMAL, 5f));
+        int ingots = Wealth.GoldIngot;
+
+        Tip = "";
+        Assert.True(Client.Commands.Click(Claim));
+        Assert.True(GameFixture.RunUntil(() => Tip == "No month card: none has been bought.", 5f));
+        Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUIDialog>());
+        Assert.Equal(ingots, Wealth.GoldIngot);
+        CloseEventsView();
+    }
+}
