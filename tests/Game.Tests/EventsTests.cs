@@ -97,7 +97,10 @@ public class EventsTests
     [Fact]
     public void IngotsAreExchangedForMoneyUntilNoExchangesAreLeft()
     {
-        OpenTab(0);
+        // the event house's building glows while a gift is left, and opens on the exchange
+        GameFixture.EnterPort();
+        Assert.True(GameObject.Find("EZ3DItemParent/BuildYuanBaoLou/YuanbaolouEffect").activeSelf);
+        Assert.True(Client.Commands.Click("EZ3DItemParent/BuildYuanBaoLou"));
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "2/2", 5f));
         Assert.Equal("10 ingots for 1000 money.", Text("GUIEventsView/mYuanBaoText"));
         int money = Wealth.Money, ingots = Wealth.GoldIngot;
