@@ -14,6 +14,8 @@ public class GUIDataManager
 
     public GUIDataManager()
     {
+        // each port's event house glows while a gift is left
+        NetReceiver.Register<Enter_Port_Res>(res => NetSender.Instance.RequestGiftList());
         NetReceiver.Register<Gift_Is_Has_Res>(OnGiftList);
         NetReceiver.Register<Gift_Have_New_Res>(res => NetSender.Instance.RequestGiftList());
         NetReceiver.Register<Gift_Receive_Res>(OnGiftReceive);

@@ -42,6 +42,8 @@ public partial class GameServer
         public Account Account;
         public Cryptography.PacketCrypt Crypt;
         public readonly object SendLock = new object();
+        // closed by the server itself (a second login, or the server stopping)
+        public bool Closed;
     }
 
     static readonly TypeModel[] Models = { new MySerialize1(), new MySerialize2(), new MySerialize3(), new MySerialize4(), new MySerialize5(), new MySerialize6(), new MySerialize7() };
@@ -53,6 +55,7 @@ public partial class GameServer
     readonly Dictionary<string, Account> m_accounts = new Dictionary<string, Account>();
     readonly Dictionary<int, KeyValuePair<Type, Action<Session, object>>> m_handlers = new Dictionary<int, KeyValuePair<Type, Action<Session, object>>>();
     readonly List<TcpListener> m_listeners = new List<TcpListener>();
+    readonly List<Session> m_sessions = new List<Session>();
     readonly Random m_random = new Random();
 
     public static void Main(string[] args)
@@ -131,7 +134,7 @@ public partial class GameServer
             if (old != null && old != s)
             {
                 Send(old, PacketOpcode.GS2C_MULTIPLE_LOGIN, new GS2C_Multiple_Login_Res { errorCode = SUCCESS });
-                old.Socket.Close();
+                Close(old);
             }
             Send(s, PacketOpcode.GS2C_LOGIN_GAME_SERVER_RES, new Enter_Game_Res { errorCode = SUCCESS, isFirst = account.Role == null, playerRole = account.Role });
             if (account.Role != null)
@@ -159,12 +162,6 @@ public partial class GameServer
         });
         On<C2GS_Player_Beginners_Req>(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_PLAYER_BEGINNERS_RES, new GS2C_Player_Beginners_Res()));
-        On<Enter_Port_Req>(PacketOpcode.C2GS_ENTER_PORT_REQ, (s, req) =>
-        {
-            if (s.Account != null && s.Account.Role != null)
-                s.Account.Role.portId = req.seaId;
-            Send(s, PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = SUCCESS, seaPort = Port(req.seaId) });
-        });
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
         On<C2GS_Reconnection_Req>(PacketOpcode.C2GS_RECONNECT_REQ, (s, req) =>
@@ -177,8 +174,10 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterPorts();
         RegisterBattle();
         RegisterHeroes();
+        RegisterFriends();
         RegisterEvents();
     }
 
@@ -200,6 +199,18 @@ public partial class GameServer
         foreach (TcpListener listener in m_listeners)
             listener.Stop();
         m_listeners.Clear();
+        // the accounts are kept: a client reconnects when the server is started again
+        lock (m_sessions)
+        {
+            foreach (Session s in m_sessions.ToArray())
+                Close(s);
+        }
+    }
+
+    static void Close(Session s)
+    {
+        s.Closed = true;
+        s.Socket.Close();
     }
 
     void On<T>(PacketOpcode opcode, Action<Session, T> handler)
@@ -222,6 +233,8 @@ public partial class GameServer
             }
             socket.NoDelay = true;
             Session session = new Session { Socket = socket };
+            lock (m_sessions)
+                m_sessions.Add(session);
             Thread reader = new Thread(() => ReadLoop(session));
             reader.IsBackground = true;
             reader.Start();
@@ -255,9 +268,17 @@ public partial class GameServer
         }
         catch (Exception e)
         {
-            Console.WriteLine("Connection closed: " + e.Message);
+            if (!s.Closed)
+                Console.WriteLine("Connection closed: " + e.Message);
         }
         s.Socket.Close();
+        lock (m_sessions)
+            m_sessions.Remove(s);
+        lock (m_accounts)
+        {
+            if (s.Account != null && s.Account.GameSession == s)
+                s.Account.GameSession = null;
+        }
     }
 
     static bool ReadFully(Socket socket, byte[] data)
@@ -307,7 +328,8 @@ public partial class GameServer
             }
             catch (Exception e)
             {
-                Console.WriteLine("Send " + opcode + " failed: " + e.Message);
+                if (!s.Closed)
+                    Console.WriteLine("Send " + opcode + " failed: " + e.Message);
             }
         }
     }
@@ -357,7 +379,7 @@ public partial class GameServer
     static Player_Role NewRole(int id, Create_Player_Req req)
     {
         Player_Role role = new Player_Role { roleId = id, portId = HomePort };
-        role.playerRoleBase = new Player_Role.Player_Role_Base { campId = req.countryId, countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
+        role.playerRoleBase = new Player_Role.Player_Role_Base { campId = CampOfCountry(req.countryId), countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
         role.playerRoleWealth = new Player_Role.Player_Role_Wealth { roleIngot = 100, roleMoney = 10000, roleOil = 100, roleMostOil = 100, roleTechnology = 0, changeValue = 0, honour = 0, strength = 0 };
         role.playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
         role.playerRoleVip = new Player_Role.Player_Role_Vip { vipDegree = 0, rechargeIngot = 0, nextLevelRequireIngot = 100 };
@@ -391,13 +413,5 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
-    }
-
-    static Sea_Port Port(int seaId)
-    {
-        Sea_Port port = new Sea_Port { seaId = seaId };
-        port.seaPortBase = new Sea_Port.Sea_Port_Base { countryId = 0, seaName = "Sea " + seaId, portName = "Port " + seaId, campId = 0, campChange = false, levelRequire = 1, featRequire = 0, taskRequire = 0, campRequire = 0 };
-        port.seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishValue = 0, flourishLevel = 1, nextLevelFlourishValue = 100, alliesReputation = 0, axisReputation = 0, neutralReputation = 0, flourishMoneyCount = 0 };
-        return port;
     }
 }

@@ -109,7 +109,7 @@ namespace UnityEngine
 					GameObject child = null;
 					if (path != null)
 						child = c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject;
-					if (ft == typeof(GameObject))
+					if (ft == typeof(GameObject) || ft == typeof(Object))
 						f.SetValue(c, child ?? MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, (child ?? MakeChild(c.m_GameObject, f.Name)).GetComponent(ft));

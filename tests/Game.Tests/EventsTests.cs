@@ -53,6 +53,12 @@ public class EventsTests
     {
         GameFixture.EnterPort();
         const string day1 = "GUIKudo/Panel/mDengLuManager/mDayList0/Button1Text";
+        // behind the notices while they are up
+        if (null != Globals.Instance.MGUIManager.GetGUIWindow<GUIAnnounce>())
+        {
+            Assert.Null(GameObject.Find(day1));
+            Assert.True(Client.Commands.Click("GUIAnnounce/_mCloseBtn"));
+        }
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(day1), 5f), Client.Commands.Show(""));
         Assert.Equal("Claim", Text(day1 + "/spriteText"));
         Assert.Equal("Not yet", Text("GUIKudo/Panel/mDengLuManager/mDayList1/Button1Text/spriteText"));
@@ -99,7 +105,7 @@ public class EventsTests
     {
         // the event house's building glows while a gift is left, and opens on the exchange
         GameFixture.EnterPort();
-        Assert.True(GameObject.Find("EZ3DItemParent/BuildYuanBaoLou/YuanbaolouEffect").activeSelf);
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildYuanBaoLou/YuanbaolouEffect"), 5f));
         Assert.True(Client.Commands.Click("EZ3DItemParent/BuildYuanBaoLou"));
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "2/2", 5f));
         Assert.Equal("10 ingots for 1000 money.", Text("GUIEventsView/mYuanBaoText"));
