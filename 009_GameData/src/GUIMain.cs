@@ -216,7 +216,7 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
-            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(); break;
+            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;

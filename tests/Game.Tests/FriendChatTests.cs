@@ -85,6 +85,10 @@ public class FriendChatTests
 		AddByName("Greywater");
 		Assert.True(GameFixture.RunUntil(() => null != Row(FRIEND_ROWS, "Greywater"), 5f), Commands.Show("GUIFriend/m_friendsList"));
 		Assert.Contains(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater" && f.level == 2 && f.location == "Peach Blossom Isle");
+		// the list kept since is shown when the window opens again
+		CloseFriends();
+		OpenFriends();
+		Assert.NotNull(Row(FRIEND_ROWS, "Greywater"));
 
 		Delete("Greywater");
 		Assert.DoesNotContain(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater");
