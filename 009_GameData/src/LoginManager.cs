@@ -352,6 +352,8 @@ public class LoginManager : MonoBehaviour
         SetLoading(GUILoading.ELoadingType.ENTER_PORT, LoadingState.REQUEST_CHANGE_SCENE, 0.7f);
         PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
         NetSender.Instance.RequestEnterPort(actor.PlayerID, actor.PortID);
+        // the day's login package
+        NetSender.Instance.RequestLoginPackageList();
     }
 
     private void OnEnterPort(rennotia.Enter_Port_Res res)

@@ -109,7 +109,7 @@ public class HeroTests
     }
 
     [Fact]
-    public void TheHeroDrawGivesAHeroFreeThenForIngotsAndRefusesWithoutThem()
+    public void TheHeroDrawGivesAHeroFreeThenForIngotsAndRefusesWithoutHonour()
     {
         GameFixture.EnterPort();
         int heroes = HeroCount();
@@ -123,14 +123,12 @@ public class HeroTests
         Assert.True(GameFixture.RunUntil(() => Ingots() == ingots - 50, 3f));
         Assert.Contains("\"" + (ingots - 50) + "\"", Client.Commands.Show("GUIMain/TopLabel/Ingot"));
 
-        // paid draws until the ingots run short: the last one is refused and costs nothing
-        int left = Ingots();
-        while (Draw(12))
-            left = Ingots();
+        // the scholar's free draw, then his paid one asks for honour, which a new role does not have
+        Draw(11);
         heroes = HeroCount();
-        Assert.True(left < 50);
-        Assert.Equal(left, Ingots());
+        Assert.False(Draw(11));
         Assert.Equal(heroes, HeroCount());
+        Assert.Equal(ingots - 50, Ingots());
     }
 
     [Fact]
