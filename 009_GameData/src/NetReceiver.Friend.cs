@@ -16,13 +16,14 @@ public static partial class NetReceiver
         Register<GS2C_Add_Friend_Res>(res => OnFriendError(res.errorCode));
         Register<GS2C_Delete_Friend_Res>(OnDeleteFriend);
         Register<GS2C_Friend_Chat_Res>(res => OnFriendError(res.errorCode));
+        Register<GS2C_Notify_Add_Res>(res => OnFriendError(res.errorCode));
         Register<GS2C_Notify_Send_Res>(res => OnChat(res.roleName, res.message, res.deviceModel, GUIChat.ChannelStyle.e_worldChannel));
         Register<GS2C_Friend_Chat_Notify_Res>(res => OnChat(res.Admiral_Name, res.message, res.deviceModel, GUIChat.ChannelStyle.e_personalChannel));
         Register<GS2C_Notify_System_Send_Res>(res => Globals.Instance.MGUIManager.ShowSimpleCenterTips(GUIChat.ParseSystemNotifyMessage(res.message), 5f));
         Register<GS2C_System_Notice_Res>(OnSystemNotice);
     }
 
-    // a success of adding is followed by the friend list
+    // a success of adding is followed by the friend list, one of sending by the line itself
     private static void OnFriendError(int errorCode)
     {
         if (errorCode != (int)PacketErrorCode.SUCCESS)
