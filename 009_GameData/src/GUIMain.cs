@@ -183,13 +183,13 @@ public class GUIMain : GUIWindow
         switch (type)
         {
             case EFunctionButtonType.ZhenXing: manager.CreateWindow<GUIFormation>(); break;
-            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(); break;
+            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
             case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(); break;
-            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
+            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
             case EFunctionButtonType.HuaShan: manager.CreateWindow<GUIArena>(); break;
@@ -198,6 +198,13 @@ public class GUIMain : GUIWindow
                 Debug.Log("GUIMain: no window for " + type);
                 break;
         }
+    }
+
+    // The shop's stock comes with the reply (ItemDataManager shows it in the open shop).
+    private static void RequestShop()
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestBlackMarketFlushLeftTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID, 0);
     }
 
     /// <summary>

@@ -157,15 +157,15 @@ public class PackageUnit : MonoBehaviour
             _mIcons.Add(iconData);
         }
         // Icons left from a longer bag are hidden.
-        for (int i = slots.Count; ; i++)
+        foreach (Transform page in _mMover)
         {
-            Transform page = _mMover.Find("Page" + (i / BagDefines.MAX_GRID_COUNT_PER_PAGE));
-            Transform icon = null != page ? page.Find("ItemIcon" + (i % BagDefines.MAX_GRID_COUNT_PER_PAGE)) : null;
-            if (null == icon)
+            foreach (Transform icon in page)
             {
-                break;
+                if (!_mIcons.Exists(d => d.checkButton.transform == icon))
+                {
+                    icon.gameObject.SetActive(false);
+                }
             }
-            icon.gameObject.SetActive(false);
         }
         if (null != _mDataChangedDelegate)
         {
@@ -184,8 +184,7 @@ public class PackageUnit : MonoBehaviour
             page = MakeChild(_mMover, "Page" + pageIndex);
         }
         Transform icon = page.Find("ItemIcon" + gridIndex);
-        bool made = null == icon;
-        if (made)
+        if (null == icon)
         {
             icon = MakeChild(page, "ItemIcon" + gridIndex);
             icon.localPosition = new Vector3(gridIndex % BagDefines.COLUME_COUNT_PER_PAGE * 90f, -(gridIndex / BagDefines.COLUME_COUNT_PER_PAGE) * 90f, 0f);
@@ -194,12 +193,8 @@ public class PackageUnit : MonoBehaviour
         if (null == btn)
         {
             btn = icon.gameObject.AddComponent<UICheckButton>();
-            made = true;
         }
-        if (made)
-        {
-            btn.SetValueChangedDelegate(OnTapIcon);
-        }
+        btn.SetValueChangedDelegate(OnTapIcon);
         return btn;
     }
 
@@ -310,6 +305,6 @@ public class PackageUnit : MonoBehaviour
         {
             return;
         }
-        NetSender.Instance.RequestSellItem(_mSelected.itemData);
+        GUIDialog.PopupSellItemConfigDlg(_mSelected.itemData);
     }
 }

@@ -175,6 +175,7 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterItems();
     }
 
     public void Start()
@@ -367,6 +368,7 @@ public partial class GameServer
         Account account = s.Account;
         Player_Role role = account.Role;
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
+        items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 

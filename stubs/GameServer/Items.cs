@@ -1,0 +1,331 @@
+// Part of the server stand-in: the player's items. A new role gets the items of StartItems.txt;
+// the shop of every port sells the stacks of ShopItems.txt; prices, stack sizes, categories and
+// blueprint formulas come from the client's ItemConfig.xml. Bags hold slots (packType,
+// serialNumber); an Item_Pack without playerItem tells the client that slot is now empty.
+// Answers: bag info, sell, use (a blueprint crafts its product from its materials), extend the
+// bag, pick from the temporary bag, shop list and buy. Every change is pushed as Send_Item_Pack,
+// and a change of money or ingots as Send_Player_Role.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using rennotia;
+
+public partial class GameServer
+{
+    const int TEMP_BAG = 11, SHIP_BAG = 13, JUNHUN_BAG = 18, SHOP = 50;
+    const int JUNHUN_CATEGORY = 10;
+    const int START_BAG_SIZE = 16;
+    // errors: the word ids of their texts
+    const int INVALID_PARAMETER = 10002, ITEM_MISSING = 10010, BAG_FULL = 10011, NOT_ENOUGH = 21200008;
+
+    partial class Account
+    {
+        // the slots that hold an item, of every bag
+        public List<Item_Pack> Items;
+        public long LastItemId;
+        public int BagSize = START_BAG_SIZE;
+    }
+
+    class ItemRow
+    {
+        public int BuyPrice, SellPrice, StackLimit, Category;
+        public List<int[]> Materials = new List<int[]>();
+        public int[] Product;
+    }
+
+    static Dictionary<int, ItemRow> s_itemRows;
+
+    static ItemRow Row(int itemId)
+    {
+        if (s_itemRows == null)
+        {
+            Dictionary<int, ItemRow> rows = new Dictionary<int, ItemRow>();
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(AppContext.BaseDirectory, "ItemConfig.xml"));
+            foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
+            {
+                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")) };
+                List<int[]> pairs = Pairs(e.GetAttribute("Formula_Use_Item"));
+                row.Materials = pairs;
+                List<int[]> product = Pairs(e.GetAttribute("Formula_Product"));
+                row.Product = product.Count > 0 ? product[0] : null;
+                rows[int.Parse(e.GetAttribute("Item_ID"))] = row;
+            }
+            s_itemRows = rows;
+        }
+        ItemRow found;
+        return s_itemRows.TryGetValue(itemId, out found) ? found : new ItemRow { StackLimit = 1 };
+    }
+
+    // "[a,b],[c,d]" as (a,b), (c,d)
+    static List<int[]> Pairs(string text)
+    {
+        List<int[]> pairs = new List<int[]>();
+        foreach (string pair in text.Split(new[] { "],[" }, StringSplitOptions.RemoveEmptyEntries))
+        {
+            string[] parts = pair.Trim('[', ']').Split(',');
+            if (parts.Length == 2)
+                pairs.Add(new[] { int.Parse(parts[0]), int.Parse(parts[1]) });
+        }
+        return pairs;
+    }
+
+    // lines "itemId count" of a data file beside the program ('#' starts a comment)
+    static List<int[]> ItemLines(string file)
+    {
+        List<int[]> lines = new List<int[]>();
+        foreach (string line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, file)))
+        {
+            string[] parts = line.Split('#')[0].Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length > 0)
+                lines.Add(new[] { int.Parse(parts[0]), parts.Length > 1 ? int.Parse(parts[1]) : 1 });
+        }
+        return lines;
+    }
+
+    void RegisterItems()
+    {
+        On<Pack_Get_All_Pack_Req>(PacketOpcode.C2GS_GET_BAG_INFO, (s, req) =>
+        {
+            Pack_Get_All_Pack_Res res = new Pack_Get_All_Pack_Res { errorCode = SUCCESS };
+            res.itemPackList.AddRange(BagView(s.Account).FindAll(p => p.packType == req.packType));
+            Send(s, PacketOpcode.GS2C_GET_BAG_INFO, res);
+        });
+        On<Pack_Sell_Item_Req>(PacketOpcode.C2GS_SELL_ITEM, (s, req) =>
+        {
+            Item_Pack pack = Slot(s.Account, req.itemPack.packType, req.itemPack.serialNumber);
+            if (pack == null)
+            {
+                Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = ITEM_MISSING, itemPack = req.itemPack });
+                return;
+            }
+            s.Account.Items.Remove(pack);
+            s.Account.Role.playerRoleWealth.roleMoney += Row(pack.playerItem.playerItemBase.itemId).SellPrice * pack.playerItem.playerItemBase.amount;
+            Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = SUCCESS, itemPack = Empty(pack) });
+            PushRole(s);
+        });
+        On<Pack_Use_Item_Req>(PacketOpcode.C2GS_USE_ITEM, (s, req) =>
+        {
+            Item_Pack pack = Slot(s.Account, req.itemPack.packType, req.itemPack.serialNumber);
+            ItemRow row = pack == null ? null : Row(pack.playerItem.playerItemBase.itemId);
+            // a blueprint needs its materials (or, paid in ingots, their buy price), then is used up
+            List<Item_Pack> changed = new List<Item_Pack>();
+            int error = row == null ? ITEM_MISSING : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
+            if (error == SUCCESS)
+                changed.Add(Take(s.Account, pack, 1));
+            Send(s, PacketOpcode.GS2C_USE_ITEM, new Pack_Use_Item_Res { errorCode = error });
+            if (error == SUCCESS)
+                PushItems(s, changed);
+        });
+        On<Pack_Add_Pack_Req>(PacketOpcode.C2GS_EXTEND_BAG_GRID, (s, req) =>
+        {
+            int open = req.targetSerialNumber + 1 - s.Account.BagSize;
+            int cost = 0;
+            for (int i = s.Account.BagSize; i <= req.targetSerialNumber; i++)
+                cost += 2 * (i / 4 + 1);
+            Pack_Add_Pack_Res res = new Pack_Add_Pack_Res { errorCode = open <= 0 ? INVALID_PARAMETER : Spend(s.Account, 0, cost) ? SUCCESS : NOT_ENOUGH };
+            if (res.errorCode == SUCCESS)
+            {
+                for (; s.Account.BagSize <= req.targetSerialNumber; s.Account.BagSize++)
+                    res.itemPackList.Add(new Item_Pack { packType = SHIP_BAG, serialNumber = s.Account.BagSize });
+            }
+            Send(s, PacketOpcode.GS2C_EXTEND_BAG_GRID, res);
+            if (res.errorCode == SUCCESS)
+                PushRole(s);
+        });
+        On<Pack_From_Temp_To_Other_Req>(PacketOpcode.C2GS_PICK_ITEM_TEMP_BAG, (s, req) =>
+        {
+            Item_Pack pack = Slot(s.Account, TEMP_BAG, req.itemPack.serialNumber);
+            Pack_From_Temp_To_Other_Res res = new Pack_From_Temp_To_Other_Res { errorCode = pack == null ? ITEM_MISSING : SUCCESS };
+            if (pack != null)
+            {
+                List<Item_Pack> added = Give(s.Account, pack.playerItem.playerItemBase.itemId, pack.playerItem.playerItemBase.amount, false);
+                if (added == null)
+                    res.errorCode = BAG_FULL;
+                else
+                {
+                    s.Account.Items.Remove(pack);
+                    res.itemPackList.AddRange(added);
+                    res.itemPackList.Add(Empty(pack));
+                }
+            }
+            Send(s, PacketOpcode.GS2C_PICK_ITEM_TEMP_BAG, res);
+        });
+        On<Item_Store_Get_All_Req>(PacketOpcode.C2GS_GET_SHOP_INFO, (s, req) =>
+        {
+            Item_Store_Get_All_Res res = new Item_Store_Get_All_Res { errorCode = SUCCESS };
+            foreach (int[] line in ItemLines("ShopItems.txt"))
+                res.itemPackList.Add(NewPack(s.Account, SHOP, res.itemPackList.Count, line[0], line[1]));
+            Send(s, PacketOpcode.GS2C_GET_SHOP_INFO, res);
+        });
+        On<Item_Store_Buy_Item_Req>(PacketOpcode.C2GS_BUY_ITEM, (s, req) =>
+        {
+            Item_Store_Buy_Item_Res res = new Item_Store_Buy_Item_Res();
+            bool sold = ItemLines("ShopItems.txt").Exists(line => line[0] == req.itemId) && req.itemNum > 0;
+            bool paid = sold && s.Account.Role.playerRoleWealth.roleMoney >= Row(req.itemId).BuyPrice * req.itemNum;
+            List<Item_Pack> added = paid ? Give(s.Account, req.itemId, req.itemNum, false) : null;
+            res.errorCode = !sold ? ITEM_MISSING : !paid ? NOT_ENOUGH : added == null ? BAG_FULL : SUCCESS;
+            if (added != null)
+                Spend(s.Account, Row(req.itemId).BuyPrice * req.itemNum, 0);
+            if (res.errorCode == SUCCESS)
+                res.ItemPackList.AddRange(added);
+            Send(s, PacketOpcode.GS2C_BUY_ITEM, res);
+            if (res.errorCode == SUCCESS)
+                PushRole(s);
+        });
+    }
+
+    static List<Item_Pack> ItemsOf(Account account)
+    {
+        if (account.Items == null)
+        {
+            account.Items = new List<Item_Pack>();
+            foreach (int[] line in ItemLines("StartItems.txt"))
+                Give(account, line[0], line[1], false);
+        }
+        return account.Items;
+    }
+
+    // the items and the empty open slots of the ship bag
+    static List<Item_Pack> BagView(Account account)
+    {
+        List<Item_Pack> view = new List<Item_Pack>(ItemsOf(account));
+        for (int serial = 0; serial < account.BagSize; serial++)
+        {
+            if (Slot(account, SHIP_BAG, serial) == null)
+                view.Add(new Item_Pack { packType = SHIP_BAG, serialNumber = serial });
+        }
+        return view;
+    }
+
+    static Item_Pack Slot(Account account, int packType, int serialNumber)
+    {
+        return account.Items == null ? null : account.Items.Find(p => p.packType == packType && p.serialNumber == serialNumber);
+    }
+
+    static Item_Pack Empty(Item_Pack pack)
+    {
+        return new Item_Pack { packType = pack.packType, serialNumber = pack.serialNumber };
+    }
+
+    static Item_Pack NewPack(Account account, int packType, int serialNumber, int itemId, int amount)
+    {
+        Item_Pack pack = new Item_Pack { packType = packType, serialNumber = serialNumber, playerItem = new Player_Item { Player_Item_ID = ++account.LastItemId } };
+        pack.playerItem.playerItemBase = new Player_Item.Player_Item_Base { itemId = itemId, amount = amount, strengthenLevel = 1 };
+        return pack;
+    }
+
+    // Puts count of the item into its bag (army souls in theirs, the rest in the ship bag): onto
+    // stacks of it first, then into free slots; what does not fit goes to the temporary bag when
+    // toTemp, else nothing is given. Returns the changed slots, or null when nothing was given.
+    static List<Item_Pack> Give(Account account, int itemId, int count, bool toTemp)
+    {
+        ItemRow row = Row(itemId);
+        int bag = row.Category == JUNHUN_CATEGORY ? JUNHUN_BAG : SHIP_BAG;
+        int size = bag == SHIP_BAG ? account.BagSize : 1000;
+        List<Item_Pack> stacks = account.Items.FindAll(p => p.packType == bag && p.playerItem.playerItemBase.itemId == itemId);
+        int room = (size - account.Items.FindAll(p => p.packType == bag).Count) * row.StackLimit;
+        foreach (Item_Pack pack in stacks)
+            room += row.StackLimit - pack.playerItem.playerItemBase.amount;
+        if (room < count && !toTemp)
+            return null;
+        List<Item_Pack> changed = new List<Item_Pack>();
+        foreach (Item_Pack pack in stacks)
+        {
+            int put = Math.Min(count, row.StackLimit - pack.playerItem.playerItemBase.amount);
+            if (put > 0)
+            {
+                pack.playerItem.playerItemBase.amount += put;
+                count -= put;
+                changed.Add(pack);
+            }
+        }
+        for (int serial = 0; count > 0; serial++)
+        {
+            int into = serial < size ? bag : TEMP_BAG;
+            if (Slot(account, into, into == bag ? serial : serial - size) == null)
+            {
+                Item_Pack pack = NewPack(account, into, into == bag ? serial : serial - size, itemId, into == bag ? Math.Min(count, row.StackLimit) : count);
+                count -= pack.playerItem.playerItemBase.amount;
+                account.Items.Add(pack);
+                changed.Add(pack);
+            }
+        }
+        return changed;
+    }
+
+    // Takes count from the slot; returns the slot as the client must now see it.
+    static Item_Pack Take(Account account, Item_Pack pack, int count)
+    {
+        pack.playerItem.playerItemBase.amount -= count;
+        if (pack.playerItem.playerItemBase.amount > 0)
+            return pack;
+        account.Items.Remove(pack);
+        return Empty(pack);
+    }
+
+    // The blueprint's materials are taken (or paid for in ingots at their buy price) and its
+    // product given; a product that does not fit goes to the temporary bag.
+    static int Craft(Account account, ItemRow blueprint, bool withIngots, List<Item_Pack> changed)
+    {
+        int ingots = 0;
+        foreach (int[] material in blueprint.Materials)
+        {
+            if (Count(account, material[0]) < material[1])
+            {
+                if (!withIngots)
+                    return ITEM_MISSING;
+                ingots += Row(material[0]).BuyPrice * material[1] / 100 + 1;
+            }
+        }
+        if (!Spend(account, 0, ingots))
+            return NOT_ENOUGH;
+        foreach (int[] material in blueprint.Materials)
+        {
+            for (int need = ingots > 0 ? 0 : material[1]; need > 0; )
+            {
+                Item_Pack pack = account.Items.Find(p => p.packType == SHIP_BAG && p.playerItem.playerItemBase.itemId == material[0]);
+                int take = Math.Min(need, pack.playerItem.playerItemBase.amount);
+                changed.Add(Take(account, pack, take));
+                need -= take;
+            }
+        }
+        changed.AddRange(Give(account, blueprint.Product[0], blueprint.Product[1], true));
+        return SUCCESS;
+    }
+
+    static int Count(Account account, int itemId)
+    {
+        int count = 0;
+        foreach (Item_Pack pack in account.Items)
+        {
+            if (pack.packType != TEMP_BAG && pack.playerItem.playerItemBase.itemId == itemId)
+                count += pack.playerItem.playerItemBase.amount;
+        }
+        return count;
+    }
+
+    // Takes money and ingots when the role has them.
+    static bool Spend(Account account, int money, int ingots)
+    {
+        Player_Role.Player_Role_Wealth wealth = account.Role.playerRoleWealth;
+        if (wealth.roleMoney < money || wealth.roleIngot < ingots)
+            return false;
+        wealth.roleMoney -= money;
+        wealth.roleIngot -= ingots;
+        return true;
+    }
+
+    static void PushItems(Session s, List<Item_Pack> changed)
+    {
+        Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
+        items.itemPackList.AddRange(changed);
+        Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
+    }
+
+    static void PushRole(Session s)
+    {
+        Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
+    }
+}
