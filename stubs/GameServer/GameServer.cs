@@ -32,6 +32,8 @@ public partial class GameServer
         public Player_Role Role;
         public int WarshipId;
         public Session GameSession;
+        public readonly List<Role_WarShip> Warships = new List<Role_WarShip>();
+        public readonly List<Role_Formation> Formations = new List<Role_Formation>();
     }
 
     partial class Session
@@ -157,12 +159,6 @@ public partial class GameServer
         });
         On<C2GS_Player_Beginners_Req>(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_PLAYER_BEGINNERS_RES, new GS2C_Player_Beginners_Res()));
-        On<Enter_Port_Req>(PacketOpcode.C2GS_ENTER_PORT_REQ, (s, req) =>
-        {
-            if (s.Account != null && s.Account.Role != null)
-                s.Account.Role.portId = req.seaId;
-            Send(s, PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = SUCCESS, seaPort = Port(req.seaId) });
-        });
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
         On<C2GS_Reconnection_Req>(PacketOpcode.C2GS_RECONNECT_REQ, (s, req) =>
@@ -175,6 +171,10 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterPorts();
+        RegisterBattle();
+        RegisterHeroes();
+        RegisterFriends();
         RegisterItems();
     }
 
@@ -352,8 +352,8 @@ public partial class GameServer
 
     static Player_Role NewRole(int id, Create_Player_Req req)
     {
-        Player_Role role = new Player_Role { roleId = id, portId = 1 };
-        role.playerRoleBase = new Player_Role.Player_Role_Base { campId = req.countryId, countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
+        Player_Role role = new Player_Role { roleId = id, portId = HomePort };
+        role.playerRoleBase = new Player_Role.Player_Role_Base { campId = CampOfCountry(req.countryId), countryId = req.countryId, admiralName = req.admiralName, admiralAvatar = req.admiralAvatar ?? "", admiralGender = req.generalSex, roleFleetName = "" };
         role.playerRoleWealth = new Player_Role.Player_Role_Wealth { roleIngot = 100, roleMoney = 10000, roleOil = 100, roleMostOil = 100, roleTechnology = 0, changeValue = 0, honour = 0, strength = 0 };
         role.playerRoleDegree = new Player_Role.Player_Role_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
         role.playerRoleVip = new Player_Role.Player_Role_Vip { vipDegree = 0, rechargeIngot = 0, nextLevelRequireIngot = 100 };
@@ -367,40 +367,25 @@ public partial class GameServer
     {
         Account account = s.Account;
         Player_Role role = account.Role;
+        if (null == account.Generals)
+            StartHeroes(account);
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
         items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 
-        Role_General admiral = new Role_General { generalListId = 1 };
-        admiral.roleGeneralBase = new Role_General.Role_General_Base { generalId = 1400001, isAdmiral = true, profession = 1, admiralName = role.playerRoleBase.admiralName, admiralAvatar = role.playerRoleBase.admiralAvatar };
-        admiral.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
-        admiral.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
         Send_Role_General generals = new Send_Role_General { reasonCode = SUCCESS };
-        generals.roleGeneralList.Add(admiral);
+        generals.roleGeneralList.AddRange(account.Generals);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_GENERAL, generals);
 
-        Role_WarShip warship = new Role_WarShip { roleWarShipId = 1, roleCurrentLife = 1000, generalListId = admiral.generalListId };
-        warship.roleWarShipBase = new Role_WarShip.Role_WarShip_Base { warShipName = role.playerRoleBase.admiralName, warShipId = account.WarshipId, warShipTypeId = 1, warShipTon = 10, warShipRank = 1, warShipExp = 0, warShipNextExp = 100 };
-        warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3 };
         Send_Role_Warship warships = new Send_Role_Warship { reasonCode = SUCCESS };
-        warships.roleWarShipList.Add(warship);
+        warships.roleWarShipList.AddRange(account.Warships);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, warships);
 
-        Role_Formation formation = new Role_Formation { roleFormationId = 1, formationTypeId = 1, formationDegree = 1, aiTacticsId = 0, roleUsedFormaition = true, shipLimit = 5 };
-        formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = 1, roleWarShipId = warship.roleWarShipId });
         Send_Role_Formation formations = new Send_Role_Formation { reasonCode = SUCCESS };
-        formations.roleFormationList.Add(formation);
+        formations.roleFormationList.AddRange(account.Formations);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
-    }
-
-    static Sea_Port Port(int seaId)
-    {
-        Sea_Port port = new Sea_Port { seaId = seaId };
-        port.seaPortBase = new Sea_Port.Sea_Port_Base { countryId = 0, seaName = "Sea " + seaId, portName = "Port " + seaId, campId = 0, campChange = false, levelRequire = 1, featRequire = 0, taskRequire = 0, campRequire = 0 };
-        port.seaPortFlourish = new Sea_Port.Sea_Port_Flourish { flourishValue = 0, flourishLevel = 1, nextLevelFlourishValue = 100, alliesReputation = 0, axisReputation = 0, neutralReputation = 0, flourishMoneyCount = 0 };
-        return port;
     }
 }

@@ -1,7 +1,8 @@
-// Part of the server stand-in: the player's items. A new role gets the items of StartItems.txt;
-// the shop of every port sells the stacks of ShopItems.txt; prices, stack sizes, categories and
-// blueprint formulas come from the client's ItemConfig.xml. Bags hold slots (packType,
-// serialNumber); an Item_Pack without playerItem tells the client that slot is now empty.
+// Part of the server stand-in (see GameServer.cs): the player's items (the account's Items,
+// given at the start from StartItems.txt, see Heroes.cs). The shop of every port sells the stacks
+// of ShopItems.txt; prices, stack sizes, categories and blueprint formulas come from the client's
+// ItemConfig.xml. Bags hold slots (packType, serialNumber from 1); an Item_Pack without
+// playerItem is an empty slot.
 // Answers: bag info, sell, use (a blueprint crafts its product from its materials), extend the
 // bag, pick from the temporary bag, shop list and buy. Every change is pushed as Send_Item_Pack,
 // and a change of money or ingots as Send_Player_Role.
@@ -17,13 +18,11 @@ public partial class GameServer
     const int JUNHUN_CATEGORY = 10;
     const int START_BAG_SIZE = 16;
     // errors: the word ids of their texts
-    const int INVALID_PARAMETER = 10002, ITEM_MISSING = 10010, BAG_FULL = 10011, NOT_ENOUGH = 21200008;
+    const int ITEM_MISSING = 10010, BAG_FULL = 10011, NOT_ENOUGH = 21200008;
 
     partial class Account
     {
-        // the slots that hold an item, of every bag
-        public List<Item_Pack> Items;
-        public long LastItemId;
+        // open slots of the ship bag
         public int BagSize = START_BAG_SIZE;
     }
 
@@ -42,7 +41,7 @@ public partial class GameServer
         {
             Dictionary<int, ItemRow> rows = new Dictionary<int, ItemRow>();
             XmlDocument doc = new XmlDocument();
-            doc.Load(Path.Combine(AppContext.BaseDirectory, "ItemConfig.xml"));
+            doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", "ItemConfig.xml"));
             foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
             {
                 ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")) };
@@ -100,9 +99,9 @@ public partial class GameServer
                 Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = ITEM_MISSING, itemPack = req.itemPack });
                 return;
             }
-            s.Account.Items.Remove(pack);
             s.Account.Role.playerRoleWealth.roleMoney += Row(pack.playerItem.playerItemBase.itemId).SellPrice * pack.playerItem.playerItemBase.amount;
-            Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = SUCCESS, itemPack = Empty(pack) });
+            pack.playerItem = null;
+            Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = SUCCESS, itemPack = pack });
             PushRole(s);
         });
         On<Pack_Use_Item_Req>(PacketOpcode.C2GS_USE_ITEM, (s, req) =>
@@ -113,22 +112,22 @@ public partial class GameServer
             List<Item_Pack> changed = new List<Item_Pack>();
             int error = row == null ? ITEM_MISSING : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
             if (error == SUCCESS)
-                changed.Add(Take(s.Account, pack, 1));
+                changed.Add(Take(pack, 1));
             Send(s, PacketOpcode.GS2C_USE_ITEM, new Pack_Use_Item_Res { errorCode = error });
             if (error == SUCCESS)
                 PushItems(s, changed);
         });
         On<Pack_Add_Pack_Req>(PacketOpcode.C2GS_EXTEND_BAG_GRID, (s, req) =>
         {
-            int open = req.targetSerialNumber + 1 - s.Account.BagSize;
+            int open = req.targetSerialNumber - s.Account.BagSize;
             int cost = 0;
-            for (int i = s.Account.BagSize; i <= req.targetSerialNumber; i++)
+            for (int i = s.Account.BagSize; i < req.targetSerialNumber; i++)
                 cost += 2 * (i / 4 + 1);
             Pack_Add_Pack_Res res = new Pack_Add_Pack_Res { errorCode = open <= 0 ? INVALID_PARAMETER : Spend(s.Account, 0, cost) ? SUCCESS : NOT_ENOUGH };
             if (res.errorCode == SUCCESS)
             {
-                for (; s.Account.BagSize <= req.targetSerialNumber; s.Account.BagSize++)
-                    res.itemPackList.Add(new Item_Pack { packType = SHIP_BAG, serialNumber = s.Account.BagSize });
+                while (s.Account.BagSize < req.targetSerialNumber)
+                    res.itemPackList.Add(new Item_Pack { packType = SHIP_BAG, serialNumber = ++s.Account.BagSize });
             }
             Send(s, PacketOpcode.GS2C_EXTEND_BAG_GRID, res);
             if (res.errorCode == SUCCESS)
@@ -145,9 +144,9 @@ public partial class GameServer
                     res.errorCode = BAG_FULL;
                 else
                 {
-                    s.Account.Items.Remove(pack);
+                    pack.playerItem = null;
                     res.itemPackList.AddRange(added);
-                    res.itemPackList.Add(Empty(pack));
+                    res.itemPackList.Add(pack);
                 }
             }
             Send(s, PacketOpcode.GS2C_PICK_ITEM_TEMP_BAG, res);
@@ -156,7 +155,7 @@ public partial class GameServer
         {
             Item_Store_Get_All_Res res = new Item_Store_Get_All_Res { errorCode = SUCCESS };
             foreach (int[] line in ItemLines("ShopItems.txt"))
-                res.itemPackList.Add(NewPack(s.Account, SHOP, res.itemPackList.Count, line[0], line[1]));
+                res.itemPackList.Add(new Item_Pack { packType = SHOP, serialNumber = res.itemPackList.Count, playerItem = NewItem(line[0], line[1]) });
             Send(s, PacketOpcode.GS2C_GET_SHOP_INFO, res);
         });
         On<Item_Store_Buy_Item_Req>(PacketOpcode.C2GS_BUY_ITEM, (s, req) =>
@@ -176,43 +175,39 @@ public partial class GameServer
         });
     }
 
-    static List<Item_Pack> ItemsOf(Account account)
-    {
-        if (account.Items == null)
-        {
-            account.Items = new List<Item_Pack>();
-            foreach (int[] line in ItemLines("StartItems.txt"))
-                Give(account, line[0], line[1], false);
-        }
-        return account.Items;
-    }
-
     // the items and the empty open slots of the ship bag
     static List<Item_Pack> BagView(Account account)
     {
-        List<Item_Pack> view = new List<Item_Pack>(ItemsOf(account));
-        for (int serial = 0; serial < account.BagSize; serial++)
+        List<Item_Pack> view = new List<Item_Pack>(account.Items);
+        for (int serial = 1; serial <= account.BagSize; serial++)
         {
-            if (Slot(account, SHIP_BAG, serial) == null)
+            if (!account.Items.Exists(p => p.packType == SHIP_BAG && p.serialNumber == serial))
                 view.Add(new Item_Pack { packType = SHIP_BAG, serialNumber = serial });
         }
         return view;
     }
 
+    // the slot holding an item there, or null
     static Item_Pack Slot(Account account, int packType, int serialNumber)
     {
-        return account.Items == null ? null : account.Items.Find(p => p.packType == packType && p.serialNumber == serialNumber);
+        return account.Items.Find(p => p.packType == packType && p.serialNumber == serialNumber && p.playerItem != null);
     }
 
-    static Item_Pack Empty(Item_Pack pack)
+    static int ItemIdOf(Item_Pack pack)
     {
-        return new Item_Pack { packType = pack.packType, serialNumber = pack.serialNumber };
+        return pack.playerItem == null ? 0 : pack.playerItem.playerItemBase.itemId;
     }
 
-    static Item_Pack NewPack(Account account, int packType, int serialNumber, int itemId, int amount)
+    // Puts a new item into the slot (an empty one of the list, or a new one).
+    static Item_Pack Put(Account account, int packType, int serialNumber, int itemId, int amount)
     {
-        Item_Pack pack = new Item_Pack { packType = packType, serialNumber = serialNumber, playerItem = new Player_Item { Player_Item_ID = ++account.LastItemId } };
-        pack.playerItem.playerItemBase = new Player_Item.Player_Item_Base { itemId = itemId, amount = amount, strengthenLevel = 1 };
+        Item_Pack pack = account.Items.Find(p => p.packType == packType && p.serialNumber == serialNumber);
+        if (pack == null)
+        {
+            pack = new Item_Pack { packType = packType, serialNumber = serialNumber };
+            account.Items.Add(pack);
+        }
+        pack.playerItem = NewItem(itemId, amount);
         return pack;
     }
 
@@ -224,8 +219,8 @@ public partial class GameServer
         ItemRow row = Row(itemId);
         int bag = row.Category == JUNHUN_CATEGORY ? JUNHUN_BAG : SHIP_BAG;
         int size = bag == SHIP_BAG ? account.BagSize : 1000;
-        List<Item_Pack> stacks = account.Items.FindAll(p => p.packType == bag && p.playerItem.playerItemBase.itemId == itemId);
-        int room = (size - account.Items.FindAll(p => p.packType == bag).Count) * row.StackLimit;
+        List<Item_Pack> stacks = account.Items.FindAll(p => p.packType == bag && ItemIdOf(p) == itemId);
+        int room = (size - account.Items.FindAll(p => p.packType == bag && p.playerItem != null).Count) * row.StackLimit;
         foreach (Item_Pack pack in stacks)
             room += row.StackLimit - pack.playerItem.playerItemBase.amount;
         if (room < count && !toTemp)
@@ -241,28 +236,27 @@ public partial class GameServer
                 changed.Add(pack);
             }
         }
-        for (int serial = 0; count > 0; serial++)
+        for (int serial = 1; count > 0; serial++)
         {
-            int into = serial < size ? bag : TEMP_BAG;
-            if (Slot(account, into, into == bag ? serial : serial - size) == null)
+            int into = serial <= size ? bag : TEMP_BAG;
+            int at = into == bag ? serial : serial - size;
+            if (Slot(account, into, at) == null)
             {
-                Item_Pack pack = NewPack(account, into, into == bag ? serial : serial - size, itemId, into == bag ? Math.Min(count, row.StackLimit) : count);
+                Item_Pack pack = Put(account, into, at, itemId, into == bag ? Math.Min(count, row.StackLimit) : count);
                 count -= pack.playerItem.playerItemBase.amount;
-                account.Items.Add(pack);
                 changed.Add(pack);
             }
         }
         return changed;
     }
 
-    // Takes count from the slot; returns the slot as the client must now see it.
-    static Item_Pack Take(Account account, Item_Pack pack, int count)
+    // Takes count from the slot (emptied when none is left); returns the slot.
+    static Item_Pack Take(Item_Pack pack, int count)
     {
         pack.playerItem.playerItemBase.amount -= count;
-        if (pack.playerItem.playerItemBase.amount > 0)
-            return pack;
-        account.Items.Remove(pack);
-        return Empty(pack);
+        if (pack.playerItem.playerItemBase.amount <= 0)
+            pack.playerItem = null;
+        return pack;
     }
 
     // The blueprint's materials are taken (or paid for in ingots at their buy price) and its
@@ -285,9 +279,9 @@ public partial class GameServer
         {
             for (int need = ingots > 0 ? 0 : material[1]; need > 0; )
             {
-                Item_Pack pack = account.Items.Find(p => p.packType == SHIP_BAG && p.playerItem.playerItemBase.itemId == material[0]);
+                Item_Pack pack = account.Items.Find(p => p.packType == SHIP_BAG && ItemIdOf(p) == material[0]);
                 int take = Math.Min(need, pack.playerItem.playerItemBase.amount);
-                changed.Add(Take(account, pack, take));
+                changed.Add(Take(pack, take));
                 need -= take;
             }
         }
@@ -300,7 +294,7 @@ public partial class GameServer
         int count = 0;
         foreach (Item_Pack pack in account.Items)
         {
-            if (pack.packType != TEMP_BAG && pack.playerItem.playerItemBase.itemId == itemId)
+            if (pack.packType != TEMP_BAG && ItemIdOf(pack) == itemId)
                 count += pack.playerItem.playerItemBase.amount;
         }
         return count;
