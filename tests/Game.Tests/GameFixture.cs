@@ -60,6 +60,17 @@ public class GameFixture : IDisposable
     }
 
     /// <summary>
+    /// Opens the window of a GUIMain function button: a tap on it, or, while the tutorial keeps it
+    /// hidden from a new role (TeachManager reveals the buttons step by step), the call it makes.
+    /// </summary>
+    public static void OpenFunction(GUIMain.EFunctionButtonType type)
+    {
+        if (!Client.Commands.Click("GUIMain/ScrollListBottom/Mover/Container" + type + "/ButtonInvisible")
+            && !Client.Commands.Click("GUIMain/LeftLabel/ScrollList/Mover/Container" + type + "/ButtonInvisible"))
+            GameObject.Find("GUIMain").GetComponent<GUIMain>().FunctionBtnDelegate(type);
+    }
+
+    /// <summary>
     /// The start, once per run: a new player plays the first-entry scene, creates a role through
     /// GUILogin's controls and reaches the main screen in the home port. Returns the role's name.
     /// </summary>

@@ -35,11 +35,12 @@ public class HeroTests
     public void AHeroPutsOnTwoItemsFromTheBagAndTakesOneOff()
     {
         GameFixture.EnterPort();
-        Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
         Click("GUIXiakeInfoList/changeEqutBtn");
         WarshipData hero = FirstHero();
         int attack = hero.PropertyData.SeaAttack;
         int defense = hero.PropertyData.Defense;
+        int inBag = ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData).Count;
 
         // the sword on the weapon place, the vest on the body place
         Click(SHIP_MAIN + "EquipCannon0/ItemBGBtn");
@@ -55,7 +56,7 @@ public class HeroTests
         Assert.Equal(attack + 20, hero.PropertyData.SeaAttack);
         Assert.Equal(defense + 15, hero.PropertyData.Defense);
         Assert.Contains("\"" + (attack + 20) + "\"", Client.Commands.Show(SHIP_MAIN + "ShipSeaAttack"));
-        Assert.Null(ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).Find(s => null != s.MItemData));
+        Assert.Equal(inBag - 2, ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData).Count);
 
         // the sword back into the bag
         Click(SHIP_MAIN + "EquipCannon0/ItemBGBtn");
