@@ -85,6 +85,10 @@ public class FriendChatTests
 		AddByName("Greywater");
 		Assert.True(GameFixture.RunUntil(() => null != Row(FRIEND_ROWS, "Greywater"), 5f), Commands.Show("GUIFriend/m_friendsList"));
 		Assert.Contains(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater" && f.level == 2 && f.location == "Peach Blossom Isle");
+		// the list kept since is shown when the window opens again
+		CloseFriends();
+		OpenFriends();
+		Assert.NotNull(Row(FRIEND_ROWS, "Greywater"));
 
 		Delete("Greywater");
 		Assert.DoesNotContain(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater");
@@ -119,6 +123,23 @@ public class FriendChatTests
 		Assert.True(GameFixture.RunUntil(() => Data.GetFriendDataList().Exists(f => f.Admiral_Name == "Ironhook"), 5f));
 		Assert.True(Commands.Click("GUIFriend/m_nearFriendBtn"));
 		Delete("Ironhook");
+		CloseFriends();
+	}
+
+	[Fact]
+	public void AFightWithANearbyPlayerIsPlayed()
+	{
+		OpenFriends();
+		Assert.True(Commands.Click("GUIFriend/m_nearFriendBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Row(NEARBY_ROWS, "Greywater"), 5f));
+		Assert.True(Commands.Click(Row(NEARBY_ROWS, "Greywater")));
+		Assert.Contains("Greywater", Commands.Show("GUIFriend/m_playerName"));
+		Assert.True(Commands.Click("GUIFriend/m_fightBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIBattleMain"), 5f));
+		Assert.Contains(Globals.Instance.MGameDataManager.MEnemyData.GetWarshipDataList().Values, ship => ship.BasicData.Name == "Greywater");
+		for (int frame = 0; frame < 600 && null != Commands.Find("GUIBattleMain"); ++frame)
+			Client.Boot.Run(0.1f, false);
+		Assert.Null(Commands.Find("GUIBattleMain"));
 		CloseFriends();
 	}
 
