@@ -1,7 +1,7 @@
 // Part of the server stand-in: the event house (元宝楼: gifts, ingot exchange, oil purchase, month
-// card) and the five login packages, from Events.txt beside it. Per account it keeps what was taken
-// today on the stand-in's clock (a new day starts the counts again) and the first day it asked,
-// which is login day 1. Nothing is ever paid through the platform stand-in, so no account holds a
+// card) and the five login packages, from Events.txt beside it (a gift's item goes to the other bag
+// of Heroes.cs). Per account it keeps what was taken today on the stand-in's clock (a new day starts
+// the counts again) and the first day it asked, which is login day 1. Nothing is ever paid through the platform stand-in, so no account holds a
 // month card. What a request grants or spends changes the role, which is pushed before the reply.
 using System;
 using System.Collections.Generic;
@@ -28,7 +28,7 @@ public partial class GameServer
 
     class Gift
     {
-        public int Id, Type, Claims, Money, Ingots, Oil;
+        public int Id, Type, Claims, Money, Ingots, Oil, Item, Amount;
         public string Name, Explain;
     }
 
@@ -44,8 +44,8 @@ public partial class GameServer
             string[] f = line.Split(' ');
             if (f[0] == "gift")
             {
-                string[] text = string.Join(" ", f, 7, f.Length - 7).Split('|');
-                m_gifts.Add(new Gift { Id = int.Parse(f[1]), Type = int.Parse(f[2]), Claims = int.Parse(f[3]), Money = int.Parse(f[4]), Ingots = int.Parse(f[5]), Oil = int.Parse(f[6]), Name = text[0], Explain = text[1] });
+                string[] text = string.Join(" ", f, 9, f.Length - 9).Split('|');
+                m_gifts.Add(new Gift { Id = int.Parse(f[1]), Type = int.Parse(f[2]), Claims = int.Parse(f[3]), Money = int.Parse(f[4]), Ingots = int.Parse(f[5]), Oil = int.Parse(f[6]), Item = int.Parse(f[7]), Amount = int.Parse(f[8]), Name = text[0], Explain = text[1] });
             }
             else if (f[0] == "login")
                 m_loginPackages.Add(new[] { int.Parse(f[2]), int.Parse(f[3]) });
@@ -81,6 +81,14 @@ public partial class GameServer
             {
                 s.Account.GiftsTaken[g.Id] = s.Account.GiftsTaken.GetValueOrDefault(g.Id) + 1;
                 Grant(s, g.Money, g.Ingots, g.Oil);
+                if (g.Item != 0)
+                {
+                    Item_Pack place = FreePlace(s.Account, (int)ItemBag.OTHER_BAG);
+                    place.playerItem = NewItem(g.Item, g.Amount);
+                    Send_Item_Pack push = new Send_Item_Pack { reasonCode = SUCCESS };
+                    push.itemPackList.Add(place);
+                    Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, push);
+                }
             }
             Send(s, PacketOpcode.GIFT_RECEIVE_RES, new Gift_Receive_Res { errorCode = error, giftId = req.giftId, giftExplain = g == null ? "" : g.Explain });
         });

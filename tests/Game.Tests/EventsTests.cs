@@ -89,7 +89,9 @@ public class EventsTests
         Assert.True(GameFixture.RunUntil(() => Tip == "1000 money.", 5f));
         Assert.Equal(money + 1000, Wealth.Money);
         Assert.True(Client.Commands.Click(Claim));
-        Assert.True(GameFixture.RunUntil(() => Wealth.GoldIngot == ingots + 10 && Wealth.Oil == oil + 20, 5f));
+        Assert.True(GameFixture.RunUntil(() => Tip == "10 ingots, 20 action points and 5 iron ore.", 5f));
+        Assert.True(Wealth.GoldIngot == ingots + 10 && Wealth.Oil == oil + 20);
+        Assert.NotNull(ItemDataManager.Instance.GetItemDataList(ItemSlotType.OTHER_BAG).Find(slot => null != slot.MItemData && slot.MItemData.BasicData.LogicID == 1803001000 && slot.MItemData.BasicData.Count == 5));
         Assert.Equal((ingots + 10).ToString(), Text("GUIEventsView/wealthGroup/iconDiamond/SpriteText"));
 
         // both taken: nothing to claim, and the server refuses one more
