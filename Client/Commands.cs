@@ -32,7 +32,7 @@ namespace Client
 					int split = arg.IndexOf(' ');
 					string path = split < 0 ? arg : arg.Substring(0, split);
 					string text = split < 0 ? string.Empty : arg.Substring(split + 1);
-					output(Type(path, text) ? "typed into " + path : "no text field at " + path);
+					output(Type(path, text) ? "typed into " + path : "no text field or slider at " + path);
 					break;
 				case "show":
 					output(Show(arg));
@@ -46,7 +46,7 @@ namespace Client
 				case "quit":
 					return false;
 				default:
-					output("unknown command: " + cmd + " (click PATH, type PATH TEXT, show [PATH], wait SECONDS, quit)");
+					output("unknown command: " + cmd + " (click PATH, type PATH TEXT|VALUE, show [PATH], wait SECONDS, quit)");
 					break;
 			}
 			return true;
@@ -121,10 +121,20 @@ namespace Client
 			return true;
 		}
 
+		/// <summary>
+		/// Text into a text field; on a slider, a drag of its knob to the value typed (0 to 1).
+		/// </summary>
 		public static bool Type(string path, string text)
 		{
 			GameObject go = Find(path);
 			UITextField field = null == go ? null : Control<UITextField>(go);
+			UISlider slider = null == go ? null : Control<UISlider>(go);
+			float value;
+			if (null != slider && float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+			{
+				slider.Value = value;
+				return true;
+			}
 			if (null == field)
 				return false;
 			try

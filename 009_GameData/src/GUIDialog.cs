@@ -1348,10 +1348,23 @@ public class GUIDialog : GUIWindow
         {
             _mIsPopTips.Add(new PopTips(_type, !_dontShow));
         }
+        if (_writeFile)
+        {
+            WritePopTipsConfig();
+        }
     }
 
+    /// <summary>
+    /// 写入配置文件，格式与ReadPopTipsConfig相同：EDialogType名|1显示/0不再显示
+    /// </summary>
     public static void WritePopTipsConfig()
     {
+        List<string> lines = new List<string>();
+        foreach (var item in _mIsPopTips)
+        {
+            lines.Add(item.dialogType + "|" + (item.popTips ? 1 : 0));
+        }
+        File.WriteAllLines(Application.dataPath + PoptipsConfigFilename, lines.ToArray());
     }
 
     /// <summary>

@@ -88,6 +88,8 @@ public static class GameDefines
     {
         var lines = new List<string>
         {
+            "LoginServerHost=" + LoginServerHost,
+            "LoginServerPort=" + LoginServerPort,
             "LoginName=" + Setting_LoginName,
             "LoginPass=" + Setting_LoginPass,
             "IsGuest=" + Setting_IsGuest,

@@ -52,6 +52,8 @@ public class LoginManager : MonoBehaviour
         NetReceiver.Register<rennotia.Send_Role_Warship>(OnSendRoleWarship);
         NetReceiver.Register<rennotia.Send_Role_Formation>(OnSendRoleFormation);
         NetReceiver.Register<rennotia.Enter_Port_Res>(OnEnterPort);
+        // the prompts the player chose not to see again
+        GUIDialog.ReadPopTipsConfig();
         StartLogin();
     }
 
@@ -161,6 +163,7 @@ public class LoginManager : MonoBehaviour
         // LSNetManager has taken the confirmed server as CurrGameServer.
         rennotia.LS2C_Login_Proof_Res.LoginGameServer server = Globals.Instance.MLSNetManager.CurrGameServer;
         Globals.Instance.MGSNetManager.sessionKey = Globals.Instance.MLSNetManager.sessionKey;
+        Globals.Instance.MGameDataManager.MActorData.PresentServerName = server.name;
         SetLoading(GUILoading.ELoadingType.LOGIN, LoadingState.CONNECTING_GAME, 0.4f);
         Globals.Instance.MGSNetManager.Connect(server.ip, server.port);
 

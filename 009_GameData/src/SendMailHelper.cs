@@ -49,7 +49,8 @@ public static class SendMailHelper
 }
 
 /// <summary>
-/// The feedback settings: "name=value" lines of Resources/Config/FeedbackSettings.
+/// The feedback settings: "name=value" lines of Resources/Config/FeedbackSettings, then of the player's
+/// own FeedbackSettings.txt in persistentDataPath, if there is one (as GameDefines reads its settings).
 /// </summary>
 public static class FeedbackSettings
 {
@@ -61,14 +62,13 @@ public static class FeedbackSettings
         {
             _mValues = new Dictionary<string, string>();
             TextAsset text = Resources.Load("Config/FeedbackSettings") as TextAsset;
-            if (null != text)
+            string own = System.IO.Path.Combine(Application.persistentDataPath, "FeedbackSettings.txt");
+            string lines = (null != text ? text.text : string.Empty) + "\n" + (System.IO.File.Exists(own) ? System.IO.File.ReadAllText(own) : string.Empty);
+            foreach (string line in lines.Split('\n'))
             {
-                foreach (string line in text.text.Split('\n'))
-                {
-                    int split = line.IndexOf('=');
-                    if (split > 0)
-                        _mValues[line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
-                }
+                int split = line.IndexOf('=');
+                if (split > 0)
+                    _mValues[line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
             }
         }
         string value;

@@ -25,6 +25,7 @@ public class GameFixture : IDisposable
         string saved = System.IO.Path.Combine(Application.dataPath, "PersistentData");
         if (System.IO.Directory.Exists(saved))
             System.IO.Directory.Delete(saved, true);
+        System.IO.File.Delete(Application.dataPath + "/DialogPopupAgainConfig.txt");
         GameDefines.LoginServerPort = FreePort();
         Server = new server::GameServer(GameDefines.LoginServerHost, GameDefines.LoginServerPort, FreePort());
         Server.Start();
@@ -36,7 +37,7 @@ public class GameFixture : IDisposable
         Server.Stop();
     }
 
-    private static int FreePort()
+    public static int FreePort()
     {
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
