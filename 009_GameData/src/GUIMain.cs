@@ -112,6 +112,10 @@ public class GUIMain : GUIWindow
         diamondPlus.Data = EFunctionButtonType.ShangCheng;
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
+        // 行动力不足：元宝楼的行动力兑换
+        UIButton oilPlus = FindOrCreateButton(transform, "TopLabel/BtnOilPlus");
+        oilPlus.Text = "+";
+        oilPlus.SetValueChangedDelegate(delegate(IUIObject obj) { GUIDataManager.OpenEventsView(true); });
 
         // Leaving the port (TeachManager's ButtonXiaShan, ButtonBackMap) opens the world map; the
         // port's name opens its information.
@@ -216,7 +220,7 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
-            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(); break;
+            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
@@ -225,6 +229,15 @@ public class GUIMain : GUIWindow
             default:
                 Debug.Log("GUIMain: no window for " + type);
                 break;
+        }
+    }
+
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        if (null != _mWorthSub)
+        {
+            _mWorthSub.Unsubscribe();
         }
     }
 
@@ -255,7 +268,7 @@ public class GUIMain : GUIWindow
     }
 
     /// <summary>
-    /// The top bar: the player's name, level, money and ingots, and the port's name.
+    /// The top bar: the player's name, level, money, ingots and oil, and the port's name.
     /// </summary>
     public void UpdatePlayerInfo()
     {
@@ -264,6 +277,7 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
         SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+        SetTopText("TopLabel/Oil", actor.WealthData.Oil + "/" + actor.WealthData.MaxOil);
         FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
     }
 
