@@ -178,6 +178,8 @@ public partial class GameServer
         RegisterBattle();
         RegisterHeroes();
         RegisterFriends();
+        RegisterEvents();
+        RegisterItems();
     }
 
     public void Start()
@@ -395,7 +397,7 @@ public partial class GameServer
         if (null == account.Generals)
             StartHeroes(account);
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
-        items.itemPackList.AddRange(account.Items);
+        items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 
