@@ -25,6 +25,7 @@ public class GameFixture : IDisposable
         string saved = System.IO.Path.Combine(Application.dataPath, "PersistentData");
         if (System.IO.Directory.Exists(saved))
             System.IO.Directory.Delete(saved, true);
+        System.IO.File.Delete(Application.dataPath + "/DialogPopupAgainConfig.txt");
         GameDefines.LoginServerPort = FreePort();
         Server = new server::GameServer(GameDefines.LoginServerHost, GameDefines.LoginServerPort, FreePort());
         Server.Start();
@@ -36,7 +37,7 @@ public class GameFixture : IDisposable
         Server.Stop();
     }
 
-    private static int FreePort()
+    public static int FreePort()
     {
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -57,6 +58,17 @@ public class GameFixture : IDisposable
             Client.Boot.Run(0.1f);
         }
         return done();
+    }
+
+    /// <summary>
+    /// Opens the window of a GUIMain function button: a tap on it, or, while the tutorial keeps it
+    /// hidden from a new role (TeachManager reveals the buttons step by step), the call it makes.
+    /// </summary>
+    public static void OpenFunction(GUIMain.EFunctionButtonType type)
+    {
+        if (!Client.Commands.Click("GUIMain/ScrollListBottom/Mover/Container" + type + "/ButtonInvisible")
+            && !Client.Commands.Click("GUIMain/LeftLabel/ScrollList/Mover/Container" + type + "/ButtonInvisible"))
+            GameObject.Find("GUIMain").GetComponent<GUIMain>().FunctionBtnDelegate(type);
     }
 
     /// <summary>

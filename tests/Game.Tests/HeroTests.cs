@@ -34,12 +34,13 @@ public class HeroTests
     public void AHeroPutsOnTwoItemsFromTheBagAndTakesOneOff()
     {
         GameFixture.EnterPort();
-        Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
         Click("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)");
         WarshipData hero = FirstHero();
         Click("GUIXiakeInfoList/changeEqutBtn");
         int attack = hero.PropertyData.SeaAttack;
         int defense = hero.PropertyData.Defense;
+        int inBag = ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData).Count;
 
         // the sword on the weapon place, the vest on the body place
         Click(SHIP_MAIN + "EquipCannon0/ItemBGBtn");
@@ -55,7 +56,7 @@ public class HeroTests
         Assert.Equal(attack + 20, hero.PropertyData.SeaAttack);
         Assert.Equal(defense + 15, hero.PropertyData.Defense);
         Assert.Contains("\"" + (attack + 20) + "\"", Client.Commands.Show(SHIP_MAIN + "ShipSeaAttack"));
-        Assert.Null(ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).Find(s => null != s.MItemData));
+        Assert.Equal(inBag - 2, ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData).Count);
 
         // the sword back into the bag
         Click(SHIP_MAIN + "EquipCannon0/ItemBGBtn");
@@ -148,7 +149,7 @@ public class HeroTests
         int attack = rare.PropertyData.SeaAttack;
 
         // the hero chosen in the list, its evolution: a refresh, the two places it needs, evolve
-        Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
         int line = 0;
         while (GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData != rare)
             ++line;
@@ -176,7 +177,7 @@ public class HeroTests
         Click("GUIXiakeJinhua/_mCloseBtn");
 
         // skill transfer: from the evolved hero to another one
-        Click("GUIMain/ScrollListBottom/Mover/ContainerXiaKe/ButtonInvisible");
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
         Click("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)");
         Click("GUIXiakeInfoList/chuangongBtn");
         Click("GUIXiakeChuanGong/mBeginSleXiakeBtn");
