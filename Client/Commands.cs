@@ -218,12 +218,14 @@ namespace Client
 			return found;
 		}
 
+		// A row container that is a control itself gives way to the control it holds.
 		private static T Control<T>(GameObject go) where T : class
 		{
+			T found = null;
 			foreach (Component c in Components(go))
-				if (c is T)
-					return c as T;
-			return null;
+				if (c is T && (null == found || found is UIListItemContainer))
+					found = c as T;
+			return found;
 		}
 	}
 }

@@ -224,10 +224,11 @@ public class FriendChatTests
 			Assert.True(GameFixture.RunUntil(() => Commands.Show(WORLD).Contains("Quiet seas"), 5f));
 			Assert.DoesNotContain("Can you hear me", Commands.Show(WORLD));
 
-			// the block list shows the player
+			// unblocked from the block list
 			Assert.True(Commands.Click("GUIChat/m_forbiddenListDlgBtn"));
-			Assert.Contains("[\"Mate\"]", Commands.Show("GUIChat/ForbiddenDialog/m_playerlist"));
-			GUIChatForbiddenListDlg.RemoveForbiddentPlayer("Mate");
+			Client.Boot.Run(0.1f);
+			Assert.Contains("Player unblocked.", TipAfter(() => Commands.Click("GUIChat/ForbiddenDialog/m_playerlist/mListItemPrefab(Clone)")));
+			Assert.False(GUIChatForbiddenListDlg.IsPlayerForbidden("Mate"));
 			Assert.True(Commands.Click("GUIChat/_mCloseBtn"));
 		}
 	}
