@@ -86,6 +86,7 @@ public static partial class NetReceiver
         if (res.errorCode == SUCCESS && null != shop)
         {
             shop.UpdateData();
+            shop.RefreshOwnMoneyText(Globals.Instance.MGameDataManager.MActorData);
         }
     }
 

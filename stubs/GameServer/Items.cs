@@ -4,8 +4,8 @@
 // ItemConfig.xml. Bags hold slots (packType, serialNumber from 1); an Item_Pack without
 // playerItem is an empty slot.
 // Answers: bag info, sell, use (a blueprint crafts its product from its materials), extend the
-// bag, pick from the temporary bag, shop list and buy. Every change is pushed as Send_Item_Pack,
-// and a change of money or ingots as Send_Player_Role.
+// bag, pick from the temporary bag, shop list and buy. A change of money or ingots is pushed as
+// Send_Player_Role before the reply; items a reply does not carry are pushed as Send_Item_Pack.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -101,8 +101,8 @@ public partial class GameServer
             }
             s.Account.Role.playerRoleWealth.roleMoney += Row(pack.playerItem.playerItemBase.itemId).SellPrice * pack.playerItem.playerItemBase.amount;
             pack.playerItem = null;
-            Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = SUCCESS, itemPack = pack });
             PushRole(s);
+            Send(s, PacketOpcode.GS2C_SELL_ITEM, new Pack_Sell_Item_Res { errorCode = SUCCESS, itemPack = pack });
         });
         On<Pack_Use_Item_Req>(PacketOpcode.C2GS_USE_ITEM, (s, req) =>
         {
@@ -128,10 +128,9 @@ public partial class GameServer
             {
                 while (s.Account.BagSize < req.targetSerialNumber)
                     res.itemPackList.Add(new Item_Pack { packType = SHIP_BAG, serialNumber = ++s.Account.BagSize });
+                PushRole(s);
             }
             Send(s, PacketOpcode.GS2C_EXTEND_BAG_GRID, res);
-            if (res.errorCode == SUCCESS)
-                PushRole(s);
         });
         On<Pack_From_Temp_To_Other_Req>(PacketOpcode.C2GS_PICK_ITEM_TEMP_BAG, (s, req) =>
         {
@@ -168,10 +167,11 @@ public partial class GameServer
             if (added != null)
                 Spend(s.Account, Row(req.itemId).BuyPrice * req.itemNum, 0);
             if (res.errorCode == SUCCESS)
+            {
                 res.ItemPackList.AddRange(added);
-            Send(s, PacketOpcode.GS2C_BUY_ITEM, res);
-            if (res.errorCode == SUCCESS)
                 PushRole(s);
+            }
+            Send(s, PacketOpcode.GS2C_BUY_ITEM, res);
         });
     }
 
@@ -316,6 +316,27 @@ public partial class GameServer
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
         items.itemPackList.AddRange(changed);
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
+    }
+
+    /// <summary>
+    /// An operator's change of a role's money and ingots (as a GM tool would make it), pushed to the
+    /// role when it is in the game.
+    /// </summary>
+    public void SetWealth(string admiralName, int money, int ingots)
+    {
+        lock (m_accounts)
+        {
+            foreach (Account account in m_accounts.Values)
+            {
+                if (account.Role != null && account.Role.playerRoleBase.admiralName == admiralName)
+                {
+                    account.Role.playerRoleWealth.roleMoney = money;
+                    account.Role.playerRoleWealth.roleIngot = ingots;
+                    if (account.GameSession != null)
+                        PushRole(account.GameSession);
+                }
+            }
+        }
     }
 
     static void PushRole(Session s)

@@ -10,7 +10,22 @@ using Xunit;
 public class ItemTests
 {
     const string BAG = "GUIShipBag/_CustomRoot/ShipBagPanel/OwnPackageUnit/";
-    const int PILL = 1805001000;
+    const string SHOP = "GUINewShop/m_shopPackageUnit/";
+    const int PILL = 1805001000, ORE = 1803001000;
+
+    readonly GameFixture _fixture;
+
+    public ItemTests(GameFixture fixture)
+    {
+        _fixture = fixture;
+    }
+
+    // the role has money (and ingots) as an operator set them
+    void SetWealth(int money, int ingots)
+    {
+        _fixture.Server.SetWealth(GameFixture.EnterPort(), money, ingots);
+        Assert.True(GameFixture.RunUntil(() => Money() == money && Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot == ingots, 5f));
+    }
 
     static void Click(string path)
     {
@@ -68,5 +83,51 @@ public class ItemTests
         Assert.Equal(money + 350 * sold, Money());
         Assert.Contains(Money().ToString("N0"), Client.Commands.Show("GUIMain/TopLabel/Money"));
         Click("GUIShipBag/_mCloseBtn");
+    }
+
+    static void OpenShop()
+    {
+        GameFixture.EnterPort();
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ShangCheng);
+        Assert.True(GameFixture.RunUntil(() => ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHOP).Count > 0, 5f));
+    }
+
+    [Fact]
+    public void TwoStacksAreBoughtInTheShop()
+    {
+        SetWealth(10000, 100);
+        OpenShop();
+        int ore = Count(ItemSlotType.SHIP_BAG, ORE);
+        int pills = Count(ItemSlotType.SHIP_BAG, PILL);
+
+        Click(Icon(SHOP, ItemSlotType.SHOP, ORE));
+        Assert.Contains("Iron Ore", Client.Commands.Show(SHOP + "ItemDesc"));
+        Click("GUINewShop/m_buyButton");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, ORE) == ore + 1, 5f));
+        Click(Icon(SHOP, ItemSlotType.SHOP, PILL));
+        Click("GUINewShop/m_buyButton");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, PILL) == pills + 5, 5f));
+
+        // one ore at 300, five pills at 700
+        Assert.Equal(10000 - 300 - 5 * 700, Money());
+        Assert.Contains(HelpUtil.GetMoneyFormattedText(Money()), Client.Commands.Show("GUINewShop/m_ownMoneyText"));
+        Assert.Contains(HelpUtil.GetMoneyFormattedText(Money()), Client.Commands.Show("GUIMain/TopLabel/Money"));
+        Click("GUINewShop/_mCloseBtn");
+    }
+
+    [Fact]
+    public void TheShopRefusesTooLittleMoney()
+    {
+        SetWealth(200, 100);
+        OpenShop();
+        int ore = Count(ItemSlotType.SHIP_BAG, ORE);
+        Click(Icon(SHOP, ItemSlotType.SHOP, ORE));
+        Click("GUINewShop/m_buyButton");
+        Assert.Contains("Need money 300", Client.Commands.Show("SimpleCenterTips"));
+        GameFixture.RunUntil(() => false, 0.5f);
+        Assert.Equal(ore, Count(ItemSlotType.SHIP_BAG, ORE));
+        Assert.Equal(200, Money());
+        Click("GUINewShop/_mCloseBtn");
+        SetWealth(10000, 100);
     }
 }
