@@ -110,6 +110,12 @@ public class GUIMain : GUIWindow
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
 
+        // the warships' life filled up again, free (FREE_ADD_BLOOD)
+        FindOrCreateButton(transform, "ButtonJiaxue").SetValueChangedDelegate(delegate(IUIObject obj)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.FREE_ADD_BLOOD, 0), EDialogStyle.DialogOkCancel);
+        });
+
         GUILevel = 0;
     }
 

@@ -2,12 +2,14 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The task tracker beside the main screen: its task button (GameObject/MainTaskButton0) leads to
-/// the current daily task's place, as UnfinishTaskDoSameThing does for any daily task.
+/// The task tracker beside the main screen: its task button (GameObject/MainTaskButton0) shows the
+/// current main task and leads to its copy (the copy list of the task's sea); without a main task it
+/// leads to the current daily task's place, as UnfinishTaskDoSameThing does for any daily task.
 /// </summary>
 public class GUITaskTrack : GUIWindow
 {
     private UIButton _mMainTaskBtn;
+    private SpriteText _mTaskName;
 
     public override void InitializeGUI()
     {
@@ -31,11 +33,28 @@ public class GUITaskTrack : GUIWindow
         {
             _mMainTaskBtn = btn.gameObject.AddComponent<UIButton>();
         }
+        _mTaskName = btn.FindChild("TaskName").GetComponent<SpriteText>();
         _mMainTaskBtn.SetValueChangedDelegate(delegate(IUIObject obj)
         {
-            UnfinishTaskDoSameThing(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mCurDailyTaskId);
+            TaskConfig.TaskObject task = Singleton<Globals>.Instance.MTaskManager.GetCurTask();
+            if (null == task)
+            {
+                UnfinishTaskDoSameThing(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mCurDailyTaskId);
+                return;
+            }
+            NetSender.Instance.RequestCopyList(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID, task.Sea_ID);
+            GUIRadarScan.Show();
         });
         GUILevel = 1;
+    }
+
+    /// <summary>
+    /// Shows the current main task's name.
+    /// </summary>
+    public void UpdateData()
+    {
+        TaskConfig.TaskObject task = Singleton<Globals>.Instance.MTaskManager.GetCurTask();
+        _mTaskName.Text = null != task ? Singleton<Globals>.Instance.MDataTableManager.GetWordText(task.Name) : string.Empty;
     }
 
     /// <summary>

@@ -335,5 +335,10 @@ public class LoginManager : MonoBehaviour
             gui.SetVisible(true);
             gui.UpdatePlayerInfo();
         });
+        Globals.Instance.MGUIManager.CreateWindow<GUITaskTrack>(delegate(GUITaskTrack gui)
+        {
+            gui.SetVisible(true);
+            gui.UpdateData();
+        });
     }
 }

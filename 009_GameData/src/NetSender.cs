@@ -155,6 +155,22 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_GET_COPY_LIST_REQ, req);
     }
 
+    public void RequestEnterCopy(int roleId, int copyId)
+    {
+        C2GS_Enter_Copy_Req req = new C2GS_Enter_Copy_Req();
+        req.roleID = roleId;
+        req.copyID = copyId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ENTER_COPY_REQ, req);
+    }
+
+    public void RequestCopyFall(int roleId, int copyId)
+    {
+        C2GS_Copy_Fall_Req req = new C2GS_Copy_Fall_Req();
+        req.roleId = roleId;
+        req.copyId = copyId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GS2C_COPY_DROP_RES, req);
+    }
+
     public void RequestAddShipBlood(int ingot)
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ADD_SHIP_BLOOD_REQ, new C2GS_Add_Role_Current_Life_Req());

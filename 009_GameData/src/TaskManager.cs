@@ -1,14 +1,103 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// 任务：已完成的任务、当前任务所在的副本和每日任务
+/// 任务：当前主线任务及其副本、已完成的任务和每日任务。服务器的任务回复（接受、通过副本、完成）
+/// 在这里记下，并告诉新手引导和任务追踪
 /// </summary>
 public class TaskManager
 {
     public TaskDailyData mTaskDailyData = new TaskDailyData();
 
+    private int _mCurTaskId = -1;
     private int _mCurTaskCopyId = -1;
     private HashSet<int> _mFinishedTaskIds = new HashSet<int>();
+
+    public TaskManager()
+    {
+        NetReceiver.Register<rennotia.GS2C_Task_GetAccept_Res>(res =>
+        {
+            foreach (rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem item in res.tasks)
+            {
+                AcceptTask(item.taskId);
+            }
+        });
+        NetReceiver.Register<rennotia.GS2C_Task_Accept_Res>(res =>
+        {
+            if (res.errorCode == (int)PacketErrorCode.SUCCESS)
+            {
+                AcceptTask(res.taskId);
+            }
+        });
+        NetReceiver.Register<rennotia.GS2C_Task_Pass_Copy_Res>(res =>
+        {
+            foreach (int taskId in res.taskIds)
+            {
+                if (null != Singleton<Globals>.Instance.MTeachManager)
+                {
+                    Singleton<Globals>.Instance.MTeachManager.NewTaskPassCopy(taskId);
+                }
+            }
+        });
+        NetReceiver.Register<rennotia.GS2C_Task_Complete_Res>(res =>
+        {
+            if (res.errorCode != (int)PacketErrorCode.SUCCESS)
+            {
+                return;
+            }
+            SetTaskFinished(res.taskId);
+            if (_mCurTaskId == res.taskId)
+            {
+                _mCurTaskId = -1;
+                _mCurTaskCopyId = -1;
+            }
+            if (null != Singleton<Globals>.Instance.MTeachManager)
+            {
+                Singleton<Globals>.Instance.MTeachManager.NewTaskFinishedEvent(res.taskId);
+            }
+            UpdateTaskTrack();
+        });
+    }
+
+    public int GetCurTaskId()
+    {
+        return _mCurTaskId;
+    }
+
+    /// <summary>
+    /// 当前主线任务的配置，没有时为null
+    /// </summary>
+    public TaskConfig.TaskObject GetCurTask()
+    {
+        Dictionary<int, TaskConfig.TaskObject> tasks;
+        TaskConfig.TaskObject task = null;
+        Singleton<Globals>.Instance.MDataTableManager.GetConfig<TaskConfig>().GeTaskObjectList(out tasks);
+        if (null != tasks)
+        {
+            tasks.TryGetValue(_mCurTaskId, out task);
+        }
+        return task;
+    }
+
+    private void AcceptTask(int taskId)
+    {
+        _mCurTaskId = taskId;
+        TaskConfig.TaskObject task = GetCurTask();
+        _mCurTaskCopyId = null != task ? task.Pass_Copy_ID : -1;
+        if (null != Singleton<Globals>.Instance.MTeachManager)
+        {
+            Singleton<Globals>.Instance.MTeachManager.NewTaskAcceptedEvent(taskId);
+        }
+        UpdateTaskTrack();
+    }
+
+    private void UpdateTaskTrack()
+    {
+        GUITaskTrack track = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUITaskTrack>();
+        if (null != track)
+        {
+            track.UpdateData();
+        }
+    }
 
     public int GetCurTaskCopyId()
     {

@@ -34,6 +34,7 @@ public partial class GameServer
         public Session GameSession;
         public readonly List<Role_WarShip> Warships = new List<Role_WarShip>();
         public readonly List<Role_Formation> Formations = new List<Role_Formation>();
+        public readonly List<Item_Pack> Items = new List<Item_Pack>();
     }
 
     partial class Session
@@ -178,6 +179,7 @@ public partial class GameServer
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
         RegisterBattle();
+        RegisterCopies();
     }
 
     public void Start()
@@ -364,12 +366,13 @@ public partial class GameServer
     }
 
     // what the game server pushes after entering: items, role, generals, warships, formations;
-    // encryption starts with the packet after them
+    // encryption starts with the packet after them (the main task in hand)
     static void PushPlayer(Session s)
     {
         Account account = s.Account;
         Player_Role role = account.Role;
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
+        items.itemPackList.AddRange(account.Items);
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 
@@ -401,6 +404,7 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
+        PushTask(s);
     }
 
     static Sea_Port Port(int seaId)

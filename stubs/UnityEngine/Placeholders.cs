@@ -30,7 +30,7 @@ namespace UnityEngine
 		internal const int ArrayLength = 4;
 
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
-		// program: "Type.field = N" (the size of an array field of the component Type) and
+		// program: "Type.field = N" (the size of an array or list field of the component Type) and
 		// "Type: a/b/c" (a child path made when a component of Type is filled).
 		private static Dictionary<string, int> s_Sizes;
 		private static Dictionary<string, List<string>> s_Children;
@@ -94,6 +94,17 @@ namespace UnityEngine
 						c.m_GameObject.m_Transform.FindPath(path, true);
 				foreach (FieldInfo f in Cloner.SerializedFields(type))
 				{
+					// an empty list of the prefab's objects gets the size the prefab content file gives
+					Type lt = f.FieldType;
+					if (lt.IsGenericType && lt.GetGenericTypeDefinition() == typeof(List<>) && s_Sizes.ContainsKey(type.Name + "." + f.Name))
+					{
+						System.Collections.IList list = (System.Collections.IList)(f.GetValue(c) ?? Activator.CreateInstance(lt));
+						if (list.Count == 0)
+							foreach (object item in MakeArray(c, f.Name, lt.GetGenericArguments()[0]))
+								list.Add(item);
+						f.SetValue(c, list);
+						continue;
+					}
 					if (f.GetValue(c) != null)
 						continue;
 					Type ft = f.FieldType;
