@@ -13,7 +13,6 @@ public partial class GameServer
     // oil a copy entry or a sweep round costs
     const int CopyOil = 5;
     const int OIL_SHORTAGE = 31002;
-    const int OTHER_BAG = 14;
 
     partial class Account
     {
@@ -142,7 +141,7 @@ public partial class GameServer
     }
 
     // money and exp to the role, and the item of the copy's fall group to the bag
-    void GiveCopyFall(Session s, int copyId, int money, int exp)
+    static void GiveCopyFall(Session s, int copyId, int money, int exp)
     {
         Account account = s.Account;
         account.Role.playerRoleWealth.roleMoney += money;
@@ -155,14 +154,13 @@ public partial class GameServer
     }
 
     // an item into the bag (another of the same kind adds to its amount), pushed to the client
-    void GiveItem(Session s, int itemId, int amount)
+    static void GiveItem(Session s, int itemId, int amount)
     {
-        Item_Pack pack = s.Account.Items.Find(p => p.playerItem.playerItemBase.itemId == itemId);
+        Item_Pack pack = s.Account.Items.Find(p => p.packType == (int)ItemBag.OTHER_BAG && null != p.playerItem && p.playerItem.playerItemBase.itemId == itemId);
         if (pack == null)
         {
-            pack = new Item_Pack { packType = OTHER_BAG, serialNumber = s.Account.Items.Count + 1 };
-            pack.playerItem = new Player_Item { Player_Item_ID = s.Account.Id * 1000L + pack.serialNumber, playerItemBase = new Player_Item.Player_Item_Base { itemId = itemId } };
-            s.Account.Items.Add(pack);
+            pack = FreePlace(s.Account, (int)ItemBag.OTHER_BAG);
+            pack.playerItem = NewItem(itemId, 0);
         }
         pack.playerItem.playerItemBase.amount += amount;
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
