@@ -37,7 +37,7 @@ public class CopyTests
         Assert.True(GameFixture.RunUntil(() => Ship().PropertyData.Life == Ship().PropertyData.MaxLife, 5f));
 
         Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
-        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect"), 5f));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"), 5f));
         Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/ScrollList/Mover/Container" + panel + "/CopySinglePanel(Clone)/EventNullBtn"));
         Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/EnterBtn"));
     }
@@ -117,9 +117,10 @@ public class CopyTests
     {
         GameFixture.EnterPort();
         Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
-        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect"), 5f));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"), 5f));
         int oil = Actor.WealthData.Oil;
         Actor.WealthData.Oil = 4;
+        Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/ScrollList/Mover/Container1/CopySinglePanel(Clone)/EventNullBtn"));
         Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/EnterBtn"));
         GameFixture.RunUntil(() => false, 0.5f);
         Actor.WealthData.Oil = oil;
