@@ -41,6 +41,8 @@ public class GUIMain : GUIWindow
     private const string BOTTOM_LIST = "ScrollListBottom";
     private const string LEFT_LIST = "LeftLabel/ScrollList";
     private const float BUTTON_SPACING = 90f;
+    // the chat entry: its button opens GUIChat, the line beside it is the newest chat line
+    private const string CHAT_LABEL = "ChatLabel";
 
     // Bottom list first, then the left list; each button sits at <list>/Mover/Container<type>/ButtonInvisible.
     private static readonly EFunctionButtonType[] BottomButtons = new EFunctionButtonType[]
@@ -110,6 +112,10 @@ public class GUIMain : GUIWindow
         diamondPlus.Data = EFunctionButtonType.ShangCheng;
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
+        // 行动力不足：元宝楼的行动力兑换
+        UIButton oilPlus = FindOrCreateButton(transform, "TopLabel/BtnOilPlus");
+        oilPlus.Text = "+";
+        oilPlus.SetValueChangedDelegate(delegate(IUIObject obj) { GUIDataManager.OpenEventsView(true); });
 
         // Leaving the port (TeachManager's ButtonXiaShan, ButtonBackMap) opens the world map; the
         // port's name opens its information.
@@ -119,6 +125,9 @@ public class GUIMain : GUIWindow
         // The top bar follows the player's money.
         _mWorthSub = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
         _mWorthSub.Handler = args => UpdatePlayerInfo();
+        UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
+        chatBtn.Text = "Chat";
+        chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
         // the warships' life filled up again, free (FREE_ADD_BLOOD)
         FindOrCreateButton(transform, "ButtonJiaxue").SetValueChangedDelegate(delegate(IUIObject obj)
         {
@@ -126,6 +135,7 @@ public class GUIMain : GUIWindow
         });
 
         GUILevel = 0;
+        ShowBufferedNotice();
     }
 
     private void OnClickWorldMap(IUIObject obj)
@@ -215,7 +225,7 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
-            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(); break;
+            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
@@ -227,6 +237,15 @@ public class GUIMain : GUIWindow
         }
     }
 
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        if (null != _mWorthSub)
+        {
+            _mWorthSub.Unsubscribe();
+        }
+    }
+
     /// <summary>
     /// Chat messages that arrived while the chat window was not open; GUIChat replays them when it opens.
     /// </summary>
@@ -235,8 +254,26 @@ public class GUIMain : GUIWindow
         return _mChatBuffer;
     }
 
+    public void ShowChatLine(ChatMessage msg)
+    {
+        SetTopText(CHAT_LABEL + "/LastMessage", msg.GetComposedMessage());
+    }
+
     /// <summary>
-    /// The top bar: the player's name, level, money and ingots, and the port's name.
+    /// The notices that came after entering the game (GUIAnnounce.bufferSystemMessage) open once the port is shown.
+    /// </summary>
+    public void ShowBufferedNotice()
+    {
+        Packet notice = GUIAnnounce.bufferSystemMessage;
+        GUIAnnounce.bufferSystemMessage = null;
+        if (null != notice)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIAnnounce>(gui => gui.UpdateData(((rennotia.GS2C_System_Notice_Res)notice.Message).noticeDetail));
+        }
+    }
+
+    /// <summary>
+    /// The top bar: the player's name, level, money, ingots and oil, and the port's name.
     /// </summary>
     public void UpdatePlayerInfo()
     {
@@ -245,6 +282,7 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
         SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+        SetTopText("TopLabel/Oil", actor.WealthData.Oil + "/" + actor.WealthData.MaxOil);
         FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
     }
 

@@ -30,7 +30,7 @@ public class NpcManager
             guiManager.CreateWindow<GUIBlackMarket>();
             break;
         case EBuildingType.YuanBaoLou:
-            guiManager.CreateWindow<GUIEventsView>();
+            GUIDataManager.OpenEventsView(false);
             break;
         case EBuildingType.ChuanDangJianghu:
             guiManager.CreateWindow<GUIExploration>();
