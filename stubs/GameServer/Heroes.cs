@@ -66,7 +66,7 @@ public partial class GameServer
     }
 
     // the client's bags (ItemSlotType)
-    enum ItemBag { GENERAL_BAG = 12, SHIP_BAG, OTHER_BAG }
+    enum ItemBag { GENERAL_BAG = 12, SHIP_BAG, OTHER_BAG, JUNHUN_BAG = 18 }
 
     static long s_nextItemId = 1;
 
