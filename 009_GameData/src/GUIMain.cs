@@ -128,6 +128,11 @@ public class GUIMain : GUIWindow
         UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
         chatBtn.Text = "Chat";
         chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
+        // the warships' life filled up again, free (FREE_ADD_BLOOD)
+        FindOrCreateButton(transform, "ButtonJiaxue").SetValueChangedDelegate(delegate(IUIObject obj)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.FREE_ADD_BLOOD, 0), EDialogStyle.DialogOkCancel);
+        });
 
         GUILevel = 0;
         ShowBufferedNotice();
