@@ -180,6 +180,7 @@ public partial class GameServer
         RegisterFriends();
         RegisterEvents();
         RegisterItems();
+        RegisterCopies();
     }
 
     public void Start()
@@ -389,7 +390,7 @@ public partial class GameServer
     }
 
     // what the game server pushes after entering: items, role, generals, warships, formations;
-    // encryption starts with the packet after them
+    // encryption starts with the packet after them (the main task in hand)
     static void PushPlayer(Session s)
     {
         Account account = s.Account;
@@ -414,5 +415,6 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
+        PushTask(s);
     }
 }
