@@ -16,6 +16,7 @@ public static partial class NetReceiver
         Register<Pack_Sell_Item_Res>(OnSellItem);
         Register<Pack_Add_Pack_Res>(OnAddPack);
         Register<Pack_From_Temp_To_Other_Res>(OnPickFromTempBag);
+        Register<Pack_Use_Item_Res>(OnUseItem);
         Register<Item_Store_Get_All_Res>(OnGetShop);
         Register<Item_Store_Buy_Item_Res>(OnBuyItem);
     }
@@ -52,6 +53,17 @@ public static partial class NetReceiver
     {
         UpdateItems(res.errorCode, res.itemPackList);
         UpdateTempPack();
+    }
+
+    // a blueprint used in the crafting window shows what it made (its items come in the push after)
+    private static void OnUseItem(Pack_Use_Item_Res res)
+    {
+        GUIRadarScan.Hide();
+        if (ShowError(res.errorCode) && null != Globals.Instance.mProduceManager.packageSelectItem
+            && null != Globals.Instance.MGUIManager.GetGUIWindow<GUINewCard>())
+        {
+            Globals.Instance.MGUIManager.CreateWindow<GUINewCardS>(gui => gui.SetSnapType(null, 2));
+        }
     }
 
     // the shop's (and black market's) stock replaces the last one and is shown where it is open

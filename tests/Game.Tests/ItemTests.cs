@@ -11,7 +11,8 @@ public class ItemTests
 {
     const string BAG = "GUIShipBag/_CustomRoot/ShipBagPanel/OwnPackageUnit/";
     const string SHOP = "GUINewShop/m_shopPackageUnit/";
-    const int PILL = 1805001000, ORE = 1803001000;
+    const int PILL = 1805001000, ORE = 1803001000, CRYSTAL = 1803002000, MANUAL = 1807001000, SWORD = 1802001000;
+    const string BLUEPRINT = "GUINewCard/BluePrintScrollList/Container1/ItemInfoSlotPrefab(Clone)";
 
     readonly GameFixture _fixture;
 
@@ -129,5 +130,60 @@ public class ItemTests
         Assert.Equal(200, Money());
         Click("GUINewShop/_mCloseBtn");
         SetWealth(10000, 100);
+    }
+
+    // Buys what a craft needs that the bag lacks (the shop sells it).
+    void BuyFromShop(int logicId, int count)
+    {
+        OpenShop();
+        while (Count(ItemSlotType.SHIP_BAG, logicId) < count)
+        {
+            int had = Count(ItemSlotType.SHIP_BAG, logicId);
+            Click(Icon(SHOP, ItemSlotType.SHOP, logicId));
+            Click("GUINewShop/m_buyButton");
+            Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, logicId) > had, 5f));
+        }
+        Click("GUINewShop/_mCloseBtn");
+    }
+
+    [Fact]
+    public void ABlueprintCraftsFromItsMaterialsAndNotWithoutThem()
+    {
+        SetWealth(10000, 100);
+        BuyFromShop(ORE, 2);
+        BuyFromShop(CRYSTAL, 1);
+        BuyFromShop(PILL, 1);
+        BuyFromShop(MANUAL, 1);
+        int ore = Count(ItemSlotType.SHIP_BAG, ORE), crystal = Count(ItemSlotType.SHIP_BAG, CRYSTAL), pills = Count(ItemSlotType.SHIP_BAG, PILL);
+        int manuals = Count(ItemSlotType.SHIP_BAG, MANUAL), swords = Count(ItemSlotType.SHIP_BAG, SWORD);
+
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
+        Click(BLUEPRINT);
+        Assert.Contains("Iron Ore", Client.Commands.Show("GUINewCard/ComposeMaterialsName0"));
+        Assert.Contains("(" + ore + "/2)", Client.Commands.Show("GUINewCard/ComposeMaterialsNum0"));
+        Assert.Contains("Iron Sword", Client.Commands.Show("GUINewCard/mProduceName"));
+        Click("GUINewCard/ProduceBtn");
+
+        // the result window shows the sword; the materials and the blueprint are used up
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, SWORD) == swords + 1, 5f));
+        Assert.Contains("Iron Sword", Client.Commands.Show("GUINewCardS/ProduceName"));
+        Assert.Equal(ore - 2, Count(ItemSlotType.SHIP_BAG, ORE));
+        Assert.Equal(crystal - 1, Count(ItemSlotType.SHIP_BAG, CRYSTAL));
+        Assert.Equal(pills - 1, Count(ItemSlotType.SHIP_BAG, PILL));
+        Assert.Equal(manuals - 1, Count(ItemSlotType.SHIP_BAG, MANUAL));
+        Click("GUINewCardS/ConfirmButton");
+
+        // without the crystal (the role had one) the blueprint cannot be made: the button stays disabled
+        Assert.Equal(0, Count(ItemSlotType.SHIP_BAG, CRYSTAL));
+        BuyFromShop(MANUAL, 1);
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
+        Click(BLUEPRINT);
+        Assert.Contains("(0/1)", Client.Commands.Show("GUINewCard/ComposeMaterialsNum1"));
+        Assert.Contains("Materials missing", Client.Commands.Show(BLUEPRINT + "/desc"));
+        Assert.False(Globals.Instance.MGUIManager.GetGUIWindow<GUINewCard>().ProduceBtn.controlIsEnabled);
+        Click("GUINewCard/ProduceBtn");
+        GameFixture.RunUntil(() => false, 0.5f);
+        Assert.Equal(swords + 1, Count(ItemSlotType.SHIP_BAG, SWORD));
+        Click("GUINewCard/_mCloseBtn");
     }
 }
