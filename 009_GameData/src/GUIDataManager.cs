@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using rennotia;
 
 /// <summary>
-/// 界面用的服务器数据：元宝兑换、新手登录礼包; the replies of the event house (元宝楼: gifts, ingot
-/// exchange, oil purchase, month card) and of the login and reward packages that fill them.
+/// 界面用的服务器数据：元宝兑换、新手登录礼包、每日俸禄; the replies of the event house (元宝楼: gifts,
+/// ingot exchange, oil purchase, month card) and of the login and reward packages that fill them.
 /// </summary>
 public class GUIDataManager
 {
@@ -11,6 +11,12 @@ public class GUIDataManager
 
     public IngotExData mIngotExData = new IngotExData();
     public NewPalyerPakeageData mNewPalyerPakeageData = new NewPalyerPakeageData();
+    /// <summary>
+    /// 每日俸禄: the daily money and oil grants, shown on GUIMain while they can be taken.
+    /// </summary>
+    public List<RewardPackageData> mRewardPackages = new List<RewardPackageData>();
+
+    private NetRewardPackagePublisher _mRewardPublisher = new NetRewardPackagePublisher();
 
     public GUIDataManager()
     {
@@ -26,6 +32,23 @@ public class GUIDataManager
         NetReceiver.Register<GS2C_Buy_Oil_Res>(res => ShowError(res.errorCode));
         NetReceiver.Register<GS2C_Login_Package_List_Res>(OnLoginPackageList);
         NetReceiver.Register<GS2C_Receive_Login_Package_Res>(OnReceiveLoginPackage);
+        NetReceiver.Register<GS2C_Grant_Send_Res>(OnGrantSend);
+        NetReceiver.Register<GS2C_Grant_ReceiveMoney_Res>(delegate(GS2C_Grant_ReceiveMoney_Res res)
+        {
+            if (!ShowError(res.errorCode))
+            {
+                Actor.isCanReceiveDailyMoneyReward = false;
+            }
+            OnGrantReceive(res.errorCode);
+        });
+        NetReceiver.Register<GS2C_Grant_ReceiveOil_Res>(delegate(GS2C_Grant_ReceiveOil_Res res)
+        {
+            if (!ShowError(res.errorCode))
+            {
+                Actor.isCanReceiveDailyOilReward = false;
+            }
+            OnGrantReceive(res.errorCode);
+        });
     }
 
     private static GUIEventsView EventsView
@@ -189,6 +212,43 @@ public class GUIDataManager
             gui.UpdateData();
             gui.SetVisible(!manager.mWillShowKudoUI);
         });
+    }
+
+    private static PlayerData Actor
+    {
+        get { return Singleton<Globals>.Instance.MGameDataManager.MActorData; }
+    }
+
+    private void OnGrantSend(GS2C_Grant_Send_Res res)
+    {
+        Actor.isCanReceiveDailyMoneyReward = res.money > 0;
+        Actor.isCanReceiveDailyOilReward = res.oil > 0;
+        UpdateRewardPackages();
+    }
+
+    /// <summary>
+    /// What a grant gave reaches the player with the role.
+    /// </summary>
+    private void OnGrantReceive(int errorCode)
+    {
+        _mRewardPublisher.NotifyRewardReceive(errorCode);
+        UpdateRewardPackages();
+    }
+
+    private void UpdateRewardPackages()
+    {
+        if (mRewardPackages.Count == 0)
+        {
+            mRewardPackages.Add(new DailyMoneyReward());
+            mRewardPackages.Add(new DailyOilReward());
+        }
+        mRewardPackages[0].isCanReceive = Actor.isCanReceiveDailyMoneyReward;
+        mRewardPackages[1].isCanReceive = Actor.isCanReceiveDailyOilReward;
+        GUIMain main = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>();
+        if (null != main)
+        {
+            main.UpdateRewardPackages(mRewardPackages);
+        }
     }
 
     private void OnReceiveLoginPackage(GS2C_Receive_Login_Package_Res res)

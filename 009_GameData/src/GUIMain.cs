@@ -281,6 +281,21 @@ public class GUIMain : GUIWindow
         FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
     }
 
+    /// <summary>
+    /// The reward packages, one button each under RewardList, shown while the package can be taken.
+    /// </summary>
+    public void UpdateRewardPackages(List<RewardPackageData> packages)
+    {
+        foreach (RewardPackageData package in packages)
+        {
+            RewardPackageData taken = package;
+            UIButton btn = FindOrCreateButton(transform, "RewardList/" + package.GetType().Name);
+            btn.Text = package.name;
+            btn.SetValueChangedDelegate(obj => taken.OnReceiveReward());
+            btn.gameObject.SetActive(package.isCanReceive);
+        }
+    }
+
     private void SetTopText(string path, string text)
     {
         Transform trans = FindOrCreate(transform, path);

@@ -24,6 +24,7 @@ public partial class GameServer
         public Dictionary<int, int> GiftsTaken = new Dictionary<int, int>();
         public int Exchanges;
         public bool LoginPackageTaken;
+        public bool[] GrantsTaken = new bool[2];
     }
 
     class Gift
@@ -35,6 +36,7 @@ public partial class GameServer
     readonly List<Gift> m_gifts = new List<Gift>();
     readonly List<int[]> m_loginPackages = new List<int[]>();
     int[] m_exchange;
+    int[] m_grant;
     int m_oilPrice;
 
     void RegisterEvents()
@@ -53,6 +55,8 @@ public partial class GameServer
                 m_exchange = new[] { int.Parse(f[1]), int.Parse(f[2]), int.Parse(f[3]) };
             else if (f[0] == "oil")
                 m_oilPrice = int.Parse(f[1]);
+            else if (f[0] == "grant")
+                m_grant = new[] { int.Parse(f[1]), int.Parse(f[2]) };
         }
 
         // the gifts with the claims left today, good from today to tomorrow
@@ -120,9 +124,17 @@ public partial class GameServer
             Send(s, PacketOpcode.GS2C_BUY_OIL_INGOT, new GS2C_Buy_Oil_Res { errorCode = error });
         });
 
-        // login day 1 is the first day the account asked; after the fifth there is nothing to take
+        // the day's packages: the login package (login day 1 is the first day the account asked;
+        // after the fifth there is nothing to take), then the daily grants not taken yet
         On<C2GS_Login_Package_List_Req>(PacketOpcode.C2GS_LOGIN_PACKAGE_LIST_REQ, (s, req) =>
-            Send(s, PacketOpcode.GS2C_LOGIN_PACKAGE_LIST_RES, new GS2C_Login_Package_List_Res { errorCode = SUCCESS, loginPackageReceiveDay = LoginDay(s.Account), loginPackageIsReceive = s.Account.LoginPackageTaken || LoginDay(s.Account) > m_loginPackages.Count }));
+        {
+            Send(s, PacketOpcode.GS2C_LOGIN_PACKAGE_LIST_RES, new GS2C_Login_Package_List_Res { errorCode = SUCCESS, loginPackageReceiveDay = LoginDay(s.Account), loginPackageIsReceive = s.Account.LoginPackageTaken || LoginDay(s.Account) > m_loginPackages.Count });
+            Send(s, PacketOpcode.GS2C_GRANT_SEND_RES, new GS2C_Grant_Send_Res { errorCode = SUCCESS, money = s.Account.GrantsTaken[0] ? 0 : m_grant[0], oil = s.Account.GrantsTaken[1] ? 0 : m_grant[1] });
+        });
+        On<C2GS_Grant_ReceiveMoney_Req>(PacketOpcode.C2GS_GRANT_RECEIVE_MONEY_REQ, (s, req) =>
+            Send(s, PacketOpcode.GS2C_GRANT_RECEIVE_MONEY_RES, new GS2C_Grant_ReceiveMoney_Res { errorCode = TakeGrant(s, 0), money = m_grant[0] }));
+        On<C2GS_Grant_ReceiveOil_Req>(PacketOpcode.C2GS_GRANT_RECEIVE_OIL_REQ, (s, req) =>
+            Send(s, PacketOpcode.GS2C_GRANT_RECEIVE_OIL_RES, new GS2C_Grant_ReceiveOil_Res { errorCode = TakeGrant(s, 1), oil = m_grant[1] }));
         On<C2GS_Receive_Login_Package_Req>(PacketOpcode.C2GS_RECEIVE_LOGIN_PACKAGE_REQ, (s, req) =>
         {
             int day = LoginDay(s.Account);
@@ -145,10 +157,21 @@ public partial class GameServer
             account.GiftsTaken.Clear();
             account.Exchanges = 0;
             account.LoginPackageTaken = false;
+            Array.Clear(account.GrantsTaken, 0, 2);
         }
         if (account.FirstDay == default(DateTime))
             account.FirstDay = DateTime.Today;
         return account;
+    }
+
+    // a daily grant (0 the money, 1 the oil), once a day
+    int TakeGrant(Session s, int which)
+    {
+        if (Today(s.Account).GrantsTaken[which])
+            return NOTHING_LEFT;
+        s.Account.GrantsTaken[which] = true;
+        Grant(s, which == 0 ? m_grant[0] : 0, 0, which == 1 ? m_grant[1] : 0);
+        return SUCCESS;
     }
 
     static int GiftsLeft(Account account, Gift gift)

@@ -78,6 +78,24 @@ public class EventsTests
     }
 
     [Fact]
+    public void DailyMoneyRewardIsTakenFromTheMainScreenOnce()
+    {
+        GameFixture.EnterPort();
+        const string reward = "GUIMain/RewardList/DailyMoneyReward";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(reward), 5f));
+        Assert.Equal("Daily Money Reward", Text(reward + "/spriteText"));
+        Assert.NotNull(GameObject.Find("GUIMain/RewardList/DailyOilReward"));
+        int money = Wealth.Money;
+
+        Assert.True(Client.Commands.Click(reward));
+        Assert.True(GameFixture.RunUntil(() => Wealth.Money == money + 2000 && null == GameObject.Find(reward), 5f));
+        Tip = "";
+        NetSender.Instance.RequestReceiveMoney();
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.Equal(money + 2000, Wealth.Money);
+    }
+
+    [Fact]
     public void DailyGiftsAreClaimedOneAfterTheOther()
     {
         OpenTab(2);
