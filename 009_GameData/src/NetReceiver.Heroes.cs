@@ -15,6 +15,10 @@ public static partial class NetReceiver
         Register<Pack_Warship_Change_Equipment_Res>(OnWarshipChangeEquipment);
         Register<Ship_Blueprint_Engineer_Get_Cd_Time_Res>(OnEngineerCdTime);
         Register<Ship_Blueprint_Engineer_Draw_Res>(OnEngineerDraw);
+        Register<General_GetHarborGeneral_Res>(OnHarborGenerals);
+        Register<General_Recruit_Res>(res => OnGeneralJoined(res.errorCode, res.generalId, res.generalListId));
+        Register<General_Recall_Res>(res => OnGeneralJoined(res.errorCode, res.generalId, res.generalListId));
+        Register<General_Leave_Res>(OnGeneralLeave);
         Register<Evolution_Description_Res>(OnEvolutionDescription);
         Register<Evolution_Get_Info_Res>(OnEvolutionInfo);
         Register<Evolution_Flush_Place_Res>(OnEvolutionFlushPlace);
@@ -54,6 +58,76 @@ public static partial class NetReceiver
             return;
         }
         gui.UpadateEngineerData(res);
+    }
+
+    // the headquarters' generals: to recruit, recruited (and to dismiss), dismissed (to recall)
+    private static void OnHarborGenerals(General_GetHarborGeneral_Res res)
+    {
+        if (Refused(res.errorCode))
+        {
+            return;
+        }
+        List<HQGeneralData> list = Globals.Instance.MHQGeneralManager.GetHQRecruitGeneralDataList();
+        list.Clear();
+        foreach (List<General_GetHarborGeneral_Res.HarborGeneralItem> items in new[] { res.aircraftCarriers, res.submarines, res.artilleries })
+        {
+            foreach (General_GetHarborGeneral_Res.HarborGeneralItem item in items)
+            {
+                HQGeneralData data = new HQGeneralData();
+                data.RecuitMoney = item.needMoney;
+                data.RecuitGoldIngot = item.needIngot;
+                data.RecuitRankRequire = item.needRank;
+                data.State = (GeneralState)item.status;
+                data.GeneralData.GeneralID = item.generalListId;
+                data.GeneralData.BasicData.LogicID = item.generalId;
+                data.GeneralData.BasicData.FillDataFromConfig();
+                list.Add(data);
+            }
+        }
+        Globals.Instance.MGUIManager.CreateWindow<GUIHeadQuarter>(delegate(GUIHeadQuarter gui) { gui.UpdateData(); });
+    }
+
+    private static HQGeneralData HarborGeneral(int logicId)
+    {
+        return Globals.Instance.MHQGeneralManager.GetHQRecruitGeneralDataList().Find(data => data.GeneralData.BasicData.LogicID == logicId);
+    }
+
+    // recruited or recalled: the general himself arrives by the generals' push
+    private static void OnGeneralJoined(int errorCode, int generalId, int generalListId)
+    {
+        HQGeneralData data = HarborGeneral(generalId);
+        GUIHeadQuarter gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIHeadQuarter>();
+        if (Refused(errorCode) || null == data)
+        {
+            return;
+        }
+        data.State = GeneralState.RECRUITED;
+        data.GeneralData.GeneralID = generalListId;
+        if (null != gui)
+        {
+            gui.UpdataPlayAni(data);
+            gui.UpdateData();
+        }
+    }
+
+    private static void OnGeneralLeave(General_Leave_Res res)
+    {
+        if (res.errorCode == (int)PacketErrorCode.SUCCESS)
+        {
+            Globals.Instance.MGameDataManager.MActorData.RemoveGeneralData(res.generalListId);
+        }
+        Publisher.NotifyGeneralLeave(res.errorCode, res.generalListId);
+        HQGeneralData data = HarborGeneral(res.generalId);
+        GUIHeadQuarter gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIHeadQuarter>();
+        if (Refused(res.errorCode) || null == data)
+        {
+            return;
+        }
+        data.State = GeneralState.DISMISSED;
+        if (null != gui)
+        {
+            gui.UpdateData();
+        }
     }
 
     private static void OnEvolutionDescription(Evolution_Description_Res res)

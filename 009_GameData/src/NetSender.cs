@@ -542,6 +542,13 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_FOSTER_SAVE_REQ, req);
     }
 
+    public void RequestHarborGenerals(int seaId)
+    {
+        General_GetHarborGeneral_Req req = new General_GetHarborGeneral_Req();
+        req.seaId = seaId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GENERAL_GET_HARBOR_GENERAL_REQ, req);
+    }
+
     public void RequestGeneralRecruit(int seaId, int generalId)
     {
         General_Recruit_Req req = new General_Recruit_Req();

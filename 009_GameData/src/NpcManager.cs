@@ -25,7 +25,8 @@ public class NpcManager
             guiManager.CreateWindow<GUIArena>();
             break;
         case EBuildingType.DIRECTORATE:
-            guiManager.CreateWindow<GUIHeadQuarter>();
+            // the generals of this sea first: their reply opens the window
+            NetSender.Instance.RequestHarborGenerals(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.BLACK_MARKET:
             guiManager.CreateWindow<GUIBlackMarket>();

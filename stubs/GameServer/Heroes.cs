@@ -1,18 +1,20 @@
 // Part of the server stand-in (see GameServer.cs): the account's bags, heroes (warships) and
 // generals, and the requests that change them: equipment on a hero, the hero draw (engineers with
 // a free draw after a cool-down, else paid), evolution (places bought with strength or ingots,
-// then the hero's next level) and skill transfer (exp from one hero to another).
+// then the hero's next level), skill transfer (exp from one hero to another) and the generals of
+// the headquarters (recruit for money while the roster has room, dismiss, recall).
 // A new role gets the hero it chose, the admiral general and the items of StartItems.txt
 // (a line: bag, item id, amount, then the item's properties as name=value).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using rennotia;
 
 public partial class GameServer
 {
-    const int PACK_FAILED = 10001;
+    const int PACK_FAILED = 10001, MONEY_SHORT = 50001, INGOTS_SHORT = 50004, HONOUR_SHORT = 50005, STRENGTH_SHORT = 50006, ROSTER_FULL = 50007;
     const int SHIP_EQUIPMENT = 32;
     const int GENERAL_EQUIPMENT = 31;
 
@@ -25,7 +27,13 @@ public partial class GameServer
         // per hero: the evolution places it has, the places the last refresh offered
         public readonly Dictionary<int, List<int>> PlacesHad = new Dictionary<int, List<int>>();
         public readonly Dictionary<int, List<int>> PlacesOffered = new Dictionary<int, List<int>>();
+        // the generals dismissed, who can be recalled
+        public readonly List<Role_General> Dismissed = new List<Role_General>();
     }
+
+    // the headquarters' generals (GeneralConfig): id, money to recruit; a roster holds MAX_GENERALS
+    static readonly int[,] HarborGenerals = { { 1400002, 2000 }, { 1400003, 3000 }, { 1400004, 20000 } };
+    const int MAX_GENERALS = 4, NOT_RECRUIT = 1, RECRUITED = 3, DISMISSED = 4;
 
     // engineer id, minutes between free draws, cost of a paid draw (11: honour, else ingots), the hero drawn
     static readonly int[,] Engineers = { { 11, 10, 10, 1217905000 }, { 12, 60 * 24, 50, 1217907000 }, { 13, 60 * 72, 200, 1217907000 } };
@@ -68,7 +76,7 @@ public partial class GameServer
                 Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
             }
             else
-                res.errorCode = PACK_FAILED;
+                res.errorCode = wealth.honour < engineer.consumeHonour ? HONOUR_SHORT : INGOTS_SHORT;
             res.shipBlueprintEngineer = Engineer(s.Account, row);
             if (res.errorCode == SUCCESS)
             {
@@ -79,6 +87,79 @@ public partial class GameServer
                 PushWarship(s, res.roleWarShip);
             }
             Send(s, PacketOpcode.Ship_Blueprint_Engineer_Draw_Res, res);
+        });
+
+        On<General_GetHarborGeneral_Req>(PacketOpcode.GENERAL_GET_HARBOR_GENERAL_REQ, (s, req) =>
+        {
+            General_GetHarborGeneral_Res res = new General_GetHarborGeneral_Res { errorCode = SUCCESS, maxGeneralNumber = MAX_GENERALS, recruitGeneralNumber = s.Account.Generals.Count };
+            for (int i = 0; i < HarborGenerals.GetLength(0); ++i)
+            {
+                int id = HarborGenerals[i, 0];
+                Role_General had = s.Account.Generals.Find(g => g.roleGeneralBase.generalId == id) ?? s.Account.Dismissed.Find(g => g.roleGeneralBase.generalId == id);
+                int status = null == had ? NOT_RECRUIT : s.Account.Generals.Contains(had) ? RECRUITED : DISMISSED;
+                res.artilleries.Add(new General_GetHarborGeneral_Res.HarborGeneralItem { generalId = id, generalListId = null == had ? 0 : had.generalListId, needRank = 1, needMoney = HarborGenerals[i, 1], status = status, generalDegree = 1 });
+            }
+            Send(s, PacketOpcode.GENERAL_GET_HARBOR_GENERAL_RES, res);
+        });
+        // a general of the headquarters joins for his money, while the roster has room
+        On<General_Recruit_Req>(PacketOpcode.GENERAL_RECRUIT_REQ, (s, req) =>
+        {
+            Account account = s.Account;
+            int row = 0;
+            while (row < HarborGenerals.GetLength(0) && HarborGenerals[row, 0] != req.generalId)
+                ++row;
+            General_Recruit_Res res = new General_Recruit_Res { generalId = req.generalId, errorCode = PACK_FAILED };
+            bool known = account.Generals.Exists(g => g.roleGeneralBase.generalId == req.generalId) || account.Dismissed.Exists(g => g.roleGeneralBase.generalId == req.generalId);
+            if (row < HarborGenerals.GetLength(0) && !known)
+                res.errorCode = account.Generals.Count >= MAX_GENERALS ? ROSTER_FULL : account.Role.playerRoleWealth.roleMoney < HarborGenerals[row, 1] ? MONEY_SHORT : SUCCESS;
+            if (res.errorCode == SUCCESS)
+            {
+                account.Role.playerRoleWealth.roleMoney -= HarborGenerals[row, 1];
+                Role_General general = new Role_General { generalListId = 1 };
+                foreach (Role_General other in account.Generals.Concat(account.Dismissed))
+                    general.generalListId = Math.Max(general.generalListId, other.generalListId + 1);
+                general.roleGeneralBase = new Role_General.Role_General_Base { generalId = req.generalId, profession = 1, admiralName = "", admiralAvatar = "" };
+                general.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
+                general.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
+                account.Generals.Add(general);
+                res.generalListId = general.generalListId;
+                Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
+                PushGeneral(s, general);
+            }
+            Send(s, PacketOpcode.GENERAL_RECRUIT_RES, res);
+        });
+        // a dismissed general comes back while the roster has room
+        On<General_Recall_Req>(PacketOpcode.GENERAL_RECALL_REQ, (s, req) =>
+        {
+            Role_General general = s.Account.Dismissed.Find(g => g.generalListId == req.generalListId);
+            General_Recall_Res res = new General_Recall_Res { generalListId = req.generalListId, errorCode = null == general ? PACK_FAILED : s.Account.Generals.Count >= MAX_GENERALS ? ROSTER_FULL : SUCCESS };
+            if (res.errorCode == SUCCESS)
+            {
+                s.Account.Dismissed.Remove(general);
+                s.Account.Generals.Add(general);
+                res.generalId = general.roleGeneralBase.generalId;
+                PushGeneral(s, general);
+            }
+            Send(s, PacketOpcode.GENERAL_RECALL_RES, res);
+        });
+        // any general but the admiral leaves, and his hero is without a general
+        On<General_Leave_Req>(PacketOpcode.GENERAL_LEAVE_REQ, (s, req) =>
+        {
+            Role_General general = s.Account.Generals.Find(g => g.generalListId == req.generalListId);
+            General_Leave_Res res = new General_Leave_Res { generalListId = req.generalListId, errorCode = PACK_FAILED };
+            if (null != general && !general.roleGeneralBase.isAdmiral)
+            {
+                s.Account.Generals.Remove(general);
+                s.Account.Dismissed.Add(general);
+                foreach (Role_WarShip ship in s.Account.Warships.FindAll(w => w.generalListId == general.generalListId))
+                {
+                    ship.generalListId = 0;
+                    PushWarship(s, ship);
+                }
+                res.errorCode = SUCCESS;
+                res.generalId = general.roleGeneralBase.generalId;
+            }
+            Send(s, PacketOpcode.GENERAL_LEAVE_RES, res);
         });
 
         On<Evolution_Description_Req>(PacketOpcode.EVOLUTION_DESCRIPTION_REQ, (s, req) =>
@@ -205,7 +286,7 @@ public partial class GameServer
     {
         Player_Role.Player_Role_Wealth wealth = s.Account.Role.playerRoleWealth;
         if (wealth.roleIngot < ingots || wealth.strength < strength)
-            return PACK_FAILED;
+            return wealth.roleIngot < ingots ? INGOTS_SHORT : STRENGTH_SHORT;
         wealth.roleIngot -= ingots;
         wealth.strength -= strength;
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
@@ -319,6 +400,13 @@ public partial class GameServer
             if (value > 0)
                 property.SetValue(wearer, (int)property.GetValue(wearer) + sign * value);
         }
+    }
+
+    static void PushGeneral(Session s, Role_General general)
+    {
+        Send_Role_General push = new Send_Role_General { reasonCode = SUCCESS };
+        push.roleGeneralList.Add(general);
+        Send(s, PacketOpcode.G2CS_SEND_ROLE_GENERAL, push);
     }
 
     static void PushWarship(Session s, Role_WarShip ship)

@@ -192,4 +192,50 @@ public class HeroTests
         Assert.Equal(0, actor.GetWarshipData(rare.WarShipID).PropertyData.CurrExp);
         Click("GUIXiakeChuanGong/_mCloseBtn");
     }
+
+    static int Generals()
+    {
+        return Globals.Instance.MGameDataManager.MActorData.GetGeneralDataList().Count;
+    }
+
+    static string Tip()
+    {
+        GameObject tip = GameObject.Find("SimpleCenterTips");
+        return null == tip ? "" : tip.GetComponent<SpriteText>().Text;
+    }
+
+    [Fact]
+    public void TheHeadquartersRecruitsTwoGeneralsRefusesOneForMoneyDismissesAndRecalls()
+    {
+        GameFixture.EnterPort();
+        PlayerWealthData wealth = Globals.Instance.MGameDataManager.MActorData.WealthData;
+        Click("EZ3DItemParent/BuildDirectorate");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIHeadQuarter/AvatarName").Contains("Lady Mei"), 5f));
+        int money = wealth.Money, generals = Generals();
+
+        // the first of the list each time: Lady Mei (2000), the Iron Monk (3000)
+        Click("GUIHeadQuarter/Button1");
+        Assert.True(GameFixture.RunUntil(() => Generals() == generals + 1 && Client.Commands.Show("GUIHeadQuarter/AvatarName").Contains("Iron Monk"), 5f));
+        Assert.Equal(money - 2000, wealth.Money);
+        Click("GUIHeadQuarter/Button1");
+        Assert.True(GameFixture.RunUntil(() => Generals() == generals + 2 && Client.Commands.Show("GUIHeadQuarter/AvatarName").Contains("Jade Queen"), 5f));
+        Assert.Contains("\"" + HelpUtil.GetMoneyFormattedText(money - 5000) + "\"", Client.Commands.Show("GUIMain/TopLabel/Money"));
+
+        // the Jade Queen asks for 20000
+        Click("GUIHeadQuarter/Button1");
+        Assert.True(GameFixture.RunUntil(() => Tip() == "Not enough money.", 5f));
+        Assert.Equal(generals + 2, Generals());
+        Assert.Equal(money - 5000, wealth.Money);
+
+        // Lady Mei leaves, and comes back
+        Click("GUIHeadQuarter/DismissCarrierGlBtn");
+        Assert.Contains("Dismiss", Client.Commands.Show("GUIHeadQuarter/LableButton1"));
+        Click("GUIHeadQuarter/Button1");
+        Assert.True(GameFixture.RunUntil(() => Generals() == generals + 1, 5f));
+        Click("GUIHeadQuarter/RecruitCarrierGlBtn");
+        Assert.Contains("Recall", Client.Commands.Show("GUIHeadQuarter/LableButton1"));
+        Click("GUIHeadQuarter/Button1");
+        Assert.True(GameFixture.RunUntil(() => Generals() == generals + 2, 5f));
+        Click("GUIHeadQuarter/FormRoot/UICloseBtn");
+    }
 }
