@@ -966,6 +966,9 @@ public class GUIDialog : GUIWindow
                 break;
             case EDialogType.CARD_GOLD_REINFORCE:
                 break;
+            case EDialogType.EQUIPMENT_REINFORCE:
+                NetSender.Instance.RequestClearReinforceCooling();
+                break;
             case EDialogType.REINFORCE_CACULATE:
                 {
                     ItemSlotData itemEquipInData = null;

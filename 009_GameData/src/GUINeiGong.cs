@@ -319,7 +319,7 @@ public class GUINeiGong : GUIWindowForm
 
     private void OnSwallowRes(GS2C_ArmySoul_Swallow_Res res)
     {
-        if (res.errorCode != 0)
+        if (res.errorCode != (int)PacketErrorCode.SUCCESS)
         {
             Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
             return;
@@ -329,7 +329,7 @@ public class GUINeiGong : GUIWindowForm
 
     private void OnCompositeRes(GS2C_ArmySoul_Composite_Res res)
     {
-        if (res.errorCode != 0)
+        if (res.errorCode != (int)PacketErrorCode.SUCCESS)
         {
             Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
             return;

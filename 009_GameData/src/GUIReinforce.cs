@@ -9,6 +9,10 @@ using rennotia;
 /// </summary>
 public class GUIReinforce : GUIWindowForm
 {
+    private const int SUCCESS = (int)PacketErrorCode.SUCCESS;
+    // the error text of a reinforcement refused while cooling
+    private const int COOLING = 10012;
+
     private Transform _mEquipList;
     private SpriteText _mEquipInfo;
     private UIButton _mReinforceBtn;
@@ -30,6 +34,7 @@ public class GUIReinforce : GUIWindowForm
 
         NetReceiver.Register<Equipment_Reinforce_Res>(OnReinforceRes);
         NetReceiver.Register<Equipment_Reinforce_Calculate_Res>(OnCalculateRes);
+        NetReceiver.Register<Equipment_Clear_Cooling_Res>(OnClearCoolingRes);
         NetReceiver.Register<Send_Item_Pack>(OnItemPack);
     }
 
@@ -37,6 +42,7 @@ public class GUIReinforce : GUIWindowForm
     {
         NetReceiver.Unregister<Equipment_Reinforce_Res>(OnReinforceRes);
         NetReceiver.Unregister<Equipment_Reinforce_Calculate_Res>(OnCalculateRes);
+        NetReceiver.Unregister<Equipment_Clear_Cooling_Res>(OnClearCoolingRes);
         NetReceiver.Unregister<Send_Item_Pack>(OnItemPack);
         base.OnDestroy();
     }
@@ -152,7 +158,7 @@ public class GUIReinforce : GUIWindowForm
         int leftMinutes = Singleton<Globals>.Instance.MReinForceManager.getLeftMinuterTime();
         if (leftMinutes > 0)
         {
-            info += "\n" + string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(21900027), leftMinutes);
+            info += "\n" + Singleton<Globals>.Instance.MDataTableManager.GetWordText(COOLING) + " " + leftMinutes;
         }
         _mEquipInfo.Text = info;
         _mReinforceBtn.controlIsEnabled = !isMax;
@@ -171,6 +177,12 @@ public class GUIReinforce : GUIWindowForm
         KeyValuePair<int, ItemSlotData> equip;
         if (!GetSelected(out equip)) return;
         if (Singleton<Globals>.Instance.MGUIManager.HandleNotEnoughMoney(equip.Value.MItemData.StrengthenData.NextCostPrice)) return;
+        // while cooling, the ingots that clear it are offered instead
+        if (Singleton<Globals>.Instance.MReinForceManager.getLeftMinuterTime() > 0)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.EQUIPMENT_REINFORCE), EDialogStyle.DialogOkCancel);
+            return;
+        }
         NetSender.Instance.RequestEquipmentReinforce(equip.Value, equip.Key, false, false);
     }
 
@@ -183,7 +195,7 @@ public class GUIReinforce : GUIWindowForm
 
     private void OnReinforceRes(Equipment_Reinforce_Res res)
     {
-        if (res.errorCode != 0)
+        if (res.errorCode != SUCCESS)
         {
             Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
             return;
@@ -194,7 +206,7 @@ public class GUIReinforce : GUIWindowForm
 
     private void OnCalculateRes(Equipment_Reinforce_Calculate_Res res)
     {
-        if (res.errorCode != 0)
+        if (res.errorCode != SUCCESS)
         {
             Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
             return;
@@ -203,6 +215,17 @@ public class GUIReinforce : GUIWindowForm
         {
             gui.SetDialogType(EDialogType.REINFORCE_CACULATE, res.newLevel, res.needMoney);
         }, EDialogStyle.DialogOkCancel);
+    }
+
+    private void OnClearCoolingRes(Equipment_Clear_Cooling_Res res)
+    {
+        if (res.errorCode != SUCCESS)
+        {
+            Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
+            return;
+        }
+        Singleton<Globals>.Instance.MReinForceManager.mCoolingEndTime = 0;
+        UpdateData();
     }
 
     private void OnItemPack(Send_Item_Pack pack)

@@ -437,6 +437,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_EQUIPMENT_REINFORCE_REQ, req);
     }
 
+    public void RequestClearReinforceCooling()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.EQUIPMENT_CLEAR_COOLING_REQ, new Equipment_Clear_Cooling_Req());
+    }
+
     public void RequestShipBlueprintEngineerGetCdTime(int seaId)
     {
         Ship_Blueprint_Engineer_Get_Cd_Time_Req req = new Ship_Blueprint_Engineer_Get_Cd_Time_Req();

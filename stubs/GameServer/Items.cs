@@ -85,6 +85,7 @@ public partial class GameServer
 
     void RegisterItems()
     {
+        RegisterReinforce();
         On<Pack_Get_All_Pack_Req>(PacketOpcode.C2GS_GET_BAG_INFO, (s, req) =>
         {
             Pack_Get_All_Pack_Res res = new Pack_Get_All_Pack_Res { errorCode = SUCCESS };

@@ -186,4 +186,63 @@ public class ItemTests
         Assert.Equal(swords + 1, Count(ItemSlotType.SHIP_BAG, SWORD));
         Click("GUINewCard/_mCloseBtn");
     }
+
+    // a piece at +1 that goes further, in GUIReinforce's list, tapped
+    static ItemSlotData PickReinforcePiece()
+    {
+        Transform list = GameObject.Find("GUIReinforce/CustomRoot/EquipList").transform;
+        for (int i = 0; i < list.GetChildCount(); i++)
+        {
+            UICheckButton btn = list.GetChild(i).GetComponent<UICheckButton>();
+            ItemSlotData piece = btn.gameObject.activeSelf ? ((KeyValuePair<int, ItemSlotData>)btn.Data).Value : null;
+            if (null != piece && piece.MItemData.StrengthenData.StrengthenLevel == 1 && piece.MItemData.StrengthenData.NextStrengthenLevel == 2)
+            {
+                Click("GUIReinforce/CustomRoot/EquipList/" + btn.name);
+                return piece;
+            }
+        }
+        Assert.Fail("no piece at +1");
+        return null;
+    }
+
+    [Fact]
+    public void AnEquipmentIsReinforcedTwiceClearingTheCoolingBetween()
+    {
+        SetWealth(10000, 100);
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.QiangHua);
+        ItemSlotData piece = PickReinforcePiece();
+
+        // +1 to +2 for 200, then a cooling
+        Click("GUIReinforce/CustomRoot/ButtonReforce");
+        Assert.True(GameFixture.RunUntil(() => piece.MItemData.BasicData.StrengthenLevel == 2
+            && Client.Commands.Show("GUIReinforce/CustomRoot/EquipInfo").Contains("cooling"), 5f));
+        Assert.Equal(10000 - 200, Money());
+
+        // the next one offers to clear the cooling for ingots, then goes to +3 for 300
+        Click("GUIReinforce/CustomRoot/ButtonReforce");
+        Assert.Contains("Clear the cooling for 4 ingots?", Client.Commands.Show("GUIDialog/_mTipsTextST"));
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.MReinForceManager.mCoolingEndTime == 0, 5f));
+        Assert.Equal(96, Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot);
+        Click("GUIReinforce/CustomRoot/ButtonReforce");
+        Assert.True(GameFixture.RunUntil(() => piece.MItemData.BasicData.StrengthenLevel == 3, 5f));
+        Assert.Equal(10000 - 500, Money());
+        Assert.Contains("+3", Client.Commands.Show("GUIReinforce/CustomRoot/EquipList"));
+
+        Click("GUIReinforce/FormRoot/UICloseBtn");
+    }
+
+    [Fact]
+    public void AReinforcementWithTooLittleMoneyIsRefused()
+    {
+        SetWealth(100, 100);
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.QiangHua);
+        ItemSlotData piece = PickReinforcePiece();
+        Click("GUIReinforce/CustomRoot/ButtonReforce");
+        Assert.Contains("Need money 200", Client.Commands.Show("SimpleCenterTips"));
+        GameFixture.RunUntil(() => false, 0.5f);
+        Assert.Equal(1, piece.MItemData.BasicData.StrengthenLevel);
+        Click("GUIReinforce/FormRoot/UICloseBtn");
+        SetWealth(10000, 100);
+    }
 }
