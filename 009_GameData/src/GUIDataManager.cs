@@ -12,11 +12,13 @@ public class GUIDataManager
     public IngotExData mIngotExData = new IngotExData();
     public NewPalyerPakeageData mNewPalyerPakeageData = new NewPalyerPakeageData();
     /// <summary>
-    /// 每日俸禄: the daily money and oil grants, shown on GUIMain while they can be taken.
+    /// 每日俸禄、军衔礼包: the daily money and oil grants and the rank package, shown on GUIMain while
+    /// they can be taken.
     /// </summary>
     public List<RewardPackageData> mRewardPackages = new List<RewardPackageData>();
 
     private NetRewardPackagePublisher _mRewardPublisher = new NetRewardPackagePublisher();
+    private bool _mRankPackage;
 
     public GUIDataManager()
     {
@@ -33,13 +35,19 @@ public class GUIDataManager
         NetReceiver.Register<GS2C_Login_Package_List_Res>(OnLoginPackageList);
         NetReceiver.Register<GS2C_Receive_Login_Package_Res>(OnReceiveLoginPackage);
         NetReceiver.Register<GS2C_Grant_Send_Res>(OnGrantSend);
+        NetReceiver.Register<GS2C_Rank_Package_Send_Res>(delegate(GS2C_Rank_Package_Send_Res res)
+        {
+            _mRankPackage = res.rankPackageCanReceive;
+            UpdateRewardPackages();
+        });
+        NetReceiver.Register<GS2C_Receive_Rank_Package_Res>(OnReceiveRankPackage);
         NetReceiver.Register<GS2C_Grant_ReceiveMoney_Res>(delegate(GS2C_Grant_ReceiveMoney_Res res)
         {
             if (!ShowError(res.errorCode))
             {
                 Actor.isCanReceiveDailyMoneyReward = false;
             }
-            OnGrantReceive(res.errorCode);
+            OnRewardReceive(res.errorCode);
         });
         NetReceiver.Register<GS2C_Grant_ReceiveOil_Res>(delegate(GS2C_Grant_ReceiveOil_Res res)
         {
@@ -47,7 +55,7 @@ public class GUIDataManager
             {
                 Actor.isCanReceiveDailyOilReward = false;
             }
-            OnGrantReceive(res.errorCode);
+            OnRewardReceive(res.errorCode);
         });
     }
 
@@ -227,9 +235,25 @@ public class GUIDataManager
     }
 
     /// <summary>
-    /// What a grant gave reaches the player with the role.
+    /// 军衔礼包: the package goes to the other bag, where the dialog sends the player.
     /// </summary>
-    private void OnGrantReceive(int errorCode)
+    private void OnReceiveRankPackage(GS2C_Receive_Rank_Package_Res res)
+    {
+        if (!ShowError(res.errorCode))
+        {
+            _mRankPackage = false;
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
+            {
+                gui.SetDialogType(EDialogType.RANK_REWARD, null);
+            }, EDialogStyle.DialogOkGoto);
+        }
+        OnRewardReceive(res.errorCode);
+    }
+
+    /// <summary>
+    /// What a package gave reaches the player with the role or the bag.
+    /// </summary>
+    private void OnRewardReceive(int errorCode)
     {
         _mRewardPublisher.NotifyRewardReceive(errorCode);
         UpdateRewardPackages();
@@ -241,9 +265,11 @@ public class GUIDataManager
         {
             mRewardPackages.Add(new DailyMoneyReward());
             mRewardPackages.Add(new DailyOilReward());
+            mRewardPackages.Add(new RankReward());
         }
         mRewardPackages[0].isCanReceive = Actor.isCanReceiveDailyMoneyReward;
         mRewardPackages[1].isCanReceive = Actor.isCanReceiveDailyOilReward;
+        mRewardPackages[2].isCanReceive = _mRankPackage;
         GUIMain main = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>();
         if (null != main)
         {

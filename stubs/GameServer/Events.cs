@@ -1,6 +1,6 @@
 // Part of the server stand-in: the event house (元宝楼: gifts, ingot exchange, oil purchase, month
-// card) and the five login packages, from Events.txt beside it (a gift's item goes to the other bag
-// of Heroes.cs). Per account it keeps what was taken today on the stand-in's clock (a new day starts
+// card) and the five login packages, from Events.txt beside it (a gift's item goes to the other bag,
+// GiveItem of Copy.cs). Per account it keeps what was taken today on the stand-in's clock (a new day starts
 // the counts again) and the first day it asked, which is login day 1. Nothing is ever paid through the platform stand-in, so no account holds a
 // month card. What a request grants or spends changes the role, which is pushed before the reply.
 using System;
@@ -25,6 +25,7 @@ public partial class GameServer
         public int Exchanges;
         public bool LoginPackageTaken;
         public bool[] GrantsTaken = new bool[2];
+        public int RankPackageRank;
     }
 
     class Gift
@@ -37,6 +38,7 @@ public partial class GameServer
     readonly List<int[]> m_loginPackages = new List<int[]>();
     int[] m_exchange;
     int[] m_grant;
+    int m_rankPackage;
     int m_oilPrice;
 
     void RegisterEvents()
@@ -57,6 +59,8 @@ public partial class GameServer
                 m_oilPrice = int.Parse(f[1]);
             else if (f[0] == "grant")
                 m_grant = new[] { int.Parse(f[1]), int.Parse(f[2]) };
+            else if (f[0] == "rank")
+                m_rankPackage = int.Parse(f[1]);
         }
 
         // the gifts with the claims left today, good from today to tomorrow
@@ -86,13 +90,7 @@ public partial class GameServer
                 s.Account.GiftsTaken[g.Id] = s.Account.GiftsTaken.GetValueOrDefault(g.Id) + 1;
                 Grant(s, g.Money, g.Ingots, g.Oil);
                 if (g.Item != 0)
-                {
-                    Item_Pack place = FreePlace(s.Account, (int)ItemBag.OTHER_BAG);
-                    place.playerItem = NewItem(g.Item, g.Amount);
-                    Send_Item_Pack push = new Send_Item_Pack { reasonCode = SUCCESS };
-                    push.itemPackList.Add(place);
-                    Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, push);
-                }
+                    GiveItem(s, g.Item, g.Amount);
             }
             Send(s, PacketOpcode.GIFT_RECEIVE_RES, new Gift_Receive_Res { errorCode = error, giftId = req.giftId, giftExplain = g == null ? "" : g.Explain });
         });
@@ -125,11 +123,23 @@ public partial class GameServer
         });
 
         // the day's packages: the login package (login day 1 is the first day the account asked;
-        // after the fifth there is nothing to take), then the daily grants not taken yet
+        // after the fifth there is nothing to take), the daily grants not taken yet and the rank
+        // package of a rank reached whose package is not taken
         On<C2GS_Login_Package_List_Req>(PacketOpcode.C2GS_LOGIN_PACKAGE_LIST_REQ, (s, req) =>
         {
             Send(s, PacketOpcode.GS2C_LOGIN_PACKAGE_LIST_RES, new GS2C_Login_Package_List_Res { errorCode = SUCCESS, loginPackageReceiveDay = LoginDay(s.Account), loginPackageIsReceive = s.Account.LoginPackageTaken || LoginDay(s.Account) > m_loginPackages.Count });
             Send(s, PacketOpcode.GS2C_GRANT_SEND_RES, new GS2C_Grant_Send_Res { errorCode = SUCCESS, money = s.Account.GrantsTaken[0] ? 0 : m_grant[0], oil = s.Account.GrantsTaken[1] ? 0 : m_grant[1] });
+            Send(s, PacketOpcode.GS2C_RANK_PACKAGE_SEND_RES, new GS2C_Rank_Package_Send_Res { errorCode = SUCCESS, rankPackageCanReceive = s.Account.RankPackageRank < s.Account.Role.playerRoleRank.roleRank });
+        });
+        On<C2GS_Receive_Rank_Package_Req>(PacketOpcode.C2GS_RECEIVE_RANK_PACKAGE_REQ, (s, req) =>
+        {
+            int error = s.Account.RankPackageRank < s.Account.Role.playerRoleRank.roleRank ? SUCCESS : NOTHING_LEFT;
+            if (error == SUCCESS)
+            {
+                s.Account.RankPackageRank = s.Account.Role.playerRoleRank.roleRank;
+                GiveItem(s, m_rankPackage, 1);
+            }
+            Send(s, PacketOpcode.GS2C_RECEIVE_RANK_PACKAGE_RES, new GS2C_Receive_Rank_Package_Res { errorCode = error, rankPackageIsReceive = true });
         });
         On<C2GS_Grant_ReceiveMoney_Req>(PacketOpcode.C2GS_GRANT_RECEIVE_MONEY_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_GRANT_RECEIVE_MONEY_RES, new GS2C_Grant_ReceiveMoney_Res { errorCode = TakeGrant(s, 0), money = m_grant[0] }));

@@ -26,6 +26,13 @@ public class EventsTests
         return null == go ? null : go.GetComponent<SpriteText>().Text;
     }
 
+    // the amount of an item in the other bag
+    private static int Count(int item)
+    {
+        ItemSlotData slot = ItemDataManager.Instance.GetItemDataList(ItemSlotType.OTHER_BAG).Find(s => null != s.MItemData && s.MItemData.BasicData.LogicID == item);
+        return null == slot ? 0 : slot.MItemData.BasicData.Count;
+    }
+
     // the tip in the middle of the screen, cleared before an action whose tip is awaited
     private static string Tip
     {
@@ -71,7 +78,7 @@ public class EventsTests
         // the day taken, and a day not come yet
         Tip = "";
         NetSender.Instance.RequestReceiveLoginPackage(1);
-        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
         NetSender.Instance.RequestReceiveLoginPackage(2);
         Assert.True(GameFixture.RunUntil(() => Tip == "That day has not come yet.", 5f));
         Assert.Equal(ingots + 5, Wealth.GoldIngot);
@@ -91,8 +98,26 @@ public class EventsTests
         Assert.True(GameFixture.RunUntil(() => Wealth.Money == money + 2000 && null == GameObject.Find(reward), 5f));
         Tip = "";
         NetSender.Instance.RequestReceiveMoney();
-        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
         Assert.Equal(money + 2000, Wealth.Money);
+    }
+
+    [Fact]
+    public void RankPackageGoesToTheBagOnce()
+    {
+        GameFixture.EnterPort();
+        const string reward = "GUIMain/RewardList/RankReward";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(reward), 5f));
+        int packages = Count(1804001000);
+
+        Assert.True(Client.Commands.Click(reward));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIDialog") && null == GameObject.Find(reward), 5f));
+        Assert.Equal(packages + 1, Count(1804001000));
+        Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
+        Tip = "";
+        NetSender.Instance.RequestReceiveRankPackage();
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
+        Assert.Equal(packages + 1, Count(1804001000));
     }
 
     [Fact]
@@ -100,7 +125,7 @@ public class EventsTests
     {
         OpenTab(2);
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_BTNLingqu/spriteText") == "Claim", 5f));
-        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil;
+        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil, ore = Count(1803001000);
 
         Tip = "";
         Assert.True(Client.Commands.Click(Claim));
@@ -109,13 +134,13 @@ public class EventsTests
         Assert.True(Client.Commands.Click(Claim));
         Assert.True(GameFixture.RunUntil(() => Tip == "10 ingots, 20 action points and 5 iron ore.", 5f));
         Assert.True(Wealth.GoldIngot == ingots + 10 && Wealth.Oil == oil + 20);
-        Assert.NotNull(ItemDataManager.Instance.GetItemDataList(ItemSlotType.OTHER_BAG).Find(slot => null != slot.MItemData && slot.MItemData.BasicData.LogicID == 1803001000 && slot.MItemData.BasicData.Count == 5));
+        Assert.Equal(ore + 5, Count(1803001000));
         Assert.Equal((ingots + 10).ToString(), Text("GUIEventsView/wealthGroup/iconDiamond/SpriteText"));
 
         // both taken: nothing to claim, and the server refuses one more
         Assert.Equal(UIButton.CONTROL_STATE.DISABLED, GameObject.Find(Claim).GetComponent<UIButton>().controlState);
         NetSender.Instance.RequestReceiveGift(1000001);
-        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
         Assert.Equal(money + 1000, Wealth.Money);
         CloseEventsView();
     }
