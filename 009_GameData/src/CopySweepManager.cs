@@ -1,5 +1,6 @@
 /// <summary>
-/// 副本扫荡：当前扫荡的副本、剩余时间和结果；每秒通过TimerTickPublisher通知剩余时间
+/// 副本扫荡：当前扫荡的副本、剩余时间和结果；每秒通过TimerTickPublisher通知剩余时间。
+/// 服务器的扫荡回复（结果、开始、停止、加速）在这里记下
 /// </summary>
 public class CopySweepManager
 {
@@ -15,6 +16,72 @@ public class CopySweepManager
 
     private TimerTickPublisher _mPublisher = new TimerTickPublisher();
     private ManagerTimer _mTimer;
+
+    public CopySweepManager()
+    {
+        NetReceiver.Register<rennotia.GS2C_Raid_GetRaid_Res>(OnGetRaid);
+        NetReceiver.Register<rennotia.GS2C_Raid_Start_Res>(OnRaidStart);
+        NetReceiver.Register<rennotia.GS2C_Raid_Stop_Res>(res => OnRaidOver(res.errorCode, res));
+        NetReceiver.Register<rennotia.GS2C_Raid_Accelerate_Res>(res => OnRaidOver(res.errorCode, res));
+    }
+
+    private void OnGetRaid(rennotia.GS2C_Raid_GetRaid_Res res)
+    {
+        GUIRadarScan.Hide();
+        if (res.errorCode != (int)PacketErrorCode.SUCCESS)
+        {
+            Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
+            return;
+        }
+        _copySweepData.UpdateFromServerData(res.copyFalls);
+        // 扫荡还在进行
+        if (res.overageSecond > 0 && !IsSweeping)
+        {
+            StartTimer(res.overageSecond);
+        }
+        _mPublisher.Notify(TimerTickPublisher.TIMER_REFRESH);
+    }
+
+    private void OnRaidStart(rennotia.GS2C_Raid_Start_Res res)
+    {
+        GUIRadarScan.Hide();
+        if (res.errorCode != (int)PacketErrorCode.SUCCESS)
+        {
+            GUICopySweep gui = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUICopySweep>();
+            if (null != gui)
+            {
+                gui.ShowOilShortageTips(res.errorCode);
+            }
+            return;
+        }
+        ShowSweepUI = true;
+        StartTimer(res.overageSecond);
+    }
+
+    /// <summary>
+    /// 停止或加速后的扫荡结果（与GS2C_Raid_GetRaid_Res同样的字段）
+    /// </summary>
+    private void OnRaidOver(int errorCode, object res)
+    {
+        GUIRadarScan.Hide();
+        if (errorCode != (int)PacketErrorCode.SUCCESS)
+        {
+            Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(errorCode);
+            return;
+        }
+        byte[] data = PacketTypes.Encode(res);
+        rennotia.GS2C_Raid_GetRaid_Res raid = (rennotia.GS2C_Raid_GetRaid_Res)PacketTypes.Decode(typeof(rennotia.GS2C_Raid_GetRaid_Res), data, 0, data.Length);
+        _copySweepData.UpdateFromServerData(raid.copyFalls);
+        GUICopySweep gui = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUICopySweep>();
+        if (null != gui && res is rennotia.GS2C_Raid_Accelerate_Res)
+        {
+            gui.ResponseSweepSpeed(true);
+        }
+        TimeLeft = 0;
+        IsSweeping = false;
+        StopTimer();
+        _mPublisher.Notify(TimerTickPublisher.TIMER_END, TimeLeft);
+    }
 
     /// <summary>
     /// 扫荡开始（或继续），剩余seconds秒
@@ -51,5 +118,7 @@ public class CopySweepManager
         IsSweeping = false;
         StopTimer();
         _mPublisher.Notify(TimerTickPublisher.TIMER_END, TimeLeft);
+        // 扫荡完成，取回各轮的结果
+        NetSender.Instance.RequestGetRaid(CopyID);
     }
 }

@@ -3,7 +3,10 @@
 // (CopyConfig) are fought in order with copy battles; the copy ends when a battle is lost or the
 // last fleet is sunk, and its fall (money, exp, score by the life kept, an item of FallItemConfig)
 // goes to the role and the bag. The main task (TaskConfig) in hand is passed by winning its copy:
-// it is finished (rewards) and the task after it is accepted.
+// it is finished (rewards) and the task after it is accepted. A passed copy can be swept (raid): the
+// rounds asked for (or as many as the oil pays, CopyOil each) are paid at the start and one is done
+// every RaidRoundSeconds; a done round brings the copy's fall; stopping gives back the oil of the
+// rounds not done; speeding up (ingots, a minute's worth each) does them all at once.
 using System.Collections.Generic;
 using System.Xml.Linq;
 using rennotia;
@@ -23,7 +26,15 @@ public partial class GameServer
         // best score of each copy passed
         public readonly Dictionary<int, int> CopyScores = new Dictionary<int, int>();
         public int TaskId;
+        // the sweep: its copy, rounds paid, start, and the falls of the rounds done so far
+        public int RaidCopyId;
+        public int RaidRounds;
+        public System.DateTime RaidBegin;
+        public readonly List<GS2C_Raid_GetRaid_Res.CopyFall> RaidFalls = new List<GS2C_Raid_GetRaid_Res.CopyFall>();
     }
+
+    // seconds a sweep round takes (a test may shorten it)
+    public int RaidRoundSeconds = 10;
 
     void RegisterCopies()
     {
@@ -59,6 +70,50 @@ public partial class GameServer
             foreach (Role_WarShip warship in s.Account.Warships)
                 res.roleCurrentLife.Add(new GS2C_Enter_Copy_Res.RoleCurrentLife { roleWarShipId = warship.roleWarShipId, roleCurrentLife = warship.roleCurrentLife });
             Send(s, PacketOpcode.GS2C_ENTER_COPY_RES, res);
+        });
+
+        On<C2GS_Raid_GetRaid_Req>(PacketOpcode.C2GS_RAID_GETRAID_REQ, (s, req) =>
+            Send(s, PacketOpcode.GS2C_RAID_GETRAID_RES, RaidState(s)));
+        On<C2GS_Raid_Start_Req>(PacketOpcode.C2GS_RAID_START_REQ, (s, req) =>
+        {
+            Account account = s.Account;
+            Player_Role.Player_Role_Wealth wealth = account.Role.playerRoleWealth;
+            int rounds = req.raidNumber > 0 ? req.raidNumber : wealth.roleOil / CopyOil;
+            int error = !account.CopyScores.ContainsKey(req.copyId) || account.RaidRounds > account.RaidFalls.Count ? INVALID_PARAMETER : rounds == 0 || wealth.roleOil < rounds * CopyOil ? OIL_SHORTAGE : SUCCESS;
+            if (error == SUCCESS)
+            {
+                wealth.roleOil -= rounds * CopyOil;
+                account.RaidCopyId = req.copyId;
+                account.RaidRounds = rounds;
+                account.RaidBegin = System.DateTime.UtcNow;
+                account.RaidFalls.Clear();
+                Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
+            }
+            Send(s, PacketOpcode.GS2C_RAID_START_RES, new GS2C_Raid_Start_Res { errorCode = error, copyId = req.copyId, overageSecond = error == SUCCESS ? rounds * RaidRoundSeconds : 0 });
+        });
+        On<C2GS_Raid_Stop_Req>(PacketOpcode.C2GS_RAID_STOP_REQ, (s, req) =>
+        {
+            GS2C_Raid_GetRaid_Res state = RaidState(s);
+            s.Account.Role.playerRoleWealth.roleOil += (s.Account.RaidRounds - s.Account.RaidFalls.Count) * CopyOil;
+            s.Account.RaidRounds = s.Account.RaidFalls.Count;
+            Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
+            Send(s, PacketOpcode.GS2C_RAID_STOP_RES, Recast<GS2C_Raid_Stop_Res>(state));
+        });
+        On<C2GS_Raid_Accelerate_Req>(PacketOpcode.C2GS_RAID_ACCELERATE_REQ, (s, req) =>
+        {
+            Account account = s.Account;
+            int ingot = (RaidState(s).overageSecond + 59) / 60;
+            if (account.Role.playerRoleWealth.roleIngot < ingot)
+            {
+                Send(s, PacketOpcode.GS2C_RAID_ACCELERATE_RES, new GS2C_Raid_Accelerate_Res { errorCode = INVALID_PARAMETER });
+                return;
+            }
+            account.Role.playerRoleWealth.roleIngot -= ingot;
+            account.RaidBegin = System.DateTime.UtcNow.AddSeconds(-account.RaidRounds * RaidRoundSeconds);
+            GS2C_Raid_Accelerate_Res res = Recast<GS2C_Raid_Accelerate_Res>(RaidState(s));
+            res.consumeIngot = ingot;
+            Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
+            Send(s, PacketOpcode.GS2C_RAID_ACCELERATE_RES, res);
         });
 
         // the warships' life filled up, free
@@ -127,6 +182,45 @@ public partial class GameServer
             if (account.CopyWon)
                 PassTask(s, copyId);
         });
+    }
+
+    // the sweep as it stands: the rounds whose time has passed are done now, their falls given
+    GS2C_Raid_GetRaid_Res RaidState(Session s)
+    {
+        Account account = s.Account;
+        int done = System.Math.Min(account.RaidRounds, (int)((System.DateTime.UtcNow - account.RaidBegin).TotalSeconds / RaidRoundSeconds));
+        while (account.RaidFalls.Count < done)
+        {
+            GS2C_Raid_GetRaid_Res.CopyFall round = new GS2C_Raid_GetRaid_Res.CopyFall { isFinished = true, raidNO = account.RaidFalls.Count + 1, baseInfo = new GS2C_Raid_GetRaid_Res.CopyFall.BaseInfo() };
+            List<int> fleets = CopyFleets(account.RaidCopyId);
+            for (int i = 0; i < fleets.Count; ++i)
+            {
+                XElement fleet = ConfigRow("NPCFleetConfig", "NPC_Fleet_ID", fleets[i]);
+                GS2C_Raid_GetRaid_Res.CopyFall.NPCFall npc = new GS2C_Raid_GetRaid_Res.CopyFall.NPCFall { npcNO = i + 1, baseInfo = new GS2C_Raid_GetRaid_Res.CopyFall.BaseInfo { basicExp = Int(fleet, "Basic_Exp"), basicMoney = Int(fleet, "Basic_Money") } };
+                round.baseInfo.basicExp += npc.baseInfo.basicExp;
+                round.baseInfo.basicMoney += npc.baseInfo.basicMoney;
+                round.npcFalls.Add(npc);
+            }
+            XElement fall = ConfigRows("FallCopyConfig").Find(row => Int(row, "Copy_ID") == account.RaidCopyId);
+            XElement item = fall == null ? null : ConfigRows("FallItemConfig").Find(row => Int(row, "Fall_Group_ID") == Int(fall, "Fall_Group_ID"));
+            if (item != null && round.npcFalls.Count > 0)
+                round.npcFalls[round.npcFalls.Count - 1].items.Add(new GS2C_Raid_GetRaid_Res.CopyFall.ItemInfo { packType = (int)ItemBag.OTHER_BAG, itemId = Int(item, "Item_ID"), amount = 1 });
+            account.RaidFalls.Add(round);
+            GiveCopyFall(s, account.RaidCopyId, round.baseInfo.basicMoney, round.baseInfo.basicExp);
+        }
+        GS2C_Raid_GetRaid_Res res = new GS2C_Raid_GetRaid_Res { errorCode = SUCCESS, copyId = account.RaidCopyId, alreadyNumber = done, isFinished = done == account.RaidRounds, status = done < account.RaidRounds ? 1 : 0, consumeOil = account.RaidRounds * CopyOil };
+        res.overageSecond = System.Math.Max(0, account.RaidRounds * RaidRoundSeconds - (int)(System.DateTime.UtcNow - account.RaidBegin).TotalSeconds);
+        res.copyFalls.AddRange(account.RaidFalls);
+        return res;
+    }
+
+    // the same fields under another reply's message type (the raid replies share their layout)
+    static T Recast<T>(object message)
+    {
+        System.IO.MemoryStream data = new System.IO.MemoryStream();
+        ModelOf(message.GetType()).Serialize(data, message);
+        data.Position = 0;
+        return (T)ModelOf(typeof(T)).Deserialize(data, null, typeof(T));
     }
 
     // the NPC fleets of a copy, in the order they are fought

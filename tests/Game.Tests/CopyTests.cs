@@ -6,11 +6,18 @@ using Xunit;
 /// Copies, battles and the main task track: the track's button opens the copies of the task's sea,
 /// entering one spends oil, its NPC fleets are fought in battles that GUIBattleMain plays step by
 /// step, the copy's fall is shown in GUICopyDrop and reaches the role and the bag, and winning the
-/// task's copy moves the track to the next task.
+/// task's copy moves the track to the next task; a passed copy is swept round after round.
 /// </summary>
 [Collection("Game")]
 public class CopyTests
 {
+    private readonly GameFixture _fixture;
+
+    public CopyTests(GameFixture fixture)
+    {
+        _fixture = fixture;
+    }
+
     private static PlayerData Actor
     {
         get { return Globals.Instance.MGameDataManager.MActorData; }
@@ -67,7 +74,7 @@ public class CopyTests
     }
 
     [Fact]
-    public void TheTaskCopyIsWonAndTheTrackMovesOn()
+    public void TheTaskCopyIsWonAndSweptAndTheTrackMovesOn()
     {
         GameFixture.EnterPort();
         Assert.True(GameFixture.RunUntil(() => Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName") != "", 5f));
@@ -96,6 +103,31 @@ public class CopyTests
         Assert.Equal(items + 1, ItemDataManager.Instance.GetItemNumById(1803001000));
         Assert.Equal("Sink the Bandit Chiefs", Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName"));
         Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(1900001));
+
+        // the passed copy swept: 4 rounds paid, stopped when 2 are done
+        _fixture.Server.RaidRoundSeconds = 1;
+        oil = Actor.WealthData.Oil;
+        money = Actor.WealthData.Money;
+        Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"), 5f));
+        Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/ScrollList/Mover/Container1/CopySinglePanel(Clone)/EventNullBtn"));
+        Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/SweepBtn"));
+        Assert.True(Client.Commands.Click("GUICopySweep/ButtonSweep"));
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.MCopySweepManager.IsSweeping && Actor.WealthData.Oil == oil - 20, 5f));
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.MCopySweepManager.TimeLeft <= 2, 5f));
+        GameFixture.RunUntil(() => false, 0.5f);
+        Assert.True(Client.Commands.Click("GUICopySweep/ButtonEndSweep"));
+        Assert.True(GameFixture.RunUntil(() => !Globals.Instance.MCopySweepManager.IsSweeping, 5f));
+        // the rounds done (2, or 3 on a slow run) are listed with their fall; the others' oil is back
+        int rounds = Globals.Instance.MCopySweepManager._copySweepData.DictSingleCopyData.Count;
+        Assert.InRange(rounds, 2, 3);
+        Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Oil == oil - 5 * rounds, 5f));
+        string sweep = Client.Commands.Show("GUICopySweep/ScrollList");
+        Assert.Contains("Round " + rounds, sweep);
+        Assert.DoesNotContain("Round " + (rounds + 1), sweep);
+        Assert.Equal(money + 100 * rounds, Actor.WealthData.Money);
+        Assert.True(Client.Commands.Click("GUICopySweep/_mCloseBtn"));
+        Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
     }
 
     [Fact]
