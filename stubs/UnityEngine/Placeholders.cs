@@ -31,10 +31,11 @@ namespace UnityEngine
 		internal const int ArrayLength = 4;
 
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
-		// program: "Type.field = N" (the size of an array or list field of the component Type) and
-		// "Type: a/b/c" (a child path made when a component of Type is filled; a field named c is
-		// the object there).
+		// program: "Type.field = N" (the size of an array or list field of the component Type; "." for a
+		// component field: the component of that type on the object itself) and "Type: a/b/c" (a child
+		// path made when a component of Type is filled; a field named c is the object there).
 		private static Dictionary<string, int> s_Sizes;
+		private const int Self = -1;
 		private static Dictionary<string, List<string>> s_Children;
 
 		private static void LoadContent()
@@ -61,7 +62,7 @@ namespace UnityEngine
 					s_Children[type].Add(line.Substring(colon + 1).Trim());
 				}
 				else if (equals > 0)
-					s_Sizes[line.Substring(0, equals).Trim()] = int.Parse(line.Substring(equals + 1).Trim());
+					s_Sizes[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim() == "." ? Self : int.Parse(line.Substring(equals + 1).Trim());
 			}
 		}
 
@@ -109,7 +110,10 @@ namespace UnityEngine
 					GameObject child = null;
 					if (path != null)
 						child = c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject;
-					if (ft == typeof(GameObject) || ft == typeof(Object))
+					int size;
+					if (s_Sizes.TryGetValue(type.Name + "." + f.Name, out size) && size == Self)
+						f.SetValue(c, c.m_GameObject.GetComponent(ft));
+					else if (ft == typeof(GameObject) || ft == typeof(Object))
 						f.SetValue(c, child ?? MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, (child ?? MakeChild(c.m_GameObject, f.Name)).GetComponent(ft));

@@ -25,8 +25,10 @@ public class CopyTests
 
     private static WarshipData Ship()
     {
+        // the formation's (the player may have drawn heroes who do not fight)
         foreach (WarshipData ship in Actor.GetWarshipDataList().Values)
-            return ship;
+            if (HelpUtil.IsInBattleFormation(ship))
+                return ship;
         return null;
     }
 
