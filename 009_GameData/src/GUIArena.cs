@@ -20,6 +20,7 @@ public class GUIArena : GUIWindowForm
     public UIButton _mAddYBBTN;
     public UIButton _mPVPListButton;
     public UIButton _mStartPVPButton;
+    public UIButton _mGeneralButton;
 
     public SpriteText _mStartPVPText;
     public SpriteText _mMessageText;
@@ -128,6 +129,7 @@ public class GUIArena : GUIWindowForm
         _mAddYBBTN.SetValueChangedDelegate(OnClickAddYBBtn);
         _mPVPListButton.SetValueChangedDelegate(OnClickPVPListButton);
         _mStartPVPButton.SetValueChangedDelegate(OnClickStartPVPButton);
+        _mGeneralButton.SetValueChangedDelegate(OnClickGeneralButton);
 
         _mMessageText.Text = string.Empty;
 

@@ -19,6 +19,8 @@ public static partial class NetReceiver
         Register<General_Recruit_Res>(res => OnGeneralJoined(res.errorCode, res.generalId, res.generalListId));
         Register<General_Recall_Res>(res => OnGeneralJoined(res.errorCode, res.generalId, res.generalListId));
         Register<General_Leave_Res>(OnGeneralLeave);
+        Register<GS2C_General_Foster_Next_Mod_Attibute_Res>(OnFosterModify);
+        Register<GS2C_General_Foster_Saved_Res>(OnFosterSaved);
         Register<Evolution_Description_Res>(OnEvolutionDescription);
         Register<Evolution_Get_Info_Res>(OnEvolutionInfo);
         Register<Evolution_Flush_Place_Res>(OnEvolutionFlushPlace);
@@ -127,6 +129,42 @@ public static partial class NetReceiver
         if (null != gui)
         {
             gui.UpdateData();
+        }
+    }
+
+    // a general's training: the new roll, then the roll kept (the general himself arrives by the
+    // generals' push before the reply)
+    private static void OnFosterModify(GS2C_General_Foster_Next_Mod_Attibute_Res res)
+    {
+        GUIGeneralInfo gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIGeneralInfo>();
+        if (Refused(res.errorCode))
+        {
+            if (null != gui)
+            {
+                gui.GLTrainPanel.OnServerResponseFailed(res.errorCode);
+            }
+            return;
+        }
+        if (null != gui)
+        {
+            gui.GLTrainPanel.OnServerResponseModify(res.generalId, res.modCommand, res.modIntelligence, res.modChivalrous, res.totalCommand, res.totalIntelligence, res.totalChivalrous);
+        }
+    }
+
+    private static void OnFosterSaved(GS2C_General_Foster_Saved_Res res)
+    {
+        GUIGeneralInfo gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIGeneralInfo>();
+        if (Refused(res.errorCode))
+        {
+            if (null != gui)
+            {
+                gui.GLTrainPanel.OnServerResponseSaveFailed(res.errorCode);
+            }
+            return;
+        }
+        if (null != gui)
+        {
+            gui.GLTrainPanel.OnServerResponseSave(res.generalId, res.modCommand, res.modIntelligence, res.modChivalrous, res.totalCommand, res.totalIntelligence, res.totalChivalrous);
         }
     }
 

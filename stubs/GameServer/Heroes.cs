@@ -2,7 +2,8 @@
 // generals, and the requests that change them: equipment on a hero, the hero draw (engineers with
 // a free draw after a cool-down, else paid), evolution (places bought with strength or ingots,
 // then the hero's next level), skill transfer (exp from one hero to another) and the generals of
-// the headquarters (recruit for money while the roster has room, dismiss, recall).
+// the headquarters (recruit for money while the roster has room, dismiss, recall, train: a new roll
+// of the three attributes' bonuses for money or ingots, kept when saved).
 // A new role gets the hero it chose, the admiral general and the items of StartItems.txt
 // (a line: bag, item id, amount, then the item's properties as name=value).
 using System;
@@ -29,11 +30,15 @@ public partial class GameServer
         public readonly Dictionary<int, List<int>> PlacesOffered = new Dictionary<int, List<int>>();
         // the generals dismissed, who can be recalled
         public readonly List<Role_General> Dismissed = new List<Role_General>();
+        // per general: the training roll not saved yet (command, intelligence, chivalrous)
+        public readonly Dictionary<int, int[]> Rolls = new Dictionary<int, int[]>();
     }
 
     // the headquarters' generals (GeneralConfig): id, money to recruit; a roster holds MAX_GENERALS
     static readonly int[,] HarborGenerals = { { 1400002, 2000 }, { 1400003, 3000 }, { 1400004, 20000 } };
     const int MAX_GENERALS = 4, NOT_RECRUIT = 1, RECRUITED = 3, DISMISSED = 4;
+    // a training of each kind (normal, enhanced, white gold, best): money, ingots, the best roll of an attribute
+    static readonly int[,] Trainings = { { 2000, 0, 3 }, { 0, 2, 5 }, { 0, 20, 8 }, { 0, 200, 12 } };
 
     // engineer id, minutes between free draws, cost of a paid draw (11: honour, else ingots), the hero drawn
     static readonly int[,] Engineers = { { 11, 10, 10, 1217905000 }, { 12, 60 * 24, 50, 1217907000 }, { 13, 60 * 72, 200, 1217907000 } };
@@ -121,6 +126,7 @@ public partial class GameServer
                 general.roleGeneralBase = new Role_General.Role_General_Base { generalId = req.generalId, profession = 1, admiralName = "", admiralAvatar = "" };
                 general.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
                 general.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
+                Culture(general);
                 account.Generals.Add(general);
                 res.generalListId = general.generalListId;
                 Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
@@ -160,6 +166,43 @@ public partial class GameServer
                 res.generalId = general.roleGeneralBase.generalId;
             }
             Send(s, PacketOpcode.GENERAL_LEAVE_RES, res);
+        });
+
+        // each attribute's bonus is rolled anew, between a loss of 2 and the training's best; the best
+        // training keeps its roll at once
+        On<C2GS_General_Foster_Modify_Req>(PacketOpcode.C2GS_FOSTER_MOD_REQ, (s, req) =>
+        {
+            Role_General general = s.Account.Generals.Find(g => g.generalListId == req.generalId);
+            int kind = Math.Min(Math.Max(req.type, 0), Trainings.GetLength(0) - 1);
+            Player_Role.Player_Role_Wealth wealth = s.Account.Role.playerRoleWealth;
+            GS2C_General_Foster_Next_Mod_Attibute_Res res = new GS2C_General_Foster_Next_Mod_Attibute_Res { generalId = req.generalId, fosterType = req.type };
+            res.errorCode = null == general ? PACK_FAILED : wealth.roleMoney < Trainings[kind, 0] ? MONEY_SHORT : wealth.roleIngot < Trainings[kind, 1] ? INGOTS_SHORT : SUCCESS;
+            if (res.errorCode == SUCCESS)
+            {
+                wealth.roleMoney -= Trainings[kind, 0];
+                wealth.roleIngot -= Trainings[kind, 1];
+                Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
+                int[] roll = new int[3];
+                for (int i = 0; i < 3; ++i)
+                    roll[i] = m_random.Next(-2, Trainings[kind, 2] + 1);
+                s.Account.Rolls[general.generalListId] = roll;
+                if (kind == Trainings.GetLength(0) - 1)
+                    KeepRoll(s, general);
+                FosterReply(res, general, roll);
+            }
+            Send(s, PacketOpcode.GS2C_FOSTER_NEXT_ATTIBUTE_RES, res);
+        });
+        On<C2GS_General_Foster_Save_Req>(PacketOpcode.C2GS_FOSTER_SAVE_REQ, (s, req) =>
+        {
+            Role_General general = s.Account.Generals.Find(g => g.generalListId == req.generalId);
+            GS2C_General_Foster_Saved_Res res = new GS2C_General_Foster_Saved_Res { generalId = req.generalId, errorCode = null != general && s.Account.Rolls.ContainsKey(req.generalId) ? SUCCESS : PACK_FAILED };
+            if (res.errorCode == SUCCESS)
+            {
+                int[] roll = s.Account.Rolls[req.generalId];
+                KeepRoll(s, general);
+                FosterReply(res, general, roll);
+            }
+            Send(s, PacketOpcode.GS2C_FOSTER_RESULT_RES, res);
         });
 
         On<Evolution_Description_Req>(PacketOpcode.EVOLUTION_DESCRIPTION_REQ, (s, req) =>
@@ -301,6 +344,7 @@ public partial class GameServer
         admiral.roleGeneralBase = new Role_General.Role_General_Base { generalId = 1400001, isAdmiral = true, profession = 1, admiralName = role.playerRoleBase.admiralName, admiralAvatar = role.playerRoleBase.admiralAvatar };
         admiral.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
         admiral.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
+        Culture(admiral);
         account.Generals = new List<Role_General> { admiral };
         // the first warship and formation; ids of warships are unique among accounts
         Role_WarShip warship = NewWarship(account.Id * 100 + 1, account.WarshipId, role.playerRoleBase.admiralName, admiral.generalListId);
@@ -400,6 +444,52 @@ public partial class GameServer
             if (value > 0)
                 property.SetValue(wearer, (int)property.GetValue(wearer) + sign * value);
         }
+    }
+
+    // the general's training: base attributes and the kept bonuses
+    static Role_General.Role_General_Culture Culture(Role_General general)
+    {
+        if (null == general.roleGeneralCulture)
+        {
+            Role_General.Role_General_Property p = general.roleGeneralProperty;
+            general.roleGeneralCulture = new Role_General.Role_General_Culture { baseCommandMod = p.generalCommand, baseIntelligenceMod = p.generalIntelligence, baseChivalrousMod = p.generalChivalrous };
+        }
+        return general.roleGeneralCulture;
+    }
+
+    static void FosterValues(Role_General general, int[] roll, out int command, out int intelligence, out int chivalrous)
+    {
+        Role_General.Role_General_Culture culture = Culture(general);
+        command = culture.baseCommandMod + roll[0];
+        intelligence = culture.baseIntelligenceMod + roll[1];
+        chivalrous = culture.baseChivalrousMod + roll[2];
+    }
+
+    // a training reply's bonuses and attributes (both replies name them alike)
+    static void FosterReply(object res, Role_General general, int[] roll)
+    {
+        FosterValues(general, roll, out int command, out int intelligence, out int chivalrous);
+        string[] names = { "modCommand", "modIntelligence", "modChivalrous", "totalCommand", "totalIntelligence", "totalChivalrous" };
+        int[] values = { roll[0], roll[1], roll[2], command, intelligence, chivalrous };
+        for (int i = 0; i < names.Length; ++i)
+            res.GetType().GetProperty(names[i]).SetValue(res, values[i]);
+    }
+
+    // the roll becomes the general's kept bonus, his attributes with it
+    static void KeepRoll(Session s, Role_General general)
+    {
+        int[] roll = s.Account.Rolls[general.generalListId];
+        s.Account.Rolls.Remove(general.generalListId);
+        Role_General.Role_General_Culture culture = Culture(general);
+        culture.cultureNum += 1;
+        culture.tempCommandMod = roll[0];
+        culture.tempIntelligenceMod = roll[1];
+        culture.tempChivalrousMod = roll[2];
+        FosterValues(general, roll, out int command, out int intelligence, out int chivalrous);
+        general.roleGeneralProperty.generalCommand = command;
+        general.roleGeneralProperty.generalIntelligence = intelligence;
+        general.roleGeneralProperty.generalChivalrous = chivalrous;
+        PushGeneral(s, general);
     }
 
     static void PushGeneral(Session s, Role_General general)

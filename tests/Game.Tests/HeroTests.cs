@@ -238,4 +238,30 @@ public class HeroTests
         Assert.True(GameFixture.RunUntil(() => Generals() == generals + 2, 5f));
         Click("GUIHeadQuarter/FormRoot/UICloseBtn");
     }
+
+    [Fact]
+    public void AGeneralIsTrainedForMoneyAndKeepsTheRollWhenSaved()
+    {
+        GameFixture.EnterPort();
+        const string TRAIN = "GUIGeneralInfo/_CustomRoot/GLTrainPanel/";
+        PlayerWealthData wealth = Globals.Instance.MGameDataManager.MActorData.WealthData;
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.HuaShan);
+        Click("GUIArena/_mGeneralButton");
+        Click("GUIGeneralInfo/_CustomRoot/GLMainPanel/TrainBtn");
+        GeneralData general = Globals.Instance.MGUIManager.GetGUIWindow<GUIGeneralInfo>().CurrGeneralData;
+        int money = wealth.Money, command = general.TrainData.BaseCommandMod;
+        Assert.Contains("\"2000\"", Client.Commands.Show(TRAIN + "NormalTrainCost"));
+
+        // a normal training rolls the bonuses; saving keeps them
+        Click(TRAIN + "Train2Btn");
+        Assert.True(GameFixture.RunUntil(() => !Client.Commands.Show(TRAIN + "SaveBtn").Contains("hidden"), 5f));
+        Assert.Equal(money - 2000, wealth.Money);
+        string rolled = Client.Commands.Show(TRAIN + "NewYongWuRoot/ChangeValueText");
+        Click(TRAIN + "SaveBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(TRAIN + "SaveBtn").Contains("hidden") && !Client.Commands.Show(TRAIN + "Train2Btn").Contains("hidden"), 5f));
+        Assert.Equal(rolled, Client.Commands.Show(TRAIN + "OldYongWuRoot/ChangeValueText"));
+        Assert.Equal(command + general.TrainData.TempCommandMod, general.PropertyData.Command);
+        Click("GUIGeneralInfo/_mCloseBtn");
+        Click("GUIArena/_mCloseBtn");
+    }
 }
