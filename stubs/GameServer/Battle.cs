@@ -18,7 +18,7 @@ public partial class GameServer
     // as many steps as the viewer counts (GUIBattleMain.BattleStepMaxLimit)
     const int MaxBattleSteps = 80;
     // StepID units between steps: the viewer waits 0.04 s a unit
-    const int StepLength = 10;
+    const int StepLength = 20;
 
     public class Fighter
     {

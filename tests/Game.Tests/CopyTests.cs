@@ -68,6 +68,12 @@ public class CopyTests
         return lives;
     }
 
+    private static void ReturnToPortWhenReady()
+    {
+        Assert.True(GameFixture.RunUntil(() => GameObject.Find("GUICopyDrop/QuitBtn").GetComponent<UIButton>().controlState == UIButton.CONTROL_STATE.NORMAL, 3f));
+        ReturnToPort();
+    }
+
     private static void ReturnToPort()
     {
         Assert.True(Client.Commands.Click("GUICopyDrop/QuitBtn"));
@@ -130,6 +136,18 @@ public class CopyTests
         Assert.Equal(money + 100 * rounds, Actor.WealthData.Money);
         Assert.True(Client.Commands.Click("GUICopySweep/_mCloseBtn"));
         Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
+
+        // a copy already won: a while into its battle the quick battle button ends it at once
+        EnterCopy(1);
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
+        Client.Boot.Run(6.3f, false);
+        int played = int.Parse(Text("GUIBattleMain/currBattleStepIndexText").Split('/')[0]);
+        Assert.InRange(played, 1, Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleSteps.Count - 1);
+        Assert.True(Client.Commands.Click("GUIBattleMain/fastFightBtn"));
+        Client.Boot.Run(0.1f, false);
+        Assert.Null(GameObject.Find("GUIBattleMain"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopyDrop"), 5f));
+        ReturnToPortWhenReady();
     }
 
     [Fact]
@@ -137,6 +155,11 @@ public class CopyTests
     {
         int money = Actor.WealthData.Money;
         EnterCopy(2);
+        // a copy never won: the quick battle button only says when it opens
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
+        Assert.True(Client.Commands.Click("GUIBattleMain/fastFightBtn"));
+        Assert.Contains("Quick battle opens at VIP 2", Client.Commands.Show("GUIBattleMain/chatBubbleTf"));
+        Assert.NotNull(GameObject.Find("GUIBattleMain"));
         PlayCopy();
 
         Assert.Equal(GameData.BattleGameData.EBattleWinResult.MONSTER_WIN, Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleWinResult);
