@@ -255,6 +255,8 @@ public partial class GameServer
         Player_Item item = new Player_Item { Player_Item_ID = s_nextItemId++ };
         item.playerItemBase = new Player_Item.Player_Item_Base { itemId = itemId, amount = amount, strengthenLevel = 1 };
         item.playerItemProperty = new Player_Item.Player_Item_Property();
+        if (Row(itemId).Category == JUNHUN_CATEGORY)
+            item.playerItemArmySoul = NewSoul(itemId);
         return item;
     }
 

@@ -28,7 +28,7 @@ public partial class GameServer
 
     class ItemRow
     {
-        public int BuyPrice, SellPrice, StackLimit, Category;
+        public int BuyPrice, SellPrice, StackLimit, Category, Rarity;
         public List<int[]> Materials = new List<int[]>();
         public int[] Product;
     }
@@ -44,7 +44,7 @@ public partial class GameServer
             doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", "ItemConfig.xml"));
             foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
             {
-                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")) };
+                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")), Rarity = int.Parse(e.GetAttribute("Rarity_Level")) };
                 List<int[]> pairs = Pairs(e.GetAttribute("Formula_Use_Item"));
                 row.Materials = pairs;
                 List<int[]> product = Pairs(e.GetAttribute("Formula_Product"));
@@ -86,6 +86,7 @@ public partial class GameServer
     void RegisterItems()
     {
         RegisterReinforce();
+        RegisterArmySouls();
         On<Pack_Get_All_Pack_Req>(PacketOpcode.C2GS_GET_BAG_INFO, (s, req) =>
         {
             Pack_Get_All_Pack_Res res = new Pack_Get_All_Pack_Res { errorCode = SUCCESS };

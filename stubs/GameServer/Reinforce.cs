@@ -26,22 +26,32 @@ public partial class GameServer
     static int CostOfLevel(int itemId, int level)
     {
         if (s_strengthenCosts == null)
+            s_strengthenCosts = LevelTable("ItemStrengthenConfig.xml", "Strengthen_Level", "Cost_Price");
+        return LevelValue(s_strengthenCosts, itemId, level);
+    }
+
+    // a table of the client's config by item id and level: item id -> level -> value
+    static Dictionary<int, Dictionary<int, int>> LevelTable(string file, string level, string value)
+    {
+        Dictionary<int, Dictionary<int, int>> table = new Dictionary<int, Dictionary<int, int>>();
+        XmlDocument doc = new XmlDocument();
+        doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", file));
+        foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
         {
-            Dictionary<int, Dictionary<int, int>> costs = new Dictionary<int, Dictionary<int, int>>();
-            XmlDocument doc = new XmlDocument();
-            doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", "ItemStrengthenConfig.xml"));
-            foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
-            {
-                int id = int.Parse(e.GetAttribute("Item_ID"));
-                if (!costs.ContainsKey(id))
-                    costs[id] = new Dictionary<int, int>();
-                costs[id][int.Parse(e.GetAttribute("Strengthen_Level"))] = int.Parse(e.GetAttribute("Cost_Price"));
-            }
-            s_strengthenCosts = costs;
+            int id = int.Parse(e.GetAttribute("Item_ID"));
+            if (!table.ContainsKey(id))
+                table[id] = new Dictionary<int, int>();
+            table[id][int.Parse(e.GetAttribute(level))] = int.Parse(e.GetAttribute(value));
         }
+        return table;
+    }
+
+    // the value at that level, or -1 when the item has no such level
+    static int LevelValue(Dictionary<int, Dictionary<int, int>> table, int itemId, int level)
+    {
         Dictionary<int, int> levels;
-        int cost;
-        return s_strengthenCosts.TryGetValue(itemId, out levels) && levels.TryGetValue(level, out cost) ? cost : -1;
+        int value;
+        return table.TryGetValue(itemId, out levels) && levels.TryGetValue(level, out value) ? value : -1;
     }
 
     static long Now()

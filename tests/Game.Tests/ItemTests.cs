@@ -245,4 +245,30 @@ public class ItemTests
         Click("GUIReinforce/FormRoot/UICloseBtn");
         SetWealth(10000, 100);
     }
+
+    [Fact]
+    public void AnArmySoulSwallowsAnother()
+    {
+        GameFixture.EnterPort();
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.NeiGong);
+        const string SOULS = "GUINeiGong/CustomRoot/NeiGongBag/ItemsList/Mover/Container0/";
+        List<ItemSlotData> bag = ItemDataManager.Instance.GetItemDataList(ItemSlotType.JUNHUN_BAG);
+        int souls = bag.FindAll(slot => null != slot.MItemData).Count;
+        Assert.True(souls >= 2);
+        ItemSlotData target = bag[0], source = bag[1];
+
+        // the first soul takes the fuse's place, the second is swallowed after the confirmation
+        Click(SOULS + "0");
+        Click("GUINeiGong/CustomRoot/NeiGongBag/OpenFuseBtn");
+        Click(SOULS + "1");
+        Click("GUINeiGong/CustomRoot/NeiGongFuse/RongHeBtn");
+        Assert.Contains("gains 720 experience", Client.Commands.Show("GUIDialog/_mTipsTextST"));
+        Click("GUIDialog/_mOkBTN");
+
+        Assert.True(GameFixture.RunUntil(() => null == source.MItemData, 5f));
+        Assert.Equal(souls - 1, bag.FindAll(slot => null != slot.MItemData).Count);
+        Assert.True(target.MItemData.JunHunData.Level > 1);
+        Assert.Contains("Ite_Null", Client.Commands.Show(SOULS + "1"));
+        Click("GUINeiGong/FormRoot/UICloseBtn");
+    }
 }
