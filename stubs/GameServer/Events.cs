@@ -201,6 +201,6 @@ public partial class GameServer
         wealth.roleMoney += money;
         wealth.roleIngot += ingots;
         wealth.roleOil += oil;
-        Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
+        PushRole(s);
     }
 }

@@ -11,8 +11,11 @@ public class EventsTests
     private const string Tab = "GUIEventsView/m_UISLSignList/Container{0}/{0}";
     private const string Claim = "GUIEventsView/m_BTNLingqu";
 
+    private readonly GameFixture _fixture;
+
     public EventsTests(GameFixture fixture)
     {
+        _fixture = fixture;
     }
 
     private static PlayerWealthData Wealth
@@ -24,6 +27,13 @@ public class EventsTests
     {
         GameObject go = GameObject.Find(path);
         return null == go ? null : go.GetComponent<SpriteText>().Text;
+    }
+
+    // the role's ingots as an operator sets them on the stand-in
+    private void Ingots(int ingots)
+    {
+        _fixture.Server.SetWealth(GameFixture.EnterPort(), Wealth.Money, ingots);
+        Assert.True(GameFixture.RunUntil(() => Wealth.GoldIngot == ingots, 5f));
     }
 
     // the amount of an item in the other bag
@@ -149,7 +159,7 @@ public class EventsTests
     public void IngotsAreExchangedForMoneyUntilNoExchangesAreLeft()
     {
         // the event house's building glows while a gift is left, and opens on the exchange
-        GameFixture.EnterPort();
+        Ingots(100);
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildYuanBaoLou/YuanbaolouEffect"), 5f));
         Assert.True(Client.Commands.Click("EZ3DItemParent/BuildYuanBaoLou"));
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "2/2", 5f));
@@ -176,6 +186,7 @@ public class EventsTests
     {
         GameFixture.EnterPort();
         Assert.True(GameFixture.RunUntil(() => null != GameDataManager.GetServerData<rennotia.Gift_Is_Has_Res>(), 5f));
+        Ingots(100);
         Assert.True(Client.Commands.Click("GUIMain/TopLabel/BtnOilPlus"));
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_STExplain") == "A full tank: 100 action points for 10 ingots.", 5f));
         int ingots = Wealth.GoldIngot, oil = Wealth.Oil;
@@ -183,6 +194,14 @@ public class EventsTests
         Assert.True(Client.Commands.Click(Claim));
         Assert.True(GameFixture.RunUntil(() => Wealth.Oil == oil + 100 && Wealth.GoldIngot == ingots - 10, 5f));
         Assert.Equal((oil + 100) + "/100", Text("GUIMain/TopLabel/Oil"));
+
+        // too few ingots for a tank: refused
+        Ingots(5);
+        Tip = "";
+        Assert.True(Client.Commands.Click(Claim));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Not enough ingots.", 5f));
+        Assert.Equal(oil + 100, Wealth.Oil);
+        Ingots(100);
         CloseEventsView();
     }
 
