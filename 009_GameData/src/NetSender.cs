@@ -437,6 +437,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_EQUIPMENT_REINFORCE_REQ, req);
     }
 
+    public void RequestClearReinforceCooling()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.EQUIPMENT_CLEAR_COOLING_REQ, new Equipment_Clear_Cooling_Req());
+    }
+
     public void RequestShipBlueprintEngineerGetCdTime(int seaId)
     {
         Ship_Blueprint_Engineer_Get_Cd_Time_Req req = new Ship_Blueprint_Engineer_Get_Cd_Time_Req();
@@ -540,6 +545,13 @@ public class NetSender
         req.roleId = roleId;
         req.generalId = generalId;
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_FOSTER_SAVE_REQ, req);
+    }
+
+    public void RequestHarborGenerals(int seaId)
+    {
+        General_GetHarborGeneral_Req req = new General_GetHarborGeneral_Req();
+        req.seaId = seaId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GENERAL_GET_HARBOR_GENERAL_REQ, req);
     }
 
     public void RequestGeneralRecruit(int seaId, int generalId)
