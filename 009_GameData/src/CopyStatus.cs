@@ -5,8 +5,8 @@ using UnityEngine;
 /// <summary>
 /// The copy (dungeon) being played: the copy list (GUICopySelect), entering a copy (oil spent), its
 /// NPC fleets fought one after the other in copy battles, and after the last battle the copy's
-/// fall (ItemDataManager.CopyDropData) shown in GUICopyDrop. Pausing stops the enemies' AI while a
-/// dialog is open.
+/// fall (ItemDataManager.CopyDropData) shown in GUICopyDrop; or left early (LeaveCopy). Pausing stops
+/// the enemies' AI and the battle while a dialog is open.
 /// </summary>
 public class CopyStatus
 {
@@ -24,6 +24,7 @@ public class CopyStatus
 		NetReceiver.Register<rennotia.GS2C_Enter_Copy_Res>(OnEnterCopy);
 		NetReceiver.Register<rennotia.GS2C_Copy_Fall_Res>(OnCopyFall);
 		NetReceiver.Register<rennotia.GS2C_Add_Role_Current_Life_Res>(OnAddShipLife);
+		NetReceiver.Register<rennotia.GS2C_Quit_Copy_Res>(OnQuitCopy);
 		_mLeaveBattle = EventManager.Subscribe(BattleStatusPublisher.NAME + ":" + BattleStatusPublisher.EVENT_LEAVE_BATTLE);
 		_mLeaveBattle.Handler = (args) => OnLeaveBattle((BattleResult)args[0]);
 	}
@@ -155,6 +156,7 @@ public class CopyStatus
 			return;
 		}
 		_mIsPause = true;
+		Singleton<GameStatusManager>.Instance.MBattleStatus._isPauseBattle = true;
 
 		foreach (AIBase ai in Object.FindObjectsOfType(typeof(AIBase)))
 		{
@@ -169,11 +171,42 @@ public class CopyStatus
 			return;
 		}
 		_mIsPause = false;
+		Singleton<GameStatusManager>.Instance.MBattleStatus._isPauseBattle = false;
 
 		foreach (AIBase ai in Object.FindObjectsOfType(typeof(AIBase)))
 		{
 			ai.Resume();
 		}
+	}
+
+	public void LeaveCopy()
+	{
+		NetSender.Instance.RequestQuitCopy(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
+		GUIRadarScan.Show();
+	}
+
+	// The copy is left: its battle ends without a result and the port is entered again.
+	private void OnQuitCopy(rennotia.GS2C_Quit_Copy_Res res)
+	{
+		GUIRadarScan.Hide();
+		if (res.errorCode != (int)PacketErrorCode.SUCCESS)
+		{
+			Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(res.errorCode);
+			Resume();
+			return;
+		}
+		PlayerData actor = Singleton<Globals>.Instance.MGameDataManager.MActorData;
+		actor.WealthData.Oil = res.roleOil;
+		actor.WealthData.Money = res.roleMoney;
+		actor.WealthData.GoldIngot = res.roleIngot;
+		foreach (rennotia.GS2C_Quit_Copy_Res.RoleCurrentLife life in res.roleCurrentLife)
+		{
+			actor.UpdateWarshipDataLife(life.roleWarShipId, life.roleCurrentLife);
+		}
+		_mIsPause = false;
+		Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_PORT);
+		Singleton<GameStatusManager>.Instance.MBattleStatus.Release();
+		NetSender.Instance.RequestEnterPort(actor.PlayerID, Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
 	}
 
 	private void OnAddShipLife(rennotia.GS2C_Add_Role_Current_Life_Res res)

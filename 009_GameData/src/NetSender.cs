@@ -170,6 +170,13 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ENTER_COPY_REQ, req);
     }
 
+    public void RequestQuitCopy(int roleId)
+    {
+        C2GS_Quit_Copy_Req req = new C2GS_Quit_Copy_Req();
+        req.roleID = roleId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_FORCE_QUIT_COPY_REQ, req);
+    }
+
     public void RequestCopyFall(int roleId, int copyId)
     {
         C2GS_Copy_Fall_Req req = new C2GS_Copy_Fall_Req();

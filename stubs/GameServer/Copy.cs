@@ -116,6 +116,17 @@ public partial class GameServer
             Send(s, PacketOpcode.GS2C_RAID_ACCELERATE_RES, res);
         });
 
+        // leaving a copy early: its fleets stay unfought, nothing falls
+        On<C2GS_Quit_Copy_Req>(PacketOpcode.C2GS_FORCE_QUIT_COPY_REQ, (s, req) =>
+        {
+            Player_Role.Player_Role_Wealth wealth = s.Account.Role.playerRoleWealth;
+            GS2C_Quit_Copy_Res res = new GS2C_Quit_Copy_Res { errorCode = s.Account.CopyId != 0 ? SUCCESS : INVALID_PARAMETER, roleOil = wealth.roleOil, roleMoney = wealth.roleMoney, roleIngot = wealth.roleIngot };
+            s.Account.CopyId = 0;
+            foreach (Role_WarShip warship in s.Account.Warships)
+                res.roleCurrentLife.Add(new GS2C_Quit_Copy_Res.RoleCurrentLife { roleWarShipId = warship.roleWarShipId, roleCurrentLife = warship.roleCurrentLife });
+            Send(s, PacketOpcode.GS2C_QUIT_COPY_RES, res);
+        });
+
         // the warships' life filled up, free
         On<C2GS_Add_Role_Current_Life_Req>(PacketOpcode.C2GS_ADD_SHIP_BLOOD_REQ, (s, req) =>
         {

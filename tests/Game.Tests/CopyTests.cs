@@ -170,6 +170,31 @@ public class CopyTests
     }
 
     [Fact]
+    public void ACopyIsLeftEarly()
+    {
+        EnterCopy(2);
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
+        Client.Boot.Run(4f, false);
+
+        // the confirmation pauses the battle; cancelled, it goes on
+        Assert.True(Client.Commands.Click("GUIBattle/leaveCopyBtn"));
+        Assert.Contains("Leave the copy?", Text("GUIDialog/_mTipsTextST"));
+        string step = Text("GUIBattleMain/currBattleStepIndexText");
+        Client.Boot.Run(2f, false);
+        Assert.Equal(step, Text("GUIBattleMain/currBattleStepIndexText"));
+        Assert.True(Client.Commands.Click("GUIDialog/_mCancelBTN"));
+        Client.Boot.Run(2f, false);
+        Assert.NotEqual(step, Text("GUIBattleMain/currBattleStepIndexText"));
+
+        // confirmed, the copy is left for the port without a result
+        Assert.True(Client.Commands.Click("GUIBattle/leaveCopyBtn"));
+        Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
+        Assert.True(GameFixture.RunUntil(() => Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT && null != GameObject.Find("GUIMain"), 5f));
+        Assert.Null(GameObject.Find("GUIBattleMain"));
+        Assert.Null(GameObject.Find("GUICopyDrop"));
+    }
+
+    [Fact]
     public void TooLittleOilIsRefused()
     {
         GameFixture.EnterPort();
