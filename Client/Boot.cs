@@ -13,8 +13,10 @@ namespace Client
 
 		public static GameObject Start()
 		{
-			GameObject global = new GameObject("GlobalScripts");
-			// Built inactive and woken at once, in component order, as a loaded prefab is.
+			// The global-scripts prefab (its content, such as the tutorial's arrows, is blank placeholders),
+			// built inactive and woken at once, in component order, as a loaded prefab is.
+			GameObject global = (GameObject)Object.Instantiate(Resources.Load("GlobalScripts"));
+			global.name = "GlobalScripts";
 			global.SetActive(false);
 			GameObject uiCamera = new GameObject("UICamera");
 			uiCamera.transform.parent = global.transform;

@@ -51,6 +51,18 @@ public class GUITaskTalkView : GUIWindow
         background.SetValueChangedDelegate(OnTap);
     }
 
+    /// <summary>
+    /// Shown again with all its parts, also after the tutorial hid it with SetActiveRecursively.
+    /// </summary>
+    public override void SetVisible(bool visible)
+    {
+        base.SetVisible(visible);
+        if (visible)
+        {
+            gameObject.SetActiveRecursively(true);
+        }
+    }
+
     public TALK_VIEW_MODE Mode
     {
         get { return _mMode; }

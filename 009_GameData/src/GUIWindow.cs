@@ -37,7 +37,7 @@ public class GUIWindow : MonoBehaviour
 
     public bool IsVisible
     {
-        get { return _mIsVisible && !isOutOfCamera && null != this; }
+        get { return null != this && _mIsVisible && gameObject.activeSelf && !isOutOfCamera; }
     }
 
     /// <summary>

@@ -46,7 +46,14 @@ public class Globals
     /// </summary>
     public void GameInsideToServerList()
     {
+        // the port scene is left with its main screen
+        GUIMain main = MGUIManager.GetGUIWindow<GUIMain>();
+        if (null != main)
+        {
+            main.Close();
+        }
         MGSNetManager.Close();
+        MGSNetManager.HasEnterGS = false;
         MLSNetManager.Close();
         MGUIManager.GetComponent<LoginManager>().StartLogin();
     }

@@ -348,6 +348,8 @@ public class LoginManager : MonoBehaviour
     {
         SetLoading(GUILoading.ELoadingType.ENTER_PORT, LoadingState.REQUEST_CHANGE_SCENE, 0.7f);
         PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
+        // the tutorial's progress, before the main screen that shows it
+        NetSender.Instance.RequestPlayerBeginners();
         NetSender.Instance.RequestEnterPort(actor.PlayerID, actor.PortID);
         // the day's login package
         NetSender.Instance.RequestLoginPackageList();
@@ -380,6 +382,7 @@ public class LoginManager : MonoBehaviour
             gui.SetVisible(true);
             gui.UpdatePlayerInfo();
         });
+        Globals.Instance.MTeachManager.NewOpenWindowEvent("GUIMain");
         Globals.Instance.MTeachManager.NewTeachEnterPort();
     }
 }

@@ -84,6 +84,9 @@ public class NetManager
         m_hasHeader = false;
         m_waitingSends.Clear();
         m_state = ConnectionState.NotConnect;
+        // a new connection starts in clear
+        isEncryptProtol = false;
+        packetCrypt = null;
         if (socket != null)
             socket.Close();
     }

@@ -13,6 +13,7 @@ public static partial class NetReceiver
         Register<GS2C_Multiple_Login_Res>(res => OnKickedOut("[Net:]The account entered the game elsewhere.", 23200001));
         Register<GS2C_Manager_Kick_Out_Res>(res => OnKickedOut("[Net:]The server closed this session.", 23200004));
         RegisterHeroes();
+        RegisterTeach();
         RegisterFriendChat();
     }
 

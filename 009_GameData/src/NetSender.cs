@@ -106,6 +106,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_Information_Req, new C2GS_Information_Req());
     }
 
+    public void RequestPlayerBeginners()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, new C2GS_Player_Beginners_Req());
+    }
+
     public void RequestPlayerBeginnerFinish(string beginnerId, int beginnerStatus)
     {
         C2GS_Player_Beginner_Finish_Req req = new C2GS_Player_Beginner_Finish_Req();

@@ -160,8 +160,6 @@ public partial class GameServer
                 s.Account.Role.playerRoleBase.roleFleetName = req.fleetName;
             Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = SUCCESS });
         });
-        On<C2GS_Player_Beginners_Req>(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, (s, req) =>
-            Send(s, PacketOpcode.GS2C_PLAYER_BEGINNERS_RES, new GS2C_Player_Beginners_Res()));
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
         On<C2GS_Reconnection_Req>(PacketOpcode.C2GS_RECONNECT_REQ, (s, req) =>
@@ -179,6 +177,7 @@ public partial class GameServer
         RegisterHeroes();
         RegisterFriends();
         RegisterEvents();
+        RegisterTeach();
     }
 
     public void Start()

@@ -26,6 +26,9 @@ public class GameFixture : IDisposable
         if (System.IO.Directory.Exists(saved))
             System.IO.Directory.Delete(saved, true);
         System.IO.File.Delete(Application.dataPath + "/DialogPopupAgainConfig.txt");
+        // The tests' player has turned the tutorial off (as GUIConfig's toggle does), so that the main
+        // screen shows every function button; TutorialTests turns it on.
+        TeachManager.mMiJiNum = TeachManager.MI_JI_TEACH_CLOSE;
         GameDefines.LoginServerPort = FreePort();
         Server = new server::GameServer(GameDefines.LoginServerHost, GameDefines.LoginServerPort, FreePort());
         Server.Start();

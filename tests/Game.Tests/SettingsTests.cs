@@ -42,6 +42,10 @@ public class SettingsTests
         Assert.Equal("m_musicSliderVolume  [UISlider 0.3]", Client.Commands.Show("GUIConfig/m_musicSliderVolume").Split('\n')[0]);
         Assert.True(Client.Commands.Click("GUIConfig/m_tabsRadioBtn1"));
         Assert.True(Client.Commands.Click("GUIConfig/m_defaultConfigBtn"));
+        // the defaults turn the tutorial on; the tests' player turns it off again
+        Assert.Equal(TeachManager.MI_JI_TEACH_OPEN, TeachManager.mMiJiNum);
+        Assert.True(Client.Commands.Click("GUIConfig/mNewbieIndicatorBtn"));
+        Assert.False(Globals.Instance.MTeachManager.IsOpenTeach);
         Assert.True(Client.Commands.Click("GUIConfig/_mCloseBtn"));
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIConfig"), 1f));
         Assert.Contains("MusicVol=50", Saved());
