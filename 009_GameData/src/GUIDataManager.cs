@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using rennotia;
 
 /// <summary>
-/// 界面用的服务器数据：元宝兑换、新手登录礼包; the replies of the event house (元宝楼: gifts, ingot
-/// exchange, oil purchase, month card) and of the login and reward packages that fill them.
+/// 界面用的服务器数据：元宝兑换、新手登录礼包、每日俸禄; the replies of the event house (元宝楼: gifts,
+/// ingot exchange, oil purchase, month card) and of the login and reward packages that fill them.
 /// </summary>
 public class GUIDataManager
 {
@@ -11,6 +11,14 @@ public class GUIDataManager
 
     public IngotExData mIngotExData = new IngotExData();
     public NewPalyerPakeageData mNewPalyerPakeageData = new NewPalyerPakeageData();
+    /// <summary>
+    /// 每日俸禄、军衔礼包: the daily money and oil grants and the rank package, shown on GUIMain while
+    /// they can be taken.
+    /// </summary>
+    public List<RewardPackageData> mRewardPackages = new List<RewardPackageData>();
+
+    private NetRewardPackagePublisher _mRewardPublisher = new NetRewardPackagePublisher();
+    private bool _mRankPackage;
 
     public GUIDataManager()
     {
@@ -26,6 +34,29 @@ public class GUIDataManager
         NetReceiver.Register<GS2C_Buy_Oil_Res>(res => ShowError(res.errorCode));
         NetReceiver.Register<GS2C_Login_Package_List_Res>(OnLoginPackageList);
         NetReceiver.Register<GS2C_Receive_Login_Package_Res>(OnReceiveLoginPackage);
+        NetReceiver.Register<GS2C_Grant_Send_Res>(OnGrantSend);
+        NetReceiver.Register<GS2C_Rank_Package_Send_Res>(delegate(GS2C_Rank_Package_Send_Res res)
+        {
+            _mRankPackage = res.rankPackageCanReceive;
+            UpdateRewardPackages();
+        });
+        NetReceiver.Register<GS2C_Receive_Rank_Package_Res>(OnReceiveRankPackage);
+        NetReceiver.Register<GS2C_Grant_ReceiveMoney_Res>(delegate(GS2C_Grant_ReceiveMoney_Res res)
+        {
+            if (!ShowError(res.errorCode))
+            {
+                Actor.isCanReceiveDailyMoneyReward = false;
+            }
+            OnRewardReceive(res.errorCode);
+        });
+        NetReceiver.Register<GS2C_Grant_ReceiveOil_Res>(delegate(GS2C_Grant_ReceiveOil_Res res)
+        {
+            if (!ShowError(res.errorCode))
+            {
+                Actor.isCanReceiveDailyOilReward = false;
+            }
+            OnRewardReceive(res.errorCode);
+        });
     }
 
     private static GUIEventsView EventsView
@@ -189,6 +220,61 @@ public class GUIDataManager
             gui.UpdateData();
             gui.SetVisible(!manager.mWillShowKudoUI);
         });
+    }
+
+    private static PlayerData Actor
+    {
+        get { return Singleton<Globals>.Instance.MGameDataManager.MActorData; }
+    }
+
+    private void OnGrantSend(GS2C_Grant_Send_Res res)
+    {
+        Actor.isCanReceiveDailyMoneyReward = res.money > 0;
+        Actor.isCanReceiveDailyOilReward = res.oil > 0;
+        UpdateRewardPackages();
+    }
+
+    /// <summary>
+    /// 军衔礼包: the package goes to the other bag, where the dialog sends the player.
+    /// </summary>
+    private void OnReceiveRankPackage(GS2C_Receive_Rank_Package_Res res)
+    {
+        if (!ShowError(res.errorCode))
+        {
+            _mRankPackage = false;
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
+            {
+                gui.SetDialogType(EDialogType.RANK_REWARD, null);
+            }, EDialogStyle.DialogOkGoto);
+        }
+        OnRewardReceive(res.errorCode);
+    }
+
+    /// <summary>
+    /// What a package gave reaches the player with the role or the bag.
+    /// </summary>
+    private void OnRewardReceive(int errorCode)
+    {
+        _mRewardPublisher.NotifyRewardReceive(errorCode);
+        UpdateRewardPackages();
+    }
+
+    private void UpdateRewardPackages()
+    {
+        if (mRewardPackages.Count == 0)
+        {
+            mRewardPackages.Add(new DailyMoneyReward());
+            mRewardPackages.Add(new DailyOilReward());
+            mRewardPackages.Add(new RankReward());
+        }
+        mRewardPackages[0].isCanReceive = Actor.isCanReceiveDailyMoneyReward;
+        mRewardPackages[1].isCanReceive = Actor.isCanReceiveDailyOilReward;
+        mRewardPackages[2].isCanReceive = _mRankPackage;
+        GUIMain main = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>();
+        if (null != main)
+        {
+            main.UpdateRewardPackages(mRewardPackages);
+        }
     }
 
     private void OnReceiveLoginPackage(GS2C_Receive_Login_Package_Res res)

@@ -128,6 +128,11 @@ public class GUIMain : GUIWindow
         UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
         chatBtn.Text = "Chat";
         chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
+        // the warships' life filled up again, free (FREE_ADD_BLOOD)
+        FindOrCreateButton(transform, "ButtonJiaxue").SetValueChangedDelegate(delegate(IUIObject obj)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.FREE_ADD_BLOOD, 0), EDialogStyle.DialogOkCancel);
+        });
 
         GUILevel = 0;
         ShowBufferedNotice();
@@ -215,21 +220,28 @@ public class GUIMain : GUIWindow
         switch (type)
         {
             case EFunctionButtonType.ZhenXing: manager.CreateWindow<GUIFormation>(); break;
-            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(); break;
+            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
             case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
-            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
+            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
-            case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
+            case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(gui => gui.SetVisible(true)); break;
             case EFunctionButtonType.HuaShan: manager.CreateWindow<GUIArena>(); break;
             case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(); break;
             default:
                 Debug.Log("GUIMain: no window for " + type);
                 break;
         }
+    }
+
+    // The shop's stock comes with the reply (NetReceiver shows it in the open shop).
+    private static void RequestShop()
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestBlackMarketFlushLeftTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID, 0);
     }
 
     protected override void OnDestroy()
@@ -279,6 +291,21 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
         SetTopText("TopLabel/Oil", actor.WealthData.Oil + "/" + actor.WealthData.MaxOil);
         FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
+    }
+
+    /// <summary>
+    /// The reward packages, one button each under RewardList, shown while the package can be taken.
+    /// </summary>
+    public void UpdateRewardPackages(List<RewardPackageData> packages)
+    {
+        foreach (RewardPackageData package in packages)
+        {
+            RewardPackageData taken = package;
+            UIButton btn = FindOrCreateButton(transform, "RewardList/" + package.GetType().Name);
+            btn.Text = package.name;
+            btn.SetValueChangedDelegate(obj => taken.OnReceiveReward());
+            btn.gameObject.SetActive(package.isCanReceive);
+        }
     }
 
     private void SetTopText(string path, string text)

@@ -15,6 +15,7 @@ public static partial class NetReceiver
         RegisterHeroes();
         RegisterTeach();
         RegisterFriendChat();
+        RegisterItems();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

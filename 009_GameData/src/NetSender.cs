@@ -167,6 +167,22 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_GET_COPY_LIST_REQ, req);
     }
 
+    public void RequestEnterCopy(int roleId, int copyId)
+    {
+        C2GS_Enter_Copy_Req req = new C2GS_Enter_Copy_Req();
+        req.roleID = roleId;
+        req.copyID = copyId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ENTER_COPY_REQ, req);
+    }
+
+    public void RequestCopyFall(int roleId, int copyId)
+    {
+        C2GS_Copy_Fall_Req req = new C2GS_Copy_Fall_Req();
+        req.roleId = roleId;
+        req.copyId = copyId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GS2C_COPY_DROP_RES, req);
+    }
+
     public void RequestAddShipBlood(int ingot)
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ADD_SHIP_BLOOD_REQ, new C2GS_Add_Role_Current_Life_Req());
@@ -426,6 +442,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_EQUIPMENT_REINFORCE_REQ, req);
     }
 
+    public void RequestClearReinforceCooling()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.EQUIPMENT_CLEAR_COOLING_REQ, new Equipment_Clear_Cooling_Req());
+    }
+
     public void RequestShipBlueprintEngineerGetCdTime(int seaId)
     {
         Ship_Blueprint_Engineer_Get_Cd_Time_Req req = new Ship_Blueprint_Engineer_Get_Cd_Time_Req();
@@ -529,6 +550,13 @@ public class NetSender
         req.roleId = roleId;
         req.generalId = generalId;
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_FOSTER_SAVE_REQ, req);
+    }
+
+    public void RequestHarborGenerals(int seaId)
+    {
+        General_GetHarborGeneral_Req req = new General_GetHarborGeneral_Req();
+        req.seaId = seaId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GENERAL_GET_HARBOR_GENERAL_REQ, req);
     }
 
     public void RequestGeneralRecruit(int seaId, int generalId)

@@ -14,7 +14,8 @@ public class NpcManager
         switch (building.Property.Type)
         {
         case EBuildingType.SHIPYARD:
-            guiManager.CreateWindow<GUIShipProduce>();
+            // the engineers' draw state first: its reply opens the window
+            NetSender.Instance.RequestShipBlueprintEngineerGetCdTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.TECHNOLOGY:
             guiManager.CreateWindow<GUITechnology>();
@@ -24,7 +25,8 @@ public class NpcManager
             guiManager.CreateWindow<GUIArena>();
             break;
         case EBuildingType.DIRECTORATE:
-            guiManager.CreateWindow<GUIHeadQuarter>();
+            // the generals of this sea first: their reply opens the window
+            NetSender.Instance.RequestHarborGenerals(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.BLACK_MARKET:
             guiManager.CreateWindow<GUIBlackMarket>();

@@ -177,6 +177,8 @@ public partial class GameServer
         RegisterHeroes();
         RegisterFriends();
         RegisterEvents();
+        RegisterItems();
+        RegisterCopies();
         RegisterTeach();
     }
 
@@ -387,7 +389,7 @@ public partial class GameServer
     }
 
     // what the game server pushes after entering: items, role, generals, warships, formations;
-    // encryption starts with the packet after them
+    // encryption starts with the packet after them (the main task in hand)
     static void PushPlayer(Session s)
     {
         Account account = s.Account;
@@ -395,7 +397,7 @@ public partial class GameServer
         if (null == account.Generals)
             StartHeroes(account);
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
-        items.itemPackList.AddRange(account.Items);
+        items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 
@@ -412,5 +414,6 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
+        PushTask(s);
     }
 }

@@ -11,8 +11,11 @@ public class EventsTests
     private const string Tab = "GUIEventsView/m_UISLSignList/Container{0}/{0}";
     private const string Claim = "GUIEventsView/m_BTNLingqu";
 
+    private readonly GameFixture _fixture;
+
     public EventsTests(GameFixture fixture)
     {
+        _fixture = fixture;
     }
 
     private static PlayerWealthData Wealth
@@ -24,6 +27,20 @@ public class EventsTests
     {
         GameObject go = GameObject.Find(path);
         return null == go ? null : go.GetComponent<SpriteText>().Text;
+    }
+
+    // the role's ingots as an operator sets them on the stand-in
+    private void Ingots(int ingots)
+    {
+        _fixture.Server.SetWealth(GameFixture.EnterPort(), Wealth.Money, ingots);
+        Assert.True(GameFixture.RunUntil(() => Wealth.GoldIngot == ingots, 5f));
+    }
+
+    // the amount of an item in the other bag
+    private static int Count(int item)
+    {
+        ItemSlotData slot = ItemDataManager.Instance.GetItemDataList(ItemSlotType.OTHER_BAG).Find(s => null != s.MItemData && s.MItemData.BasicData.LogicID == item);
+        return null == slot ? 0 : slot.MItemData.BasicData.Count;
     }
 
     // the tip in the middle of the screen, cleared before an action whose tip is awaited
@@ -71,10 +88,46 @@ public class EventsTests
         // the day taken, and a day not come yet
         Tip = "";
         NetSender.Instance.RequestReceiveLoginPackage(1);
-        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
         NetSender.Instance.RequestReceiveLoginPackage(2);
         Assert.True(GameFixture.RunUntil(() => Tip == "That day has not come yet.", 5f));
         Assert.Equal(ingots + 5, Wealth.GoldIngot);
+    }
+
+    [Fact]
+    public void DailyMoneyRewardIsTakenFromTheMainScreenOnce()
+    {
+        GameFixture.EnterPort();
+        const string reward = "GUIMain/RewardList/DailyMoneyReward";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(reward), 5f));
+        Assert.Equal("Daily Money Reward", Text(reward + "/spriteText"));
+        Assert.NotNull(GameObject.Find("GUIMain/RewardList/DailyOilReward"));
+        int money = Wealth.Money;
+
+        Assert.True(Client.Commands.Click(reward));
+        Assert.True(GameFixture.RunUntil(() => Wealth.Money == money + 2000 && null == GameObject.Find(reward), 5f));
+        Tip = "";
+        NetSender.Instance.RequestReceiveMoney();
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
+        Assert.Equal(money + 2000, Wealth.Money);
+    }
+
+    [Fact]
+    public void RankPackageGoesToTheBagOnce()
+    {
+        GameFixture.EnterPort();
+        const string reward = "GUIMain/RewardList/RankReward";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(reward), 5f));
+        int packages = Count(1804001000);
+
+        Assert.True(Client.Commands.Click(reward));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIDialog") && null == GameObject.Find(reward), 5f));
+        Assert.Equal(packages + 1, Count(1804001000));
+        Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
+        Tip = "";
+        NetSender.Instance.RequestReceiveRankPackage();
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
+        Assert.Equal(packages + 1, Count(1804001000));
     }
 
     [Fact]
@@ -82,7 +135,7 @@ public class EventsTests
     {
         OpenTab(2);
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_BTNLingqu/spriteText") == "Claim", 5f));
-        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil;
+        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil, ore = Count(1803001000);
 
         Tip = "";
         Assert.True(Client.Commands.Click(Claim));
@@ -91,13 +144,13 @@ public class EventsTests
         Assert.True(Client.Commands.Click(Claim));
         Assert.True(GameFixture.RunUntil(() => Tip == "10 ingots, 20 action points and 5 iron ore.", 5f));
         Assert.True(Wealth.GoldIngot == ingots + 10 && Wealth.Oil == oil + 20);
-        Assert.NotNull(ItemDataManager.Instance.GetItemDataList(ItemSlotType.OTHER_BAG).Find(slot => null != slot.MItemData && slot.MItemData.BasicData.LogicID == 1803001000 && slot.MItemData.BasicData.Count == 5));
+        Assert.Equal(ore + 5, Count(1803001000));
         Assert.Equal((ingots + 10).ToString(), Text("GUIEventsView/wealthGroup/iconDiamond/SpriteText"));
 
         // both taken: nothing to claim, and the server refuses one more
         Assert.Equal(UIButton.CONTROL_STATE.DISABLED, GameObject.Find(Claim).GetComponent<UIButton>().controlState);
         NetSender.Instance.RequestReceiveGift(1000001);
-        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim today.", 5f));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
         Assert.Equal(money + 1000, Wealth.Money);
         CloseEventsView();
     }
@@ -106,7 +159,7 @@ public class EventsTests
     public void IngotsAreExchangedForMoneyUntilNoExchangesAreLeft()
     {
         // the event house's building glows while a gift is left, and opens on the exchange
-        GameFixture.EnterPort();
+        Ingots(100);
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildYuanBaoLou/YuanbaolouEffect"), 5f));
         Assert.True(Client.Commands.Click("EZ3DItemParent/BuildYuanBaoLou"));
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/mIngotoCount") == "2/2", 5f));
@@ -133,6 +186,7 @@ public class EventsTests
     {
         GameFixture.EnterPort();
         Assert.True(GameFixture.RunUntil(() => null != GameDataManager.GetServerData<rennotia.Gift_Is_Has_Res>(), 5f));
+        Ingots(100);
         Assert.True(Client.Commands.Click("GUIMain/TopLabel/BtnOilPlus"));
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_STExplain") == "A full tank: 100 action points for 10 ingots.", 5f));
         int ingots = Wealth.GoldIngot, oil = Wealth.Oil;
@@ -140,6 +194,14 @@ public class EventsTests
         Assert.True(Client.Commands.Click(Claim));
         Assert.True(GameFixture.RunUntil(() => Wealth.Oil == oil + 100 && Wealth.GoldIngot == ingots - 10, 5f));
         Assert.Equal((oil + 100) + "/100", Text("GUIMain/TopLabel/Oil"));
+
+        // too few ingots for a tank: refused
+        Ingots(5);
+        Tip = "";
+        Assert.True(Client.Commands.Click(Claim));
+        Assert.True(GameFixture.RunUntil(() => Tip == "Not enough ingots.", 5f));
+        Assert.Equal(oil + 100, Wealth.Oil);
+        Ingots(100);
         CloseEventsView();
     }
 
