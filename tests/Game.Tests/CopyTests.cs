@@ -195,6 +195,22 @@ public class CopyTests
     }
 
     [Fact]
+    public void TheWorldMapsCopyEntryListsItsCopies()
+    {
+        GameFixture.EnterPort();
+        Assert.True(Client.Commands.Click("GUIMain/ButtonXiaShan"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIWorldMap/theMapBG/1610000001/EventBtn"), 5f));
+        Assert.True(Client.Commands.Click("GUIWorldMap/theMapBG/1610000001/EventBtn"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container1"), 10f));
+
+        Assert.Equal("Black Wind Ridge", Text("GUICopySelect/CustomRoot/ScrollList/Mover/Container1/CopySinglePanel(Clone)/Name"));
+        Assert.Null(GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"));
+        Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
+        Assert.True(Client.Commands.Click("GUIWorldMap/exitBtn"));
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIWorldMap") && null != GameObject.Find("GUIMain"), 10f));
+    }
+
+    [Fact]
     public void TooLittleOilIsRefused()
     {
         GameFixture.EnterPort();
