@@ -220,7 +220,11 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
-            case EFunctionButtonType.HuaShan: manager.CreateWindow<GUIArena>(); break;
+            case EFunctionButtonType.HuaShan:
+                // the arena's reply opens GUIArena
+                GUIRadarScan.Show();
+                NetSender.Instance.RequestArenaInfo(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
+                break;
             case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(); break;
             default:
                 Debug.Log("GUIMain: no window for " + type);

@@ -21,7 +21,11 @@ public class NpcManager
             break;
         case EBuildingType.GuanShiFang:
             // TeachManager's stage x28 shows this building's plate and leads to the arena.
-            guiManager.CreateWindow<GUIArena>();
+            Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>().FunctionBtnDelegate(GUIMain.EFunctionButtonType.HuaShan);
+            break;
+        case EBuildingType.PLAYER_PORT:
+            // the dock's reply opens GUIPK
+            NetSender.Instance.RequestPlayerDockInfo();
             break;
         case EBuildingType.DIRECTORATE:
             guiManager.CreateWindow<GUIHeadQuarter>();

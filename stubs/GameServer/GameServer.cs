@@ -178,6 +178,7 @@ public partial class GameServer
         RegisterBattle();
         RegisterHeroes();
         RegisterFriends();
+        RegisterArena();
     }
 
     public void Start()

@@ -72,6 +72,7 @@ public partial class GameServer
             XElement warship = ConfigRow("WarshipConfig", "WarShip_ID", rival.Fleet[i].WarshipId);
             Fighter ship = new Fighter { ShipId = rival.Id * 10 + i + 1, LogicId = rival.Fleet[i].WarshipId, TypeId = Int(warship, "WarShip_Type_ID"), Name = rival.Name, Life = rival.Fleet[i].Life, MaxLife = rival.Fleet[i].Life, Attack = rival.Fleet[i].Attack, Defence = rival.Fleet[i].Defence, FillSpeed = Int(warship, "Fill_Speed") };
             Place(ship, 1, i + 1);
+            fleet.Formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = i + 1, roleWarShipId = ship.ShipId });
             fleet.Ships.Add(ship);
         }
         return fleet;

@@ -1,0 +1,150 @@
+using System;
+using UnityEngine;
+using Xunit;
+using Commands = Client.Commands;
+
+/// <summary>
+/// The arena (J7), the PK at the player dock (J8) and the look at another player (J9), through the
+/// windows' controls against the server stand-in's ladder of Rivals.txt.
+/// </summary>
+[Collection("Game")]
+public class ArenaTests
+{
+	const string ARENA = "GUIArena";
+	readonly GameFixture m_fixture;
+
+	public ArenaTests(GameFixture fixture)
+	{
+		m_fixture = fixture;
+	}
+
+	static PlayerData Actor
+	{
+		get { return Globals.Instance.MGameDataManager.MActorData; }
+	}
+
+	static string Text(string path)
+	{
+		return Commands.Find(path).GetComponent<SpriteText>().Text;
+	}
+
+	static void OpenArena()
+	{
+		GameFixture.EnterPort();
+		Actor.MHoldArenaGeneralDataList.Clear();
+		Assert.True(Commands.Click("EZ3DItemParent/BuildGuanShiFang"));
+		Assert.True(GameFixture.RunUntil(() => Actor.MHoldArenaGeneralDataList.Count > 0 && null != Commands.Find(ARENA + "/mScrollList/Container"), 5f), Commands.Show(ARENA));
+	}
+
+	static void Close(string window)
+	{
+		Assert.True(Commands.Click(window + "/_mCloseBtn"));
+		GameFixture.RunUntil(() => null == Commands.Find(window), 1f);
+	}
+
+	// the opponent's row of the arena's list
+	static string Row(string name)
+	{
+		for (int i = 0; null != Commands.Find(ARENA + "/mScrollList/Container[" + i + "]"); ++i)
+		{
+			string row = ARENA + "/mScrollList/Container[" + i + "]/GeneralInfo" + (i + 1);
+			if (Text(row + "/GeneralNameText") == name)
+				return row;
+		}
+		return null;
+	}
+
+	// plays the battle to its end; the arena then asks for its news
+	static void PlayBattle()
+	{
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIBattleMain"), 5f), Commands.Show("SimpleCenterTips"));
+		for (int frame = 0; frame < 1000 && null != Commands.Find("GUIBattleMain"); ++frame)
+			Client.Boot.Run(0.1f, false);
+		Assert.Null(Commands.Find("GUIBattleMain"));
+	}
+
+	static void Challenge(string name)
+	{
+		int battles = Actor.RankingBattleNum;
+		Assert.True(Commands.Click(Row(name)));
+		Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
+		PlayBattle();
+		Assert.True(GameFixture.RunUntil(() => Actor.RankingBattleNum == battles - 1, 5f));
+	}
+
+	static string TipAfter(string path)
+	{
+		Globals.Instance.MGUIManager.ShowSimpleCenterTips("", 3f);
+		Assert.True(Commands.Click(path));
+		GameFixture.RunUntil(() => Commands.Show("SimpleCenterTips") != "SimpleCenterTips  [\"\"]", 5f);
+		return Commands.Show("SimpleCenterTips");
+	}
+
+	[Fact]
+	public void AWonChallengeTakesThePlaceAndItsLogReplaysTheBattle()
+	{
+		string me = GameFixture.EnterPort();
+		OpenArena();
+		int rank = Actor.RoleRanking;
+		Assert.NotNull(Row("Greywater"));
+		Challenge("Greywater");
+		Assert.True(Actor.RoleRanking < rank);
+		Assert.Equal("Your rank: " + Actor.RoleRanking, Text(ARENA + "/selfRankText"));
+		Assert.Equal(me, Text(Row(me) + "/GeneralNameText"));
+
+		Assert.True(Commands.Click(ARENA + "/_mPVPInfoBTN"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find(ARENA + "/mInfoScrollList/Container"), 5f));
+		string log = Text(ARENA + "/mInfoScrollList/Container[0]/Logline/LogText");
+		Assert.Contains("Greywater", log);
+		Assert.Contains("victory", log);
+		Assert.True(Commands.Click(ARENA + "/mInfoScrollList/Container[0]/Logline/ViewBtn"));
+		PlayBattle();
+		Assert.Equal(0f, Commands.Find(ARENA).transform.localPosition.y);
+		Assert.True(Commands.Click(ARENA + "/infoReturnBtn"));
+
+		Assert.True(Commands.Click(ARENA + "/_mPVPListButton"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find(ARENA + "/mTopScrollList/Container"), 5f));
+		Assert.Equal(me, Text(ARENA + "/mTopScrollList/Container[" + (Actor.RoleRanking - 1) + "]/line/Menpai"));
+		Assert.True(Commands.Click(ARENA + "/mTopReturnBTN"));
+		Close(ARENA);
+	}
+
+	[Fact]
+	public void ALossStartsAWaitThatIngotsClearAndWithoutAttemptsOneIsBought()
+	{
+		OpenArena();
+		for (int i = 0; i < 5 && Actor.RankingBattleNum > 0; ++i)
+		{
+			Challenge("Stormwind");
+			Assert.StartsWith("Wait", Text(ARENA + "/_mStartPVPText"));
+			int ingots = Actor.WealthData.GoldIngot;
+			Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
+			Assert.StartsWith("Clear the wait for", Text("GUIDialog/_mTipsTextST"));
+			Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+			Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/_mStartPVPText") == "Challenge", 5f));
+			Assert.True(Actor.WealthData.GoldIngot < ingots);
+			Client.Boot.Run(0.1f);
+		}
+		Assert.Equal(0, Actor.RankingBattleNum);
+		Assert.True(Commands.Click(Row("Stormwind")));
+		Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
+		Assert.Contains("No challenges left today.", Commands.Show("GUIToolTips"));
+
+		Assert.True(Commands.Click(ARENA + "/_mAddYBBTN"));
+		Assert.StartsWith("Buy a challenge for", Text("GUIDialog/_mTipsTextST"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.True(GameFixture.RunUntil(() => Actor.RankingBattleNum == 1, 5f));
+		Assert.Contains("1", Text(ARENA + "/_mRankingBattleNum"));
+
+		// with no ingots the purchase is refused
+		int ingotsBefore = Actor.WealthData.GoldIngot;
+		m_fixture.Server.SetIngots(Actor.PlayerID, 0);
+		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == 0, 5f));
+		Client.Boot.Run(0.1f);
+		Assert.True(Commands.Click(ARENA + "/_mAddYBBTN"));
+		Assert.Contains("Not enough ingots.", TipAfter("GUIDialog/_mOkBTN"));
+		Assert.Equal(1, Actor.RankingBattleNum);
+		m_fixture.Server.SetIngots(Actor.PlayerID, ingotsBefore);
+		Close(ARENA);
+	}
+}
