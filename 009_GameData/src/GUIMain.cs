@@ -112,6 +112,10 @@ public class GUIMain : GUIWindow
         diamondPlus.Data = EFunctionButtonType.ShangCheng;
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
+        // 行动力不足：元宝楼的行动力兑换
+        UIButton oilPlus = FindOrCreateButton(transform, "TopLabel/BtnOilPlus");
+        oilPlus.Text = "+";
+        oilPlus.SetValueChangedDelegate(delegate(IUIObject obj) { GUIDataManager.OpenEventsView(true); });
 
         // Leaving the port (TeachManager's ButtonXiaShan, ButtonBackMap) opens the world map; the
         // port's name opens its information.
@@ -124,6 +128,11 @@ public class GUIMain : GUIWindow
         UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
         chatBtn.Text = "Chat";
         chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
+        // the warships' life filled up again, free (FREE_ADD_BLOOD)
+        FindOrCreateButton(transform, "ButtonJiaxue").SetValueChangedDelegate(delegate(IUIObject obj)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.FREE_ADD_BLOOD, 0), EDialogStyle.DialogOkCancel);
+        });
 
         GUILevel = 0;
         ShowBufferedNotice();
@@ -211,13 +220,13 @@ public class GUIMain : GUIWindow
         switch (type)
         {
             case EFunctionButtonType.ZhenXing: manager.CreateWindow<GUIFormation>(); break;
-            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(); break;
+            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
-            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(); break;
-            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(); break;
+            case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
+            case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(); break;
             case EFunctionButtonType.HuaShan:
@@ -229,6 +238,22 @@ public class GUIMain : GUIWindow
             default:
                 Debug.Log("GUIMain: no window for " + type);
                 break;
+        }
+    }
+
+    // The shop's stock comes with the reply (NetReceiver shows it in the open shop).
+    private static void RequestShop()
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestBlackMarketFlushLeftTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID, 0);
+    }
+
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        if (null != _mWorthSub)
+        {
+            _mWorthSub.Unsubscribe();
         }
     }
 
@@ -259,7 +284,7 @@ public class GUIMain : GUIWindow
     }
 
     /// <summary>
-    /// The top bar: the player's name, level, money and ingots, and the port's name.
+    /// The top bar: the player's name, level, money, ingots and oil, and the port's name.
     /// </summary>
     public void UpdatePlayerInfo()
     {
@@ -268,7 +293,23 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
         SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+        SetTopText("TopLabel/Oil", actor.WealthData.Oil + "/" + actor.WealthData.MaxOil);
         FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
+    }
+
+    /// <summary>
+    /// The reward packages, one button each under RewardList, shown while the package can be taken.
+    /// </summary>
+    public void UpdateRewardPackages(List<RewardPackageData> packages)
+    {
+        foreach (RewardPackageData package in packages)
+        {
+            RewardPackageData taken = package;
+            UIButton btn = FindOrCreateButton(transform, "RewardList/" + package.GetType().Name);
+            btn.Text = package.name;
+            btn.SetValueChangedDelegate(obj => taken.OnReceiveReward());
+            btn.gameObject.SetActive(package.isCanReceive);
+        }
     }
 
     private void SetTopText(string path, string text)

@@ -162,6 +162,22 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_GET_COPY_LIST_REQ, req);
     }
 
+    public void RequestEnterCopy(int roleId, int copyId)
+    {
+        C2GS_Enter_Copy_Req req = new C2GS_Enter_Copy_Req();
+        req.roleID = roleId;
+        req.copyID = copyId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ENTER_COPY_REQ, req);
+    }
+
+    public void RequestCopyFall(int roleId, int copyId)
+    {
+        C2GS_Copy_Fall_Req req = new C2GS_Copy_Fall_Req();
+        req.roleId = roleId;
+        req.copyId = copyId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GS2C_COPY_DROP_RES, req);
+    }
+
     public void RequestAddShipBlood(int ingot)
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_ADD_SHIP_BLOOD_REQ, new C2GS_Add_Role_Current_Life_Req());
@@ -839,6 +855,16 @@ public class NetSender
     #endregion
 
     #region 礼包、元宝楼
+    public void RequestLoginPackageList()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_LOGIN_PACKAGE_LIST_REQ, new C2GS_Login_Package_List_Req());
+    }
+
+    public void RequestGiftList()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GIFT_IS_HAS_REQ, new Gift_Is_Has_Req());
+    }
+
     public void RequestReceiveLoginPackage(int loginDay)
     {
         C2GS_Receive_Login_Package_Req req = new C2GS_Receive_Login_Package_Req();

@@ -2,7 +2,7 @@
 // another player. The arena ladder holds the rivals of Rivals.txt (the higher level first) and the
 // accounts that opened the arena (at its end). A challenge of one of the ten the arena last showed
 // is a ranking battle: it spends an attempt, a loss starts a wait, a win over a player ranked
-// above swaps the two places; it is an exercise, the ships keep their life. Its log keeps the
+// above swaps the two places; it is an exercise, fought at full life, the ships keep their life. Its log keeps the
 // battle for replays. A PK at the dock fights a player of the other camp in the same port and
 // starts a wait; ingots clear waits and buy attempts.
 using System;
@@ -11,7 +11,6 @@ using rennotia;
 
 public partial class GameServer
 {
-    const int NOT_ENOUGH_INGOT = 50004;
     const int SAME_CAMP = 65006;
     const int ARENA_BATTLES = 3;
     const int ARENA_SHOWN = 10;
@@ -195,18 +194,6 @@ public partial class GameServer
         return warship;
     }
 
-    // a test's own call: the ingots of a role, pushed to it when online
-    public void SetIngots(int roleId, int ingots)
-    {
-        lock (m_accounts)
-        {
-            Account account = AccountWithId(roleId);
-            account.Role.playerRoleWealth.roleIngot = ingots;
-            if (account.GameSession != null)
-                PushRole(account.GameSession);
-        }
-    }
-
     int CampOf(int id)
     {
         Account account = AccountWithId(id);
@@ -228,19 +215,13 @@ public partial class GameServer
         return code;
     }
 
+    // takes the ingots when the role has them, and tells the role
     static int Spend(Session s, int ingots)
     {
-        Player_Role.Player_Role_Wealth wealth = s.Account.Role.playerRoleWealth;
-        if (wealth.roleIngot < ingots)
-            return NOT_ENOUGH_INGOT;
-        wealth.roleIngot -= ingots;
+        if (!Spend(s.Account, 0, ingots))
+            return NOT_ENOUGH_INGOTS;
         PushRole(s);
         return SUCCESS;
-    }
-
-    static void PushRole(Session s)
-    {
-        Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = s.Account.Role });
     }
 
     GS2C_Arena_Info_Res.Arena_Role_Reward RankingReward(Account account)
@@ -281,6 +262,7 @@ public partial class GameServer
         if (account.ArenaBattles <= 0 || Seconds(account.ArenaCdEnd) > 0)
             return null;
         account.LifeBefore = account.Warships.ConvertAll(w => w.roleCurrentLife);
+        account.Warships.ForEach(w => w.roleCurrentLife = w.roleWarShipProperty.maxLife);
         return OtherPlayerSide(req.RoleID_Attacked);
     }
 

@@ -72,6 +72,31 @@ public class ArenaTests
 		Assert.True(GameFixture.RunUntil(() => Actor.RankingBattleNum == battles - 1, 5f));
 	}
 
+	// a running wait is cleared for ingots
+	static void ClearWait()
+	{
+		if (!Text(ARENA + "/_mStartPVPText").StartsWith("Wait"))
+			return;
+		int ingots = Actor.WealthData.GoldIngot;
+		Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
+		Assert.StartsWith("Clear the wait for", Text("GUIDialog/_mTipsTextST"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/_mStartPVPText") == "Challenge", 5f));
+		Assert.True(Actor.WealthData.GoldIngot < ingots);
+		Client.Boot.Run(0.1f);
+	}
+
+	static void BuyAttempt()
+	{
+		int battles = Actor.RankingBattleNum;
+		Assert.True(Commands.Click(ARENA + "/_mAddYBBTN"));
+		Assert.StartsWith("Buy a challenge for", Text("GUIDialog/_mTipsTextST"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.True(GameFixture.RunUntil(() => Actor.RankingBattleNum == battles + 1, 5f));
+		Assert.Contains("" + (battles + 1), Text(ARENA + "/_mRankingBattleNum"));
+		Client.Boot.Run(0.1f);
+	}
+
 	static string TipAfter(string path)
 	{
 		Globals.Instance.MGUIManager.ShowSimpleCenterTips("", 3f);
@@ -85,6 +110,9 @@ public class ArenaTests
 	{
 		string me = GameFixture.EnterPort();
 		OpenArena();
+		ClearWait();
+		if (0 == Actor.RankingBattleNum)
+			BuyAttempt();
 		int rank = Actor.RoleRanking;
 		Assert.NotNull(Row("Greywater"));
 		Challenge("Greywater");
@@ -113,38 +141,30 @@ public class ArenaTests
 	public void ALossStartsAWaitThatIngotsClearAndWithoutAttemptsOneIsBought()
 	{
 		OpenArena();
+		int ingotsBefore = Actor.WealthData.GoldIngot;
+		m_fixture.Server.SetWealth(Actor.BasicData.Name, Actor.WealthData.Money, 100);
+		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == 100, 5f));
+		ClearWait();
 		for (int i = 0; i < 5 && Actor.RankingBattleNum > 0; ++i)
 		{
 			Challenge("Stormwind");
-			Assert.StartsWith("Wait", Text(ARENA + "/_mStartPVPText"));
-			int ingots = Actor.WealthData.GoldIngot;
-			Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
-			Assert.StartsWith("Clear the wait for", Text("GUIDialog/_mTipsTextST"));
-			Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
-			Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/_mStartPVPText") == "Challenge", 5f));
-			Assert.True(Actor.WealthData.GoldIngot < ingots);
-			Client.Boot.Run(0.1f);
+			Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/_mStartPVPText").StartsWith("Wait"), 2f));
+			ClearWait();
 		}
 		Assert.Equal(0, Actor.RankingBattleNum);
 		Assert.True(Commands.Click(Row("Stormwind")));
 		Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
 		Assert.Contains("No challenges left today.", Commands.Show("GUIToolTips"));
-
-		Assert.True(Commands.Click(ARENA + "/_mAddYBBTN"));
-		Assert.StartsWith("Buy a challenge for", Text("GUIDialog/_mTipsTextST"));
-		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
-		Assert.True(GameFixture.RunUntil(() => Actor.RankingBattleNum == 1, 5f));
-		Assert.Contains("1", Text(ARENA + "/_mRankingBattleNum"));
+		BuyAttempt();
 
 		// with no ingots the purchase is refused
-		int ingotsBefore = Actor.WealthData.GoldIngot;
-		m_fixture.Server.SetIngots(Actor.PlayerID, 0);
+		m_fixture.Server.SetWealth(Actor.BasicData.Name, Actor.WealthData.Money, 0);
 		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == 0, 5f));
 		Client.Boot.Run(0.1f);
 		Assert.True(Commands.Click(ARENA + "/_mAddYBBTN"));
 		Assert.Contains("Not enough ingots.", TipAfter("GUIDialog/_mOkBTN"));
 		Assert.Equal(1, Actor.RankingBattleNum);
-		m_fixture.Server.SetIngots(Actor.PlayerID, ingotsBefore);
+		m_fixture.Server.SetWealth(Actor.BasicData.Name, Actor.WealthData.Money, ingotsBefore);
 		Close(ARENA);
 	}
 }

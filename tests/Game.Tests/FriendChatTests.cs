@@ -85,6 +85,10 @@ public class FriendChatTests
 		AddByName("Greywater");
 		Assert.True(GameFixture.RunUntil(() => null != Row(FRIEND_ROWS, "Greywater"), 5f), Commands.Show("GUIFriend/m_friendsList"));
 		Assert.Contains(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater" && f.level == 2 && f.location == "Peach Blossom Isle");
+		// the list kept since is shown when the window opens again
+		CloseFriends();
+		OpenFriends();
+		Assert.NotNull(Row(FRIEND_ROWS, "Greywater"));
 
 		Delete("Greywater");
 		Assert.DoesNotContain(Data.GetFriendDataList(), f => f.Admiral_Name == "Greywater");
@@ -220,10 +224,11 @@ public class FriendChatTests
 			Assert.True(GameFixture.RunUntil(() => Commands.Show(WORLD).Contains("Quiet seas"), 5f));
 			Assert.DoesNotContain("Can you hear me", Commands.Show(WORLD));
 
-			// the block list shows the player
+			// unblocked from the block list
 			Assert.True(Commands.Click("GUIChat/m_forbiddenListDlgBtn"));
-			Assert.Contains("[\"Mate\"]", Commands.Show("GUIChat/ForbiddenDialog/m_playerlist"));
-			GUIChatForbiddenListDlg.RemoveForbiddentPlayer("Mate");
+			Client.Boot.Run(0.1f);
+			Assert.Contains("Player unblocked.", TipAfter(() => Commands.Click("GUIChat/ForbiddenDialog/m_playerlist/mListItemPrefab(Clone)")));
+			Assert.False(GUIChatForbiddenListDlg.IsPlayerForbidden("Mate"));
 			Assert.True(Commands.Click("GUIChat/_mCloseBtn"));
 		}
 	}
