@@ -75,7 +75,7 @@ public class ArenaTests
 	// a running wait is cleared for ingots
 	static void ClearWait()
 	{
-		if (!Text(ARENA + "/_mStartPVPText").StartsWith("Wait"))
+		if (!Text(ARENA + "/_mStartPVPText").StartsWith("Time left"))
 			return;
 		int ingots = Actor.WealthData.GoldIngot;
 		Assert.True(Commands.Click(ARENA + "/_mStartPVPButton"));
@@ -148,7 +148,7 @@ public class ArenaTests
 		for (int i = 0; i < 5 && Actor.RankingBattleNum > 0; ++i)
 		{
 			Challenge("Stormwind");
-			Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/_mStartPVPText").StartsWith("Wait"), 2f));
+			Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/_mStartPVPText").StartsWith("Time left"), 2f));
 			ClearWait();
 		}
 		Assert.Equal(0, Actor.RankingBattleNum);
