@@ -106,6 +106,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_Information_Req, new C2GS_Information_Req());
     }
 
+    public void RequestPlayerBeginners()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, new C2GS_Player_Beginners_Req());
+    }
+
     public void RequestPlayerBeginnerFinish(string beginnerId, int beginnerStatus)
     {
         C2GS_Player_Beginner_Finish_Req req = new C2GS_Player_Beginner_Finish_Req();
@@ -545,6 +550,13 @@ public class NetSender
         req.roleId = roleId;
         req.generalId = generalId;
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_FOSTER_SAVE_REQ, req);
+    }
+
+    public void RequestHarborGenerals(int seaId)
+    {
+        General_GetHarborGeneral_Req req = new General_GetHarborGeneral_Req();
+        req.seaId = seaId;
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.GENERAL_GET_HARBOR_GENERAL_REQ, req);
     }
 
     public void RequestGeneralRecruit(int seaId, int generalId)
