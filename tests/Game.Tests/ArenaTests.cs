@@ -117,7 +117,7 @@ public class ArenaTests
 		Assert.NotNull(Row("Greywater"));
 		Challenge("Greywater");
 		Assert.True(Actor.RoleRanking < rank);
-		Assert.Equal("Your rank: " + Actor.RoleRanking, Text(ARENA + "/selfRankText"));
+		Assert.True(GameFixture.RunUntil(() => Text(ARENA + "/selfRankText") == "Your rank: " + Actor.RoleRanking, 2f));
 		Assert.Equal(me, Text(Row(me) + "/GeneralNameText"));
 
 		Assert.True(Commands.Click(ARENA + "/_mPVPInfoBTN"));
