@@ -21,15 +21,10 @@ public static partial class NetReceiver
         Register<Item_Store_Buy_Item_Res>(OnBuyItem);
     }
 
-    // pushed slots (the same update as at the start's push); items dropped into the temporary bag
-    // pop it up
+    // pushed slots (the same update as at the start's push)
     private static void OnSendItemPack(Send_Item_Pack msg)
     {
         UpdateItems(SUCCESS, msg.itemPackList);
-        if (msg.itemPackList.Exists(pack => pack.packType == (int)ItemSlotType.TEMP_BAG && null != pack.playerItem))
-        {
-            GUITempPack.CheckTempPackToPopup();
-        }
     }
 
     private static void OnSellItem(Pack_Sell_Item_Res res)
@@ -102,7 +97,8 @@ public static partial class NetReceiver
         }
     }
 
-    // the reply's slots go into the bags and each is told to the windows; an error is shown
+    // the reply's slots go into the bags and each is told to the windows; an error is shown;
+    // items that went to the temporary bag (no room in the bag) pop it up
     private static void UpdateItems(int errorCode, List<Item_Pack> packs)
     {
         if (!ShowError(errorCode))
@@ -112,6 +108,10 @@ public static partial class NetReceiver
         foreach (Item_Pack pack in packs)
         {
             Publisher.NotifyUpdatePackageItem(errorCode, ItemDataManager.Instance.UpdateItemData(pack));
+        }
+        if (packs.Exists(pack => pack.packType == (int)ItemSlotType.TEMP_BAG && null != pack.playerItem))
+        {
+            GUITempPack.CheckTempPackToPopup();
         }
     }
 

@@ -164,8 +164,9 @@ public partial class GameServer
             Item_Store_Buy_Item_Res res = new Item_Store_Buy_Item_Res();
             bool sold = ItemLines("ShopItems.txt").Exists(line => line[0] == req.itemId) && req.itemNum > 0;
             bool paid = sold && s.Account.Role.playerRoleWealth.roleMoney >= Row(req.itemId).BuyPrice * req.itemNum;
-            List<Item_Pack> added = paid ? Give(s.Account, req.itemId, req.itemNum, false) : null;
-            res.errorCode = !sold ? ITEM_MISSING : !paid ? NOT_ENOUGH : added == null ? BAG_FULL : SUCCESS;
+            // what the bag has no room for waits in the temporary bag
+            List<Item_Pack> added = paid ? Give(s.Account, req.itemId, req.itemNum, true) : null;
+            res.errorCode = !sold ? ITEM_MISSING : !paid ? NOT_ENOUGH : SUCCESS;
             if (added != null)
                 Spend(s.Account, Row(req.itemId).BuyPrice * req.itemNum, 0);
             if (res.errorCode == SUCCESS)

@@ -11,7 +11,7 @@ public class ItemTests
 {
     const string BAG = "GUIShipBag/_CustomRoot/ShipBagPanel/OwnPackageUnit/";
     const string SHOP = "GUINewShop/m_shopPackageUnit/";
-    const int PILL = 1805001000, ORE = 1803001000, CRYSTAL = 1803002000, MANUAL = 1807001000, SWORD = 1802001000;
+    const int PILL = 1805001000, ORE = 1803001000, CRYSTAL = 1803002000, MANUAL = 1807001000, SWORD = 1802001000, ROBE = 1801001000;
     const string BLUEPRINT = "GUINewCard/BluePrintScrollList/Container1/ItemInfoSlotPrefab(Clone)";
 
     readonly GameFixture _fixture;
@@ -78,9 +78,8 @@ public class ItemTests
         Click("GUIDialog/_mOkBTN");
 
         // the whole stack at its sell price
-        Assert.True(GameFixture.RunUntil(() => Money() > money, 5f));
+        Assert.True(GameFixture.RunUntil(() => Money() > money && Count(ItemSlotType.SHIP_BAG, PILL) < pills, 5f));
         int sold = pills - Count(ItemSlotType.SHIP_BAG, PILL);
-        Assert.True(sold > 0);
         Assert.Equal(money + 350 * sold, Money());
         Assert.Contains(Money().ToString("N0"), Client.Commands.Show("GUIMain/TopLabel/Money"));
         Click("GUIShipBag/_mCloseBtn");
@@ -270,5 +269,61 @@ public class ItemTests
         Assert.True(target.MItemData.JunHunData.Level > 1);
         Assert.Contains("Ite_Null", Client.Commands.Show(SOULS + "1"));
         Click("GUINeiGong/FormRoot/UICloseBtn");
+    }
+
+    // the icon of a package unit that shows that slot of the ship bag
+    static string IconOf(string unit, ItemSlotData slot)
+    {
+        int i = ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).IndexOf(slot);
+        return unit + "PackageList/Mover/Page" + i / BagDefines.MAX_GRID_COUNT_PER_PAGE + "/ItemIcon" + i % BagDefines.MAX_GRID_COUNT_PER_PAGE;
+    }
+
+    // sells the slot's item through the package unit's sell button and its confirmation
+    static void Sell(string unit, ItemSlotData slot)
+    {
+        Click(IconOf(unit, slot));
+        Click(unit + "SellBtn");
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => null == slot.MItemData, 5f));
+    }
+
+    [Fact]
+    public void WhatAFullBagHasNoRoomForIsPickedFromTheTemporaryBag()
+    {
+        SetWealth(10000, 100);
+        OpenShop();
+        List<ItemSlotData> bag = ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG);
+        List<ItemSlotData> empty = bag.FindAll(slot => null == slot.MItemData);
+
+        // robes fill the bag; the one after them waits in the temporary bag, which pops up
+        int robes = Count(ItemSlotType.SHIP_BAG, ROBE);
+        for (int i = 0; i <= empty.Count; i++)
+        {
+            Click(Icon(SHOP, ItemSlotType.SHOP, ROBE));
+            Click("GUINewShop/m_buyButton");
+            Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, ROBE) + Count(ItemSlotType.TEMP_BAG, ROBE) == robes + i + 1, 5f));
+        }
+        Assert.Equal(10000 - 100 * (empty.Count + 1), Money());
+        Assert.True(GameFixture.RunUntil(() => null != Globals.Instance.MGUIManager.GetGUIWindow<GUITempPack>(), 5f));
+        Assert.Null(bag.Find(slot => null == slot.MItemData));
+        Assert.Contains("Plain Robe", Client.Commands.Show("GUITempPack/TempPackItems0/name"));
+
+        // a full bag refuses it; with a slot sold, it is picked into the bag
+        Click("GUITempPack/PickBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("The bag is full."), 5f));
+        Sell("GUITempPack/OwnPackageUnit/", empty[0]);
+        Click("GUITempPack/PickBtn");
+        Assert.True(GameFixture.RunUntil(() => null != empty[0].MItemData, 5f));
+        Assert.Null(ItemDataManager.Instance.GetItemDataList(ItemSlotType.TEMP_BAG).Find(slot => null != slot.MItemData));
+        Assert.DoesNotContain("Plain Robe", Client.Commands.Show("GUITempPack"));
+        Click("GUITempPack/_mCloseBtn");
+        Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUITempPack>());
+        Click("GUINewShop/_mCloseBtn");
+
+        // the bag as it was
+        OpenBag();
+        foreach (ItemSlotData slot in empty)
+            Sell(BAG, slot);
+        Click("GUIShipBag/_mCloseBtn");
     }
 }
