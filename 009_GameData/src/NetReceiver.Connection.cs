@@ -16,6 +16,7 @@ public static partial class NetReceiver
         RegisterTeach();
         RegisterFriendChat();
         RegisterItems();
+        RegisterArena();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

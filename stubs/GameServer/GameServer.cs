@@ -180,6 +180,7 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterTeach();
+        RegisterArena();
     }
 
     public void Start()
