@@ -223,13 +223,17 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
-            case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(); break;
+            case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
             case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;
             case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(gui => gui.SetVisible(true)); break;
-            case EFunctionButtonType.HuaShan: manager.CreateWindow<GUIArena>(); break;
+            case EFunctionButtonType.HuaShan:
+                // the arena's reply opens GUIArena
+                GUIRadarScan.Show();
+                NetSender.Instance.RequestArenaInfo(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
+                break;
             case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(); break;
             default:
                 Debug.Log("GUIMain: no window for " + type);

@@ -28,7 +28,7 @@ public partial class GameServer
 
     class ItemRow
     {
-        public int BuyPrice, SellPrice, StackLimit, Category;
+        public int BuyPrice, SellPrice, StackLimit, Category, Rarity;
         public List<int[]> Materials = new List<int[]>();
         public int[] Product;
     }
@@ -44,7 +44,7 @@ public partial class GameServer
             doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", "ItemConfig.xml"));
             foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
             {
-                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")) };
+                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")), Rarity = int.Parse(e.GetAttribute("Rarity_Level")) };
                 List<int[]> pairs = Pairs(e.GetAttribute("Formula_Use_Item"));
                 row.Materials = pairs;
                 List<int[]> product = Pairs(e.GetAttribute("Formula_Product"));
@@ -86,6 +86,7 @@ public partial class GameServer
     void RegisterItems()
     {
         RegisterReinforce();
+        RegisterArmySouls();
         On<Pack_Get_All_Pack_Req>(PacketOpcode.C2GS_GET_BAG_INFO, (s, req) =>
         {
             Pack_Get_All_Pack_Res res = new Pack_Get_All_Pack_Res { errorCode = SUCCESS };
@@ -163,8 +164,9 @@ public partial class GameServer
             Item_Store_Buy_Item_Res res = new Item_Store_Buy_Item_Res();
             bool sold = ItemLines("ShopItems.txt").Exists(line => line[0] == req.itemId) && req.itemNum > 0;
             bool paid = sold && s.Account.Role.playerRoleWealth.roleMoney >= Row(req.itemId).BuyPrice * req.itemNum;
-            List<Item_Pack> added = paid ? Give(s.Account, req.itemId, req.itemNum, false) : null;
-            res.errorCode = !sold ? ITEM_MISSING : !paid ? NOT_ENOUGH : added == null ? BAG_FULL : SUCCESS;
+            // what the bag has no room for waits in the temporary bag
+            List<Item_Pack> added = paid ? Give(s.Account, req.itemId, req.itemNum, true) : null;
+            res.errorCode = !sold ? ITEM_MISSING : !paid ? NOT_ENOUGH : SUCCESS;
             if (added != null)
                 Spend(s.Account, Row(req.itemId).BuyPrice * req.itemNum, 0);
             if (res.errorCode == SUCCESS)

@@ -263,5 +263,6 @@ public class HeroTests
         Assert.Equal(command + general.TrainData.TempCommandMod, general.PropertyData.Command);
         Click("GUIGeneralInfo/_mCloseBtn");
         Click("GUIArena/_mCloseBtn");
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIArena"), 2f), "arena still there");
     }
 }
