@@ -131,7 +131,7 @@ public class GUIMain : GUIWindow
         // the warships' life filled up again, free (FREE_ADD_BLOOD)
         FindOrCreateButton(transform, "ButtonJiaxue").SetValueChangedDelegate(delegate(IUIObject obj)
         {
-            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.FREE_ADD_BLOOD, 0), EDialogStyle.DialogOkCancel);
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.FREE_ADD_BLOOD, 1), EDialogStyle.DialogOkCancel);
         });
 
         GUILevel = 0;
