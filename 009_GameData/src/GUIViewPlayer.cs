@@ -58,13 +58,13 @@ public class GUIViewPlayer : GUIWindowForm
         addFriendBtn.SetValueChangedDelegate((IUIObject obj) =>
         {
             if (selectRole!=null)
-                NetSender.Instance.RequestAddFriend(selectRole.roleFleetName);
+                NetSender.Instance.RequestAddFriend(selectRole.admiralName);
         });
         
         privateChatBtn.SetValueChangedDelegate((IUIObject obj) =>
         {
              if (selectRole!=null)
-                Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.ChatStranger(selectRole.roleFleetName));
+                Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.ChatStranger(selectRole.admiralName));
         });
         
         fmtCellSlots.Clear();
@@ -148,7 +148,7 @@ public class GUIViewPlayer : GUIWindowForm
         for (int k = 0; k < fmtData.formationLocationList.Count; ++k)
         {
             fmtLocation = fmtData.formationLocationList[k];
-            shipData = GetShipDataInFmtCell(fmtData, fmtLocation.logicIndex);
+            shipData = GetShipDataInFmtCell(fmtData, fmtLocation._formationLocationID);
             // Logic indices are 1-based, so logic index 1 fills cell slot 0.
             logicIdx = (int)(fmtLocation.logicIndex - 1);
             fmtCellSlots[logicIdx].UpdateCellData(fmtLocation, shipData);

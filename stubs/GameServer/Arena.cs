@@ -175,7 +175,7 @@ public partial class GameServer
             {
                 Friend_Res player = PlayerInfo(req.playerRoleId);
                 Account account = AccountWithId(req.playerRoleId);
-                res = new Player_Short_Other_Info_Res { errorCode = SUCCESS, roleId = req.playerRoleId, campId = CampOf(req.playerRoleId), admiralName = player.Admiral_Name, roleFleetName = player.Admiral_Name, admiralDegree = player.level, roleRank = 1, location = player.location, arenaRankingId = m_ladder.IndexOf(req.playerRoleId) + 1, roleFormation = side.Formation };
+                res = new Player_Short_Other_Info_Res { errorCode = SUCCESS, roleId = req.playerRoleId, campId = CampOf(req.playerRoleId), admiralName = player.Admiral_Name, roleFleetName = account != null ? account.Role.playerRoleBase.roleFleetName : player.Admiral_Name, admiralDegree = player.level, roleRank = 1, location = player.location, arenaRankingId = m_ladder.IndexOf(req.playerRoleId) + 1, roleFormation = side.Formation };
                 res.rolewarShips.AddRange(account != null ? account.Warships : side.Ships.ConvertAll(WarshipOf));
                 if (account != null)
                     res.roleGenerals.AddRange(account.Generals);
@@ -202,7 +202,7 @@ public partial class GameServer
 
     static long Seconds(DateTime end)
     {
-        return Math.Max(0, (long)Math.Ceiling((end - DateTime.Now).TotalSeconds));
+        return Math.Max(0, (long)(end - DateTime.Now).TotalSeconds);
     }
 
     // ends a wait for an ingot for each minute begun of it

@@ -167,4 +167,88 @@ public class ArenaTests
 		m_fixture.Server.SetWealth(Actor.BasicData.Name, Actor.WealthData.Money, ingotsBefore);
 		Close(ARENA);
 	}
+
+	// the row of the dock's middle page that shows the player
+	static string DockRow(string name)
+	{
+		for (int i = 0; i < 5; ++i)
+		{
+			string row = "GUIPK/PlayerInfoObjList/Page1/item" + i;
+			if (null != Commands.Find(row + "/PlayerNameLable") && Text(row + "/PlayerNameLable") == name)
+				return row;
+		}
+		return null;
+	}
+
+	[Fact]
+	public void APkAtTheDockIsPlayedAndItsWaitIsClearedForIngots()
+	{
+		GameFixture.EnterPort();
+		Assert.True(Commands.Click("EZ3DItemParent/BuildPlayerPort"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPK") && null != DockRow("Redbeard"), 5f), Commands.Show("GUIPK"));
+		Assert.StartsWith("Players in port: ", Text("GUIPK/LablePeopleCount"));
+		// a player of one's own camp is not fought
+		Assert.Contains("DISABLED", Commands.Show(DockRow("Greywater") + "/PKBtn"));
+
+		Assert.True(Commands.Click(DockRow("Redbeard") + "/PKBtn"));
+		PlayBattle();
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIDialog"), 5f));
+		Assert.Contains("Redbeard", Text("GUIDialog/_mTipsTextST"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.True(GameFixture.RunUntil(() => Text("GUIPK/CdTimeLeftLable").StartsWith("PK("), 2f));
+
+		int ingots = Actor.WealthData.GoldIngot;
+		Assert.True(Commands.Click(DockRow("Ironhook") + "/PKBtn"));
+		Assert.Equal(0f, Commands.Find("GUIPK/ClearTimeTips").transform.localPosition.y);
+		Assert.Equal("Need ingot: 5", Text("GUIPK/LableNeedIngot"));
+		Assert.True(Commands.Click("GUIPK/ClearTimeTipsOKBtn"));
+		Assert.True(GameFixture.RunUntil(() => Text("GUIPK/CdTimeLeftLable") == "PK", 5f));
+		Assert.Equal(ingots - 5, Actor.WealthData.GoldIngot);
+
+		Assert.True(Commands.Click(DockRow("Ironhook") + "/LookBtn"));
+		Assert.Equal("Ironhook", Text("GUIPK/PlayerInfoTips/LableName"));
+		Assert.Equal("Axis Powers", Text("GUIPK/PlayerInfoTips/LableTongMeng"));
+		Assert.True(Commands.Click("GUIPK/FormRoot/UICloseBtn"));
+		GameFixture.RunUntil(() => null == Commands.Find("GUIPK"), 1f);
+	}
+
+	[Fact]
+	public void AnotherPlayerIsLookedAtAddedAsFriendAndTalkedTo()
+	{
+		OpenArena();
+		Assert.True(Commands.Click(Row("Stormwind") + "/ViewBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIViewPlayer"), 5f));
+		Assert.Equal("Stormwind", Text("GUIViewPlayer/playerMenpaiText"));
+		Assert.Equal("Arena rank: 1", Text("GUIViewPlayer/playerRankingText"));
+		// the three ships of the formation
+		Assert.Equal(3, Commands.Show("GUIViewPlayer/fmtCellsRoot").Split("levelText  [\"1\"]").Length - 1);
+
+		Assert.True(Commands.Click("GUIViewPlayer/addFriendBtn"));
+		Assert.True(GameFixture.RunUntil(() => Globals.Instance.MGameDataManager.GetFriendDataList().Exists(f => f.Admiral_Name == "Stormwind"), 5f));
+		Assert.True(Commands.Click("GUIViewPlayer/privateChatBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIChat"), 2f));
+		Assert.Contains("Stormwind", Commands.Show("GUIChat"));
+		Close("GUIChat");
+		Close("GUIViewPlayer");
+		Close(ARENA);
+
+		// the friend is looked at from the friend list, and deleted
+		Assert.True(Commands.Click("GUIMain/ScrollListBottom/Mover/ContainerHaoYou/ButtonInvisible"));
+		string row = null;
+		for (int i = 0; null == row && null != Commands.Find("GUIFriend/m_friendsList/FriendsListItemUIContainer(Clone)[" + i + "]"); ++i)
+		{
+			string item = "GUIFriend/m_friendsList/FriendsListItemUIContainer(Clone)[" + i + "]/FriendsListItem(Clone)";
+			if (Text(item + "/SpriteTextName") == "Stormwind")
+				row = item;
+		}
+		Assert.True(Commands.Click(row));
+		Assert.True(Commands.Click("GUIFriend/m_viewPlayerBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIViewPlayer"), 5f));
+		Close("GUIViewPlayer");
+		Client.Boot.Run(0.1f);
+		Assert.True(Commands.Click(row + "/ButtonShanchu"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.True(GameFixture.RunUntil(() => !Globals.Instance.MGameDataManager.GetFriendDataList().Exists(f => f.Admiral_Name == "Stormwind"), 5f));
+		Close("GUIFriend");
+	}
 }
