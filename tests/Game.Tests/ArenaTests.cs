@@ -168,15 +168,21 @@ public class ArenaTests
 		Close(ARENA);
 	}
 
-	// the row of the dock's middle page that shows the player
+	// the row of the dock that shows the player, on the page turned to (from the first)
 	static string DockRow(string name)
 	{
-		for (int i = 0; i < 5; ++i)
+		while (Commands.Click("GUIPK/PerPageBtn"))
+			GameFixture.RunUntil(() => false, 0.5f);
+		do
 		{
-			string row = "GUIPK/PlayerInfoObjList/Page1/item" + i;
-			if (null != Commands.Find(row + "/PlayerNameLable") && Text(row + "/PlayerNameLable") == name)
-				return row;
+			for (int i = 0; i < 5; ++i)
+			{
+				string row = "GUIPK/PlayerInfoObjList/Page1/item" + i;
+				if (Commands.Find(row).transform.localPosition.z < 10 && Text(row + "/PlayerNameLable") == name)
+					return row;
+			}
 		}
+		while (Commands.Click("GUIPK/NextPageBtn") && !GameFixture.RunUntil(() => false, 0.5f));
 		return null;
 	}
 
