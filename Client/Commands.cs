@@ -218,12 +218,13 @@ namespace Client
 			return found;
 		}
 
-		// A row container that is a control itself gives way to the control it holds.
+		// A row container that is a control itself gives way to the control it holds, and so does a
+		// radio button sharing its object with another control (a black-market cell's button takes taps).
 		private static T Control<T>(GameObject go) where T : class
 		{
 			T found = null;
 			foreach (Component c in Components(go))
-				if (c is T && (null == found || found is UIListItemContainer))
+				if (c is T && (null == found || found is UIListItemContainer || found is UIRadioBtn))
 					found = c as T;
 			return found;
 		}

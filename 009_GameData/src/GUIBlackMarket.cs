@@ -192,6 +192,10 @@ public class GUIBlackMarket : GUIWindow
             return;
         }
         
+        // a refreshed stock replaces the grids shown
+        _mScrollList.ClearList(true);
+        _mGridList.Clear();
+
         int i = 0;
         GameObject containerObj = null;
 

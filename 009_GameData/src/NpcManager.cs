@@ -29,7 +29,9 @@ public class NpcManager
             NetSender.Instance.RequestHarborGenerals(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.BLACK_MARKET:
+            // the market's stock comes with the reply, which shows it in the window
             guiManager.CreateWindow<GUIBlackMarket>();
+            NetSender.Instance.RequestBlackMarketFlushLeftTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID, 0);
             break;
         case EBuildingType.YuanBaoLou:
             GUIDataManager.OpenEventsView(false);

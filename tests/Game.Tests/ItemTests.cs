@@ -172,8 +172,12 @@ public class ItemTests
         Assert.Equal(manuals - 1, Count(ItemSlotType.SHIP_BAG, MANUAL));
         Click("GUINewCardS/ConfirmButton");
 
-        // without the crystal (the role had one) the blueprint cannot be made: the button stays disabled
-        Assert.Equal(0, Count(ItemSlotType.SHIP_BAG, CRYSTAL));
+        // without the crystal (any left are sold) the blueprint cannot be made: the button stays disabled
+        Click("GUINewCard/_mCloseBtn");
+        OpenBag();
+        foreach (ItemSlotData slot in ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData && s.MItemData.BasicData.LogicID == CRYSTAL))
+            Sell(BAG, slot);
+        Click("GUIShipBag/_mCloseBtn");
         BuyFromShop(MANUAL, 1);
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
         Click(BLUEPRINT);
@@ -325,5 +329,36 @@ public class ItemTests
         foreach (ItemSlotData slot in empty)
             Sell(BAG, slot);
         Click("GUIShipBag/_mCloseBtn");
+    }
+
+    [Fact]
+    public void TheBlackMarketOfTheHomePortSellsAndRefreshes()
+    {
+        SetWealth(10000, 100);
+        if (null == GameObject.Find("EZ3DItemParent/BuildBlackMarket"))
+        {
+            // sail home from wherever another test left the player
+            Click("GUIMain/ButtonXiaShan");
+            Click("GUIWorldMap/exitBtn");
+            Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildBlackMarket"), 5f));
+        }
+        Click("EZ3DItemParent/BuildBlackMarket");
+        const string SILK = "GUIBlackMarket/ScrollListPanel/Page0/1";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
+        int crystal = Count(ItemSlotType.SHIP_BAG, CRYSTAL);
+
+        // a tap shows the item's tip and chooses it; the buy button buys one
+        Click(SILK);
+        Assert.Contains("Fine Silk", Client.Commands.Show("GUIToolTips"));
+        Click("GUIBlackMarket/BuyBtn");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, CRYSTAL) == crystal + 1, 5f));
+        Assert.Equal(10000 - 400, Money());
+
+        // the refresh asks for the stock again and shows it anew
+        Click("GUIBlackMarket/FlushBtn");
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
+        Assert.Equal(5, GameObject.Find("GUIBlackMarket/ScrollListPanel/Page0").transform.GetChildCount());
+        Click("GUIBlackMarket/CloseBtn");
+        Assert.True(GameFixture.RunUntil(() => null == Globals.Instance.MGUIManager.GetGUIWindow<GUIBlackMarket>(), 5f));
     }
 }
