@@ -54,6 +54,8 @@ public class LoginManager : MonoBehaviour
         NetReceiver.Register<rennotia.Enter_Port_Res>(OnEnterPort);
         // the prompts the player chose not to see again
         GUIDialog.ReadPopTipsConfig();
+        // logged out by the platform: back to the login
+        ThirdPartyPlatform.LoggedOut += delegate(bool clearAccount) { Globals.Instance.GameInsideToServerList(); };
         StartLogin();
     }
 

@@ -14,6 +14,7 @@ public static partial class NetReceiver
         Register<GS2C_Manager_Kick_Out_Res>(res => OnKickedOut("[Net:]The server closed this session.", 23200004));
         RegisterHeroes();
         RegisterTeach();
+        RegisterAccount();
         RegisterFriendChat();
         RegisterItems();
     }

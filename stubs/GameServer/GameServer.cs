@@ -97,6 +97,8 @@ public partial class GameServer
         });
         On<C2LS_Login_Proof_Req>(PacketOpcode.LOGIN_PROOF_REQ, (s, req) =>
         {
+            if (s.Account != null && !PasswordProved(s.Account, req.a, req.m1))
+                s.Account = null;
             LS2C_Login_Proof_Res res = new LS2C_Login_Proof_Res { errorCode = s.Account != null ? SUCCESS : LOGIN_FAILED };
             if (s.Account != null)
             {
@@ -108,6 +110,8 @@ public partial class GameServer
         });
         On<C2LS_Login_Proof_New_Req>(PacketOpcode.LOGIN_PROOF_NEW_REQ, (s, req) =>
         {
+            if (s.Account != null && !PasswordProved(s.Account, req.a, req.m1))
+                s.Account = null;
             LS2C_Login_Proof_New_Res res = new LS2C_Login_Proof_New_Res { errorCode = s.Account != null ? SUCCESS : LOGIN_FAILED };
             if (s.Account != null)
             {
@@ -180,6 +184,7 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterTeach();
+        RegisterAccounts();
     }
 
     public void Start()

@@ -36,10 +36,15 @@ public static class ThirdPartyPlatform
 		Debug.Log("ThirdPartyPlatform.EnterGameCenter: no platform game centre");
 	}
 
+	// What the game does when the platform has logged the player out (the SDK's logout notice).
+	public static event System.Action<bool> LoggedOut;
+
 	public static void Logout(bool clearAccount)
 	{
 		s_guestLogined = false;
 		Debug.Log("ThirdPartyPlatform.Logout(" + clearAccount + ")");
+		if (null != LoggedOut)
+			LoggedOut(clearAccount);
 	}
 }
 

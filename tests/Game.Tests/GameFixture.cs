@@ -111,6 +111,25 @@ public class GameFixture : IDisposable
         s_roleName = name;
         return name;
     }
+
+    /// <summary>
+    /// GUIMain's settings button: GUIConfig.
+    /// </summary>
+    public static void OpenSettings()
+    {
+        const string button = "GUIMain/ScrollListBottom/Mover/ContainerSheZhi/ButtonInvisible";
+        Assert.True(RunUntil(() => null != GameObject.Find(button), 10f), Client.Commands.Show(""));
+        Assert.True(Client.Commands.Click(button));
+    }
+
+    /// <summary>
+    /// Waits for the main screen after going back through the login.
+    /// </summary>
+    public static void InPortAgain()
+    {
+        Assert.True(RunUntil(() => null != Globals.Instance.MGUIManager.GetGUIWindow<GUIMain>()
+            && Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT, 10f), Client.Commands.Show(""));
+    }
 }
 
 [CollectionDefinition("Game")]

@@ -11,8 +11,6 @@ using Xunit;
 [Collection("Game")]
 public class SettingsTests
 {
-    private const string SETTINGS_BUTTON = "GUIMain/ScrollListBottom/Mover/ContainerSheZhi/ButtonInvisible";
-
     private static string Saved()
     {
         return File.ReadAllText(Path.Combine(Application.persistentDataPath, "GameDefines.txt"));
@@ -23,7 +21,7 @@ public class SettingsTests
     {
         GameFixture.EnterPort();
         int quality = GameDefines.Setting_ScreenQuality;
-        Assert.True(Client.Commands.Click(SETTINGS_BUTTON));
+        GameFixture.OpenSettings();
         Assert.True(Client.Commands.Click("GUIConfig/m_tabsRadioBtn1"));
         Assert.True(Client.Commands.Type("GUIConfig/m_musicSliderVolume", "0.3"));
         Assert.True(Client.Commands.Click("GUIConfig/m_arrPromptConfig0"));
@@ -38,7 +36,7 @@ public class SettingsTests
         Assert.Contains("Friend_delete_ask|0", File.ReadAllText(Application.dataPath + "/DialogPopupAgainConfig.txt"));
 
         // the settings tab's defaults: half volume, then kept on close
-        Assert.True(Client.Commands.Click(SETTINGS_BUTTON));
+        GameFixture.OpenSettings();
         Assert.Equal("m_musicSliderVolume  [UISlider 0.3]", Client.Commands.Show("GUIConfig/m_musicSliderVolume").Split('\n')[0]);
         Assert.True(Client.Commands.Click("GUIConfig/m_tabsRadioBtn1"));
         Assert.True(Client.Commands.Click("GUIConfig/m_defaultConfigBtn"));
@@ -60,7 +58,7 @@ public class SettingsTests
         File.WriteAllText(Path.Combine(Application.persistentDataPath, "FeedbackSettings.txt"), "MailPort=" + port + "\n");
         using (SimpleSmtpServer mail = SimpleSmtpServer.Start(port))
         {
-            Assert.True(Client.Commands.Click(SETTINGS_BUTTON));
+            GameFixture.OpenSettings();
             Assert.True(Client.Commands.Click("GUIConfig/m_tabsRadioBtn1"));
             Assert.True(Client.Commands.Click("GUIConfig/mFeedbackBtn"));
             Assert.True(Client.Commands.Click("GUIFeedback/btn_Send"));

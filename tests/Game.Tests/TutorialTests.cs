@@ -10,12 +10,9 @@ using Xunit;
 [Collection("Game")]
 public class TutorialTests
 {
-    private const string SETTINGS_BUTTON = "GUIMain/ScrollListBottom/Mover/ContainerSheZhi/ButtonInvisible";
-
     private static void ToggleTutorialInSettings()
     {
-        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SETTINGS_BUTTON), 10f), Client.Commands.Show(""));
-        Assert.True(Client.Commands.Click(SETTINGS_BUTTON));
+        GameFixture.OpenSettings();
         Assert.True(Client.Commands.Click("GUIConfig/mNewbieIndicatorBtn"));
         Assert.True(Client.Commands.Click("GUIConfig/_mCloseBtn"));
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIConfig"), 1f));
@@ -25,8 +22,7 @@ public class TutorialTests
     private static void EnterAgain()
     {
         Globals.Instance.GameInsideToServerList();
-        Assert.True(GameFixture.RunUntil(() => null != Globals.Instance.MGUIManager.GetGUIWindow<GUIMain>()
-            && Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT, 10f), Client.Commands.Show(""));
+        GameFixture.InPortAgain();
     }
 
     [Fact]

@@ -1,0 +1,27 @@
+using rennotia;
+
+/// <summary>
+/// The handlers of the account: a guest's registration (GUIConfig's form) is answered here; GUIConfig
+/// has already taken the name and password as the login settings, which are kept once the server agrees.
+/// </summary>
+public static partial class NetReceiver
+{
+    private static void RegisterAccount()
+    {
+        Register<LS2C_Account_Register_Bind_Res>(OnRegisterAccountBind);
+    }
+
+    private static void OnRegisterAccountBind(LS2C_Account_Register_Bind_Res res)
+    {
+        Globals.Instance.MGUIManager.ShowErrorTips(res.errorCode);
+        if (res.errorCode != (int)PacketErrorCode.SUCCESS)
+            return;
+        GameDefines.WriteConfigFile();
+        GUIConfig gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIConfig>();
+        if (null != gui)
+        {
+            gui.registerGameObj.SetActiveRecursively(false);
+            gui.mImproveInfoBtn.transform.localScale = UnityEngine.Vector3.zero;
+        }
+    }
+}
