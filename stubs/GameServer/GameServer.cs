@@ -184,6 +184,7 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterTeach();
+        RegisterArena();
         RegisterAccounts();
     }
 
