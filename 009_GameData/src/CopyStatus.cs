@@ -25,6 +25,18 @@ public class CopyStatus
 		NetReceiver.Register<rennotia.GS2C_Copy_Fall_Res>(OnCopyFall);
 		NetReceiver.Register<rennotia.GS2C_Add_Role_Current_Life_Res>(OnAddShipLife);
 		NetReceiver.Register<rennotia.GS2C_Quit_Copy_Res>(OnQuitCopy);
+		// items that reach the bag during a copy are its pickups
+		NetReceiver.Register<rennotia.Send_Item_Pack>(msg =>
+		{
+			if (Singleton<GameStatusManager>.Instance.MGameState != GameState.GAME_STATE_COPY)
+			{
+				return;
+			}
+			foreach (rennotia.Item_Pack pack in msg.itemPackList)
+			{
+				ItemDataManager.Instance.CopyDropData.PickupItemList.Add(pack.playerItem.playerItemBase.itemId);
+			}
+		});
 		_mLeaveBattle = EventManager.Subscribe(BattleStatusPublisher.NAME + ":" + BattleStatusPublisher.EVENT_LEAVE_BATTLE);
 		_mLeaveBattle.Handler = (args) => OnLeaveBattle((BattleResult)args[0]);
 	}
@@ -81,6 +93,7 @@ public class CopyStatus
 			_mFleets.Add(monster._monsterFleetID);
 		}
 		_mFleetIndex = 0;
+		ItemDataManager.Instance.CopyDropData.PickupItemList.Clear();
 
 		Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_COPY);
 		GUIManager guiManager = Singleton<Globals>.Instance.MGUIManager;

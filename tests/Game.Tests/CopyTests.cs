@@ -102,6 +102,7 @@ public class CopyTests
         Assert.Equal("Bandit Camp", Text("GUICopyDrop/TitleText"));
         Assert.EndsWith("100", Text("GUICopyDrop/MoneyText"));
         Assert.Equal("Excellent", Text("GUICopyDrop/PingJiaText"));
+        Assert.Equal("1", Text("GUICopyDrop/PackupNumText"));
         Assert.Equal(5, Client.Commands.Show("GUICopyDrop").Split("StarList").Length - 1);
         Assert.True(Ship().PropertyData.Life < Ship().PropertyData.MaxLife);
 
