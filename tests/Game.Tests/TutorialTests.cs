@@ -44,8 +44,15 @@ public class TutorialTests
             // a tap on the talk: the first chapter's title, then the first stage begins and is saved
             Assert.True(Client.Commands.Click("GUITaskTalkView/background"));
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 1, 10f));
+            // its arrow points at the task track's button; a tap there moves the stage on
+            const string taskButton = "GUITaskTrack/GameObject/MainTaskButton0";
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(taskButton).Contains("Tap your task to go on."), 2f), Client.Commands.Show(taskButton));
+            Assert.True(Client.Commands.Click(taskButton));
+            Assert.Equal(2, teach.NewGetTeachStep("x03"));
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Click("GUICopySelect/ButtonClose"), 5f));
 
-            // entering again: the server's step holds, and the opening talk is not played again
+            // entering again: the step the server keeps holds (step 2 was the stage's own), and the
+            // opening talk is not played again
             EnterAgain();
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 1 && null == GameObject.Find("GUITaskTalkView/background"), 5f));
         }
