@@ -227,7 +227,7 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
             case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;
-            case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
+            case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(gui => gui.SetVisible(true)); break;
             case EFunctionButtonType.HuaShan: manager.CreateWindow<GUIArena>(); break;
             case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(); break;

@@ -15,6 +15,7 @@ public static partial class NetReceiver
         RegisterHeroes();
         RegisterFriendChat();
         RegisterItems();
+        RegisterSect();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

@@ -171,7 +171,7 @@ public partial class GameServer
         return new BattleStep.BattleShip { ShipID = ship.ShipId, Current_Life = ship.Life, Current_FillSpeed = ship.FillSpeed, Current_Position = Position(ship, attacker), moveState = ship.Life > 0 ? BattleStep.MoveState.MOVE : BattleStep.MoveState.SINK, attackState = state };
     }
 
-    public static GS2C_Battle_Res Battle(GS2C_Battle_Res.BattleType type, BattleSide attacker, BattleSide attacked)
+    public GS2C_Battle_Res Battle(GS2C_Battle_Res.BattleType type, BattleSide attacker, BattleSide attacked)
     {
         GS2C_Battle_Res res = new GS2C_Battle_Res { errorCode = SUCCESS, battleType = type, attackerId = attacker.RoleId, sneakAttack = GS2C_Battle_Res.SneakAttack.FACE_ATTACK };
         res.fleet.Add(FleetOf(attacker, true));
@@ -212,6 +212,7 @@ public partial class GameServer
             ship.Warship.roleCurrentLife = ship.Life;
             res.warShipCurrentLife.Add(new WarShip_CurrentLife { roleWarShipId = ship.ShipId, roleCurrentLife = ship.Life });
         }
+        Count(attacker, attacked, res);
         return res;
     }
 }

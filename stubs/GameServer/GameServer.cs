@@ -156,9 +156,8 @@ public partial class GameServer
         });
         On<C2GS_Update_Role_Fleet_Name_Req>(PacketOpcode.C2GS_UPDATE_FLEET_NAME_REQ, (s, req) =>
         {
-            if (s.Account != null && s.Account.Role != null && !string.IsNullOrEmpty(req.fleetName))
-                s.Account.Role.playerRoleBase.roleFleetName = req.fleetName;
-            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = SUCCESS });
+            int error = s.Account != null && s.Account.Role != null ? Rename(s, req.fleetName) : LOGIN_FAILED;
+            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = error });
         });
         On<C2GS_Player_Beginners_Req>(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_PLAYER_BEGINNERS_RES, new GS2C_Player_Beginners_Res()));
@@ -181,6 +180,7 @@ public partial class GameServer
         RegisterEvents();
         RegisterItems();
         RegisterCopies();
+        RegisterSect();
     }
 
     public void Start()
