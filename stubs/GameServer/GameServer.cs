@@ -159,8 +159,6 @@ public partial class GameServer
             int error = s.Account != null && s.Account.Role != null ? Rename(s, req.fleetName) : LOGIN_FAILED;
             Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = error });
         });
-        On<C2GS_Player_Beginners_Req>(PacketOpcode.C2GS_PLAYER_BEGINNERS_REQ, (s, req) =>
-            Send(s, PacketOpcode.GS2C_PLAYER_BEGINNERS_RES, new GS2C_Player_Beginners_Res()));
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
         On<C2GS_Reconnection_Req>(PacketOpcode.C2GS_RECONNECT_REQ, (s, req) =>
@@ -181,6 +179,7 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterSect();
+        RegisterTeach();
     }
 
     public void Start()

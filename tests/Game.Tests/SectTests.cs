@@ -54,9 +54,9 @@ public class SectTests
         Assert.Equal(name, Text("GUIMenPai/menPaiTitleText"));
         Assert.Equal("Ingots: 200", Text("GUIMenPai/ignotText"));
 
-        using (new OtherPlayer("sectrival", "Rival Sect"))
+        using (new OtherPlayer("mate", "Mate"))
         {
-            Rename("Rival Sect");
+            Rename("Mate");
             Assert.True(GameFixture.RunUntil(() => Text("SimpleCenterTips") == "That name is taken.", 5f));
             Assert.Equal(name, Text("GUIMenPai/menPaiTitleText"));
         }
@@ -74,7 +74,7 @@ public class SectTests
     public void TheStatisticsCountTheBattlesFought()
     {
         GameFixture.EnterPort();
-        using (OtherPlayer fighter = new OtherPlayer("sectfighter", "Sect Fighter"))
+        using (OtherPlayer fighter = new OtherPlayer("mate", "Mate"))
         {
             fighter.Send(PacketOpcode.C2GS_Information_Req, new C2GS_Information_Req());
             GS2C_Information_Res before = fighter.Receive<GS2C_Information_Res>();
