@@ -17,6 +17,7 @@ public static partial class NetReceiver
         RegisterFriendChat();
         RegisterItems();
         RegisterSect();
+        RegisterArena();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

@@ -180,6 +180,7 @@ public partial class GameServer
         RegisterCopies();
         RegisterSect();
         RegisterTeach();
+        RegisterArena();
     }
 
     public void Start()
