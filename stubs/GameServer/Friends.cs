@@ -64,9 +64,6 @@ public partial class GameServer
                 Send(partner, PacketOpcode.GS2C_Friend_Chat_Notify_Res, new GS2C_Friend_Chat_Notify_Res { roleId = s.Account.Id, Admiral_Name = s.Account.Role.playerRoleBase.admiralName, message = req.Chat_Content });
         });
 
-        // a fight with a nearby player (GUIFriend asks for it as an arena battle)
-        m_opponents[C2GS_Battle_Req.BattleType.ARENA_BATTLE] = (s, req) => OtherPlayerSide(req.RoleID_Attacked);
-
         // after the pushes of entering the game or creating the role: the friend list and the
         // notices; a new role is told to the others
         foreach (PacketOpcode entering in new[] { PacketOpcode.C2GS_LOGIN_GAME_SERVER_REQ, PacketOpcode.C2GS_CREATE_ROLE_REQ })

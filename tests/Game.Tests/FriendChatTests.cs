@@ -96,6 +96,28 @@ public class FriendChatTests
 	}
 
 	[Fact]
+	public void AFriendIsViewed()
+	{
+		OpenFriends();
+		AddByName("Redbeard");
+		Assert.True(GameFixture.RunUntil(() => null != Row(FRIEND_ROWS, "Redbeard"), 5f));
+		Assert.True(Commands.Click(Row(FRIEND_ROWS, "Redbeard")));
+		Assert.Contains("Lv.3", Commands.Show("GUIFriend/m_playerLV"));
+		Assert.True(Commands.Click("GUIFriend/m_viewPlayerBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIViewPlayer"), 5f));
+		Assert.Contains("Redbeard", Commands.Show("GUIViewPlayer/playerMenpaiText"));
+		Assert.Contains("Peach Blossom Isle", Commands.Show("GUIViewPlayer/playerAddressText"));
+
+		// a private chat from the player's view
+		Assert.True(Commands.Click("GUIViewPlayer/privateChatBtn"));
+		Assert.Contains("Chatting with Redbeard", Commands.Show("GUIChat/m_currPersonalChatTarget"));
+		Assert.True(Commands.Click("GUIChat/_mCloseBtn"));
+		Assert.True(Commands.Click("GUIViewPlayer/_mCloseBtn"));
+		Delete("Redbeard");
+		CloseFriends();
+	}
+
+	[Fact]
 	public void AddingIsRefusedForAnUnknownNameAFriendOneselfAndNoName()
 	{
 		OpenFriends();
