@@ -220,7 +220,7 @@ public class GUIMain : GUIWindow
         switch (type)
         {
             case EFunctionButtonType.ZhenXing: manager.CreateWindow<GUIFormation>(); break;
-            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => gui.UpdateData()); break;
+            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => { gui.UpdateData(); RequestShop(); }); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(gui => gui.UpdateData()); break;
@@ -241,7 +241,7 @@ public class GUIMain : GUIWindow
         }
     }
 
-    // The shop's stock comes with the reply (NetReceiver shows it in the open shop).
+    // The shop's stock comes with the reply (NetReceiver shows it in the open shop or bag).
     private static void RequestShop()
     {
         GUIRadarScan.Show();

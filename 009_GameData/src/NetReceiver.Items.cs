@@ -83,6 +83,10 @@ public static partial class NetReceiver
         {
             gui.GetGUIWindow<GUIBlackMarket>().UpdateData();
         }
+        if (null != gui.GetGUIWindow<GUIShipBag>() && gui.GetGUIWindow<GUIShipBag>().IsChildPanelVisible(GUIShipBag.ChildPanelType.ShopPanel))
+        {
+            gui.GetGUIWindow<GUIShipBag>().ShopPanel.UpdateGUI();
+        }
     }
 
     private static void OnBuyItem(Item_Store_Buy_Item_Res res)

@@ -85,6 +85,24 @@ public class ItemTests
         Click("GUIShipBag/_mCloseBtn");
     }
 
+    [Fact]
+    public void APillIsBoughtBesideTheBagAndUsed()
+    {
+        SetWealth(10000, 100);
+        OpenBag();
+        const string BAG_SHOP = "GUIShipBag/_CustomRoot/ShipShopPanel/ShopPackageUnit/";
+        Assert.True(GameFixture.RunUntil(() => ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHOP).Count > 0 && null != GameObject.Find(BAG_SHOP + "PackageList/Mover/Page0/ItemIcon0"), 5f));
+        int pills = Count(ItemSlotType.SHIP_BAG, PILL);
+        Click(Icon(BAG_SHOP, ItemSlotType.SHOP, PILL));
+        Click(BAG_SHOP + "OpBtn");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, PILL) == pills + 5, 5f));
+
+        Click(Icon(BAG, ItemSlotType.SHIP_BAG, PILL));
+        Click(BAG + "OpBtn");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, PILL) == pills + 4, 5f));
+        Click("GUIShipBag/_mCloseBtn");
+    }
+
     static void OpenShop()
     {
         GameFixture.EnterPort();
