@@ -220,14 +220,14 @@ public class GUIMain : GUIWindow
         switch (type)
         {
             case EFunctionButtonType.ZhenXing: manager.CreateWindow<GUIFormation>(); break;
-            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => gui.UpdateData()); break;
+            case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => { gui.UpdateData(); RequestShop(); }); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
             case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
             case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;
-            case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(); break;
+            case EFunctionButtonType.MenPai: manager.CreateWindow<GUIMenPai>(gui => gui.UpdateData()); break;
             case EFunctionButtonType.QiangHua: manager.CreateWindow<GUIReinforce>(gui => gui.SetVisible(true)); break;
             case EFunctionButtonType.HuaShan:
                 // the arena's reply opens GUIArena
@@ -241,7 +241,7 @@ public class GUIMain : GUIWindow
         }
     }
 
-    // The shop's stock comes with the reply (NetReceiver shows it in the open shop).
+    // The shop's stock comes with the reply (NetReceiver shows it in the open shop or bag).
     private static void RequestShop()
     {
         GUIRadarScan.Show();
