@@ -97,6 +97,8 @@ public partial class GameServer
         });
         On<C2LS_Login_Proof_Req>(PacketOpcode.LOGIN_PROOF_REQ, (s, req) =>
         {
+            if (s.Account != null && !PasswordProved(s.Account, req.a, req.m1))
+                s.Account = null;
             LS2C_Login_Proof_Res res = new LS2C_Login_Proof_Res { errorCode = s.Account != null ? SUCCESS : LOGIN_FAILED };
             if (s.Account != null)
             {
@@ -108,6 +110,8 @@ public partial class GameServer
         });
         On<C2LS_Login_Proof_New_Req>(PacketOpcode.LOGIN_PROOF_NEW_REQ, (s, req) =>
         {
+            if (s.Account != null && !PasswordProved(s.Account, req.a, req.m1))
+                s.Account = null;
             LS2C_Login_Proof_New_Res res = new LS2C_Login_Proof_New_Res { errorCode = s.Account != null ? SUCCESS : LOGIN_FAILED };
             if (s.Account != null)
             {
@@ -156,9 +160,8 @@ public partial class GameServer
         });
         On<C2GS_Update_Role_Fleet_Name_Req>(PacketOpcode.C2GS_UPDATE_FLEET_NAME_REQ, (s, req) =>
         {
-            if (s.Account != null && s.Account.Role != null && !string.IsNullOrEmpty(req.fleetName))
-                s.Account.Role.playerRoleBase.roleFleetName = req.fleetName;
-            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = SUCCESS });
+            int error = s.Account != null && s.Account.Role != null ? Rename(s, req.fleetName) : LOGIN_FAILED;
+            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = error });
         });
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
@@ -179,8 +182,10 @@ public partial class GameServer
         RegisterEvents();
         RegisterItems();
         RegisterCopies();
+        RegisterSect();
         RegisterTeach();
         RegisterArena();
+        RegisterAccounts();
     }
 
     public void Start()

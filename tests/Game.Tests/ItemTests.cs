@@ -85,6 +85,24 @@ public class ItemTests
         Click("GUIShipBag/_mCloseBtn");
     }
 
+    [Fact]
+    public void APillIsBoughtBesideTheBagAndUsed()
+    {
+        SetWealth(10000, 100);
+        OpenBag();
+        const string BAG_SHOP = "GUIShipBag/_CustomRoot/ShipShopPanel/ShopPackageUnit/";
+        Assert.True(GameFixture.RunUntil(() => ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHOP).Count > 0 && null != GameObject.Find(BAG_SHOP + "PackageList/Mover/Page0/ItemIcon0"), 5f));
+        int pills = Count(ItemSlotType.SHIP_BAG, PILL);
+        Click(Icon(BAG_SHOP, ItemSlotType.SHOP, PILL));
+        Click(BAG_SHOP + "OpBtn");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, PILL) == pills + 5, 5f));
+
+        Click(Icon(BAG, ItemSlotType.SHIP_BAG, PILL));
+        Click(BAG + "OpBtn");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, PILL) == pills + 4, 5f));
+        Click("GUIShipBag/_mCloseBtn");
+    }
+
     static void OpenShop()
     {
         GameFixture.EnterPort();
@@ -172,8 +190,12 @@ public class ItemTests
         Assert.Equal(manuals - 1, Count(ItemSlotType.SHIP_BAG, MANUAL));
         Click("GUINewCardS/ConfirmButton");
 
-        // without the crystal (the role had one) the blueprint cannot be made: the button stays disabled
-        Assert.Equal(0, Count(ItemSlotType.SHIP_BAG, CRYSTAL));
+        // without the crystal (any left are sold) the blueprint cannot be made: the button stays disabled
+        Click("GUINewCard/_mCloseBtn");
+        OpenBag();
+        foreach (ItemSlotData slot in ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData && s.MItemData.BasicData.LogicID == CRYSTAL))
+            Sell(BAG, slot);
+        Click("GUIShipBag/_mCloseBtn");
         BuyFromShop(MANUAL, 1);
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
         Click(BLUEPRINT);
@@ -325,5 +347,36 @@ public class ItemTests
         foreach (ItemSlotData slot in empty)
             Sell(BAG, slot);
         Click("GUIShipBag/_mCloseBtn");
+    }
+
+    [Fact]
+    public void TheBlackMarketOfTheHomePortSellsAndRefreshes()
+    {
+        SetWealth(10000, 100);
+        if (null == GameObject.Find("EZ3DItemParent/BuildBlackMarket"))
+        {
+            // sail home from wherever another test left the player
+            Click("GUIMain/ButtonXiaShan");
+            Click("GUIWorldMap/exitBtn");
+            Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildBlackMarket"), 5f));
+        }
+        Click("EZ3DItemParent/BuildBlackMarket");
+        const string SILK = "GUIBlackMarket/ScrollListPanel/Page0/1";
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
+        int crystal = Count(ItemSlotType.SHIP_BAG, CRYSTAL);
+
+        // a tap shows the item's tip and chooses it; the buy button buys one
+        Click(SILK);
+        Assert.Contains("Fine Silk", Client.Commands.Show("GUIToolTips"));
+        Click("GUIBlackMarket/BuyBtn");
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, CRYSTAL) == crystal + 1, 5f));
+        Assert.Equal(10000 - 400, Money());
+
+        // the refresh asks for the stock again and shows it anew
+        Click("GUIBlackMarket/FlushBtn");
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
+        Assert.Equal(5, GameObject.Find("GUIBlackMarket/ScrollListPanel/Page0").transform.GetChildCount());
+        Click("GUIBlackMarket/CloseBtn");
+        Assert.True(GameFixture.RunUntil(() => null == Globals.Instance.MGUIManager.GetGUIWindow<GUIBlackMarket>(), 5f));
     }
 }

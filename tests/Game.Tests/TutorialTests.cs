@@ -10,12 +10,9 @@ using Xunit;
 [Collection("Game")]
 public class TutorialTests
 {
-    private const string SETTINGS_BUTTON = "GUIMain/ScrollListBottom/Mover/ContainerSheZhi/ButtonInvisible";
-
     private static void ToggleTutorialInSettings()
     {
-        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SETTINGS_BUTTON), 10f), Client.Commands.Show(""));
-        Assert.True(Client.Commands.Click(SETTINGS_BUTTON));
+        GameFixture.OpenSettings();
         Assert.True(Client.Commands.Click("GUIConfig/mNewbieIndicatorBtn"));
         Assert.True(Client.Commands.Click("GUIConfig/_mCloseBtn"));
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIConfig"), 1f));
@@ -25,8 +22,7 @@ public class TutorialTests
     private static void EnterAgain()
     {
         Globals.Instance.GameInsideToServerList();
-        Assert.True(GameFixture.RunUntil(() => null != Globals.Instance.MGUIManager.GetGUIWindow<GUIMain>()
-            && Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT, 10f), Client.Commands.Show(""));
+        GameFixture.InPortAgain();
     }
 
     [Fact]
@@ -48,8 +44,15 @@ public class TutorialTests
             // a tap on the talk: the first chapter's title, then the first stage begins and is saved
             Assert.True(Client.Commands.Click("GUITaskTalkView/background"));
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 1, 10f));
+            // its arrow points at the task track's button; a tap there moves the stage on
+            const string taskButton = "GUITaskTrack/GameObject/MainTaskButton0";
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(taskButton).Contains("Tap your task to go on."), 2f), Client.Commands.Show(taskButton));
+            Assert.True(Client.Commands.Click(taskButton));
+            Assert.Equal(2, teach.NewGetTeachStep("x03"));
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Click("GUICopySelect/ButtonClose"), 5f));
 
-            // entering again: the server's step holds, and the opening talk is not played again
+            // entering again: the step the server keeps holds (step 2 was the stage's own), and the
+            // opening talk is not played again
             EnterAgain();
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 1 && null == GameObject.Find("GUITaskTalkView/background"), 5f));
         }
