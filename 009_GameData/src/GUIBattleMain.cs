@@ -342,9 +342,10 @@ public class GUIBattleMain : GUIWindow
 									{
 										//直接做到战舰数据和战舰格子上
 										ResetAllCellsNull();
-										// Port battles pass AttackerRoleID so the grid can be
-										// mirrored for a defending viewer.
-										if(battleResult.BattleType == BattleType.PORT_VIE_BATTLE)
+										// Port battles, and any battle the viewer did not start
+										// (an arena replay of the challenged player), pass
+										// AttackerRoleID so the grid is mirrored for a defending viewer.
+										if(battleResult.BattleType == BattleType.PORT_VIE_BATTLE || battleResult.AttackerRoleID != Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID)
 										{
 											foreach(Fleet fleet in battleResult.Fleets)
 											{

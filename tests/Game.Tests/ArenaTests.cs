@@ -257,4 +257,22 @@ public class ArenaTests
 		Assert.True(GameFixture.RunUntil(() => !Globals.Instance.MGameDataManager.GetFriendDataList().Exists(f => f.Admiral_Name == "Stormwind"), 5f));
 		Close("GUIFriend");
 	}
+
+	[Fact]
+	public void APlayerChallengedWhileOnlineIsToldAndWatchesTheBattle()
+	{
+		OpenArena();
+		Close(ARENA);
+		using (OtherPlayer rival = new OtherPlayer("challenger", "Challenger"))
+		{
+			rival.Send(PacketOpcode.C2GS_ARENA_INFO_REQ, new rennotia.C2GS_Arena_Info_Req());
+			rival.Receive<rennotia.GS2C_Arena_Info_Res>();
+			rival.Send(PacketOpcode.C2GS_ENTER_BATTLE_REQ, new rennotia.C2GS_Battle_Req { RoleID_Attacked = Actor.PlayerID, battleType = rennotia.C2GS_Battle_Req.BattleType.ARENA_BATTLE });
+			Assert.Equal(10000, rival.Receive<rennotia.GS2C_Battle_Res>().errorCode);
+			Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIDialog"), 5f));
+			Assert.Contains("Challenger[#FFF2D0] challenged you", Text("GUIDialog/_mTipsTextST"));
+			Assert.True(Commands.Click("GUIDialog/_mGotoBtn"));
+			PlayBattle();
+		}
+	}
 }
