@@ -160,9 +160,8 @@ public partial class GameServer
         });
         On<C2GS_Update_Role_Fleet_Name_Req>(PacketOpcode.C2GS_UPDATE_FLEET_NAME_REQ, (s, req) =>
         {
-            if (s.Account != null && s.Account.Role != null && !string.IsNullOrEmpty(req.fleetName))
-                s.Account.Role.playerRoleBase.roleFleetName = req.fleetName;
-            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = SUCCESS });
+            int error = s.Account != null && s.Account.Role != null ? Rename(s, req.fleetName) : LOGIN_FAILED;
+            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = error });
         });
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
@@ -183,6 +182,7 @@ public partial class GameServer
         RegisterEvents();
         RegisterItems();
         RegisterCopies();
+        RegisterSect();
         RegisterTeach();
         RegisterArena();
         RegisterAccounts();
