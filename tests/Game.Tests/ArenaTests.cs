@@ -273,6 +273,10 @@ public class ArenaTests
 			Assert.Contains("Challenger[#FFF2D0] challenged you", Text("GUIDialog/_mTipsTextST"));
 			Assert.True(Commands.Click("GUIDialog/_mGotoBtn"));
 			PlayBattle();
+
+			// a PK of a player of one's own camp is refused
+			rival.Send(PacketOpcode.C2GS_Pk_Begin_Req, new rennotia.C2GS_Pk_Begin_Req { Attacked_RoleId = Actor.PlayerID });
+			Assert.Equal(65006, rival.Receive<rennotia.GS2C_Pk_Begin_Res>().errorCode);
 		}
 	}
 }
