@@ -73,6 +73,7 @@ public class CopyStatus
 		data.MActorData.WealthData.Oil = res.roleOil;
 		data.MActorData.WealthData.Money = res.roleMoney;
 		data.MActorData.WealthData.GoldIngot = res.roleIngot;
+		data.MActorData.NotifyWorthUpdate();
 		foreach (rennotia.GS2C_Enter_Copy_Res.RoleCurrentLife life in res.roleCurrentLife)
 		{
 			data.MActorData.UpdateWarshipDataLife(life.roleWarShipId, life.roleCurrentLife);
@@ -212,6 +213,7 @@ public class CopyStatus
 		actor.WealthData.Oil = res.roleOil;
 		actor.WealthData.Money = res.roleMoney;
 		actor.WealthData.GoldIngot = res.roleIngot;
+		actor.NotifyWorthUpdate();
 		foreach (rennotia.GS2C_Quit_Copy_Res.RoleCurrentLife life in res.roleCurrentLife)
 		{
 			actor.UpdateWarshipDataLife(life.roleWarShipId, life.roleCurrentLife);
@@ -231,6 +233,7 @@ public class CopyStatus
 		}
 		PlayerData actor = Singleton<Globals>.Instance.MGameDataManager.MActorData;
 		actor.WealthData.Money = res.money;
+		actor.NotifyWorthUpdate();
 		foreach (rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife life in res.roleCurrentLife)
 		{
 			actor.UpdateWarshipDataLife(life.roleWarShipId, life.roleCurrentLife);
