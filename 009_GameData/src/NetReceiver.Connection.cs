@@ -12,6 +12,7 @@ public static partial class NetReceiver
         Register<GS2C_Reconnection_Res>(OnReconnection);
         Register<GS2C_Multiple_Login_Res>(res => OnKickedOut("[Net:]The account entered the game elsewhere."));
         Register<GS2C_Manager_Kick_Out_Res>(res => OnKickedOut("[Net:]The server closed this session."));
+        RegisterFormation();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

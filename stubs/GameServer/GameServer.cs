@@ -175,6 +175,7 @@ public partial class GameServer
             if (account != null && account.Role != null)
                 s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
         });
+        RegisterFormation();
     }
 
     public void Start()
@@ -376,19 +377,18 @@ public partial class GameServer
         admiral.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
         Send_Role_General generals = new Send_Role_General { reasonCode = SUCCESS };
         generals.roleGeneralList.Add(admiral);
-        Send(s, PacketOpcode.G2CS_SEND_ROLE_GENERAL, generals);
 
         Role_WarShip warship = new Role_WarShip { roleWarShipId = 1, roleCurrentLife = 1000, generalListId = admiral.generalListId };
         warship.roleWarShipBase = new Role_WarShip.Role_WarShip_Base { warShipName = role.playerRoleBase.admiralName, warShipId = account.WarshipId, warShipTypeId = 1, warShipTon = 10, warShipRank = 1, warShipExp = 0, warShipNextExp = 100 };
         warship.roleWarShipProperty = new Role_WarShip.Role_WarShip_Property { maxLife = 1000, maxSeaAttack = 120, minSeaAttack = 80, warShipDefense = 50, range = 3 };
         Send_Role_Warship warships = new Send_Role_Warship { reasonCode = SUCCESS };
         warships.roleWarShipList.Add(warship);
+        AddSecondHero(generals, warships);
+        Send(s, PacketOpcode.G2CS_SEND_ROLE_GENERAL, generals);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, warships);
 
-        Role_Formation formation = new Role_Formation { roleFormationId = 1, formationTypeId = 1, formationDegree = 1, aiTacticsId = 0, roleUsedFormaition = true, shipLimit = 5 };
-        formation.formationLocationList.Add(new Role_Formation_Location { roleFormationLocationId = 1, roleWarShipId = warship.roleWarShipId });
         Send_Role_Formation formations = new Send_Role_Formation { reasonCode = SUCCESS };
-        formations.roleFormationList.Add(formation);
+        formations.roleFormationList.AddRange(Formations(account));
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);

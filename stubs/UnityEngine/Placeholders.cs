@@ -31,8 +31,11 @@ namespace UnityEngine
 
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
 		// program: "Type.field = N" (the size of an array field of the component Type) and
-		// "Type: a/b/c" (a child path made when a component of Type is filled).
+		// "Type: a/b/c" (a child path made when a component of Type is filled), "Type.field = a/b/c" (the
+		// path of the object a field of Type points at, "Type.fieldN" of an array's element; "." is the
+		// component's own object).
 		private static Dictionary<string, int> s_Sizes;
+		private static Dictionary<string, string> s_Paths;
 		private static Dictionary<string, List<string>> s_Children;
 
 		private static void LoadContent()
@@ -41,6 +44,7 @@ namespace UnityEngine
 				return;
 			s_Sizes = new Dictionary<string, int>();
 			s_Children = new Dictionary<string, List<string>>();
+			s_Paths = new Dictionary<string, string>();
 			TextAsset content = Resources.Load("Prefabs") as TextAsset;
 			if (content == null)
 				return;
@@ -59,7 +63,14 @@ namespace UnityEngine
 					s_Children[type].Add(line.Substring(colon + 1).Trim());
 				}
 				else if (equals > 0)
-					s_Sizes[line.Substring(0, equals).Trim()] = int.Parse(line.Substring(equals + 1).Trim());
+				{
+					string value = line.Substring(equals + 1).Trim();
+					int size;
+					if (int.TryParse(value, out size))
+						s_Sizes[line.Substring(0, equals).Trim()] = size;
+					else
+						s_Paths[line.Substring(0, equals).Trim()] = value;
+				}
 			}
 		}
 
@@ -72,7 +83,8 @@ namespace UnityEngine
 			Array array = Array.CreateInstance(elementType, size);
 			for (int i = 0; objects && i < array.Length; ++i)
 			{
-				GameObject child = MakeChild(c.m_GameObject, name + i);
+				string path;
+				GameObject child = s_Paths.TryGetValue(c.GetType().Name + "." + name + i, out path) ? c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject : MakeChild(c.m_GameObject, name + i);
 				array.SetValue(elementType == typeof(GameObject) ? (object)child : child.GetComponent(elementType), i);
 			}
 			return array;
@@ -97,10 +109,12 @@ namespace UnityEngine
 					if (f.GetValue(c) != null)
 						continue;
 					Type ft = f.FieldType;
+					string path;
+					GameObject target = s_Paths.TryGetValue(type.Name + "." + f.Name, out path) ? c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject : null;
 					if (ft == typeof(GameObject))
-						f.SetValue(c, MakeChild(c.m_GameObject, f.Name));
+						f.SetValue(c, target ?? MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
-						f.SetValue(c, MakeChild(c.m_GameObject, f.Name).GetComponent(ft));
+						f.SetValue(c, (target ?? MakeChild(c.m_GameObject, f.Name)).GetComponent(ft));
 					else if (ft == typeof(string))
 						f.SetValue(c, "");
 					else if (ft.IsArray)

@@ -124,7 +124,7 @@ namespace UnityEngine
 			Transform t = this;
 			foreach (string part in path.Split('/'))
 			{
-				if (part.Length == 0)
+				if (part.Length == 0 || part == ".")
 					continue;
 				Transform next = null;
 				foreach (Transform child in t.m_Children)
