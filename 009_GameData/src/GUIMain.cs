@@ -41,6 +41,8 @@ public class GUIMain : GUIWindow
     private const string BOTTOM_LIST = "ScrollListBottom";
     private const string LEFT_LIST = "LeftLabel/ScrollList";
     private const float BUTTON_SPACING = 90f;
+    // the chat entry: its button opens GUIChat, the line beside it is the newest chat line
+    private const string CHAT_LABEL = "ChatLabel";
 
     // Bottom list first, then the left list; each button sits at <list>/Mover/Container<type>/ButtonInvisible.
     private static readonly EFunctionButtonType[] BottomButtons = new EFunctionButtonType[]
@@ -83,6 +85,7 @@ public class GUIMain : GUIWindow
     private Transform _mBottomMover;
     private Transform _mLeftMover;
     private List<ChatMessage> _mChatBuffer = new List<ChatMessage>();
+    private ISubscriber _mWorthSub;
 
     public override void InitializeGUI()
     {
@@ -110,7 +113,32 @@ public class GUIMain : GUIWindow
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
 
+        // Leaving the port (TeachManager's ButtonXiaShan, ButtonBackMap) opens the world map; the
+        // port's name opens its information.
+        FindOrCreateButton(transform, "ButtonXiaShan").SetValueChangedDelegate(OnClickWorldMap);
+        FindOrCreateButton(transform, "ButtonBackMap").SetValueChangedDelegate(OnClickWorldMap);
+        FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").SetValueChangedDelegate(OnClickPortInfo);
+        // The top bar follows the player's money.
+        _mWorthSub = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
+        _mWorthSub.Handler = args => UpdatePlayerInfo();
+        UIButton chatBtn = FindOrCreateButton(transform, CHAT_LABEL + "/ButtonChat");
+        chatBtn.Text = "Chat";
+        chatBtn.SetValueChangedDelegate(obj => Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIChat>(gui => gui.SetVisible(true)));
+
         GUILevel = 0;
+        ShowBufferedNotice();
+    }
+
+    private void OnClickWorldMap(IUIObject obj)
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestMapInfo(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
+    }
+
+    private void OnClickPortInfo(IUIObject obj)
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestFightPortInfo(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
     }
 
     // The object at path under root, made (with the missing objects on the way) when the layout has none.
@@ -208,8 +236,26 @@ public class GUIMain : GUIWindow
         return _mChatBuffer;
     }
 
+    public void ShowChatLine(ChatMessage msg)
+    {
+        SetTopText(CHAT_LABEL + "/LastMessage", msg.GetComposedMessage());
+    }
+
     /// <summary>
-    /// The top bar: the player's name, level, money and ingots.
+    /// The notices that came after entering the game (GUIAnnounce.bufferSystemMessage) open once the port is shown.
+    /// </summary>
+    public void ShowBufferedNotice()
+    {
+        Packet notice = GUIAnnounce.bufferSystemMessage;
+        GUIAnnounce.bufferSystemMessage = null;
+        if (null != notice)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIAnnounce>(gui => gui.UpdateData(((rennotia.GS2C_System_Notice_Res)notice.Message).noticeDetail));
+        }
+    }
+
+    /// <summary>
+    /// The top bar: the player's name, level, money and ingots, and the port's name.
     /// </summary>
     public void UpdatePlayerInfo()
     {
@@ -218,6 +264,7 @@ public class GUIMain : GUIWindow
         SetTopText("TopLabel/Level", "Lv " + actor.BasicData.Level);
         SetTopText("TopLabel/Money", HelpUtil.GetMoneyFormattedText(actor.WealthData.Money));
         SetTopText("TopLabel/Ingot", HelpUtil.GetMoneyFormattedText(actor.WealthData.GoldIngot));
+        FindOrCreateButton(transform, "TopLabel/ButtonPortInfo").Text = Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.PortName;
     }
 
     private void SetTopText(string path, string text)

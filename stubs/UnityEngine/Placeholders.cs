@@ -111,7 +111,7 @@ namespace UnityEngine
 					Type ft = f.FieldType;
 					string path;
 					GameObject target = s_Paths.TryGetValue(type.Name + "." + f.Name, out path) ? c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject : null;
-					if (ft == typeof(GameObject))
+					if (ft == typeof(GameObject) || ft == typeof(Object))
 						f.SetValue(c, target ?? MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, (target ?? MakeChild(c.m_GameObject, f.Name)).GetComponent(ft));

@@ -22,8 +22,11 @@ public class FormationTests
         GameFixture.EnterPort();
         // a window closed before leaves at the end of its frame
         Client.Boot.Run(0.1f);
-        Assert.True(Client.Commands.Click("GUIMain/ScrollListBottom/Mover/ContainerZhenXing/ButtonInvisible"));
-        Assert.NotNull(GameObject.Find(Cells + "FormationCell7"));
+        // the button shows while the tutorial has not hidden it (it brings it back at its step x06);
+        // hidden, its handler is what a tap runs
+        if (!Client.Commands.Click("GUIMain/ScrollListBottom/Mover/ContainerZhenXing/ButtonInvisible"))
+            Globals.Instance.MGUIManager.GetGUIWindow<GUIMain>().FunctionBtnDelegate(GUIMain.EFunctionButtonType.ZhenXing);
+        Assert.NotNull(GameObject.Find(Cells + "FormationCell2"));
     }
 
     // A tap on the cell, "add hero", a tap on the hero of the list, OK: the change goes to the server twice.
@@ -42,17 +45,24 @@ public class FormationTests
         return null != scan && scan.IsVisible;
     }
 
-    // the second hero on cell 7, beside the admiral the new role starts with
+    // the second hero on cell 2, beside the admiral on cell 1 where the new role starts
     static void FillTwoCells()
     {
         if (UsedFormation()._dictFormationLocationShip.Count < 2)
-            PutHero("FormationCell7", 1);
+            PutHero("FormationCell2", 1);
+    }
+
+    // the role's heroes in the order of the hero list
+    static int Hero(int index)
+    {
+        return new System.Collections.Generic.List<int>(Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Keys)[index];
     }
 
     [Fact]
     public void TwoCellsFilledAndTheFormationEnabled()
     {
         Open();
+        Assert.True(Client.Commands.Click(Root + "FormationRoot/FormationScrollList/Formation0/ZhenFaInfoTp(Clone)"));
         FillTwoCells();
         Assert.Contains("Heroes: 2/2", Client.Commands.Show("GUIFormation/mKnightCntText"));
 
@@ -66,11 +76,26 @@ public class FormationTests
 
         GameData.FormationData used = UsedFormation();
         Assert.True(used.isUsed);
-        Assert.Equal(2, used._dictFormationLocationShip[7]);
-        Assert.Equal(1, used._dictFormationLocationShip[5]);
+        Assert.Equal(Hero(1), used._dictFormationLocationShip[2]);
+        Assert.Equal(Hero(0), used._dictFormationLocationShip[1]);
         Assert.Contains("In use", Client.Commands.Show(Root + "FormationRoot/FormationScrollList"));
         Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
         Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUIDialog>());
+    }
+
+    [Fact]
+    public void ACopyIsFoughtWithTheEnabledFormation()
+    {
+        Open();
+        FillTwoCells();
+        Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
+        if (null != Globals.Instance.MGUIManager.GetGUIWindow<GUIDialog>())
+            Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
+        Assert.True(GameFixture.RunUntil(() => UsedFormation()._dictFormationLocationShip.Count == 2, 5f));
+
+        BattleTests.Fight(1500001);
+        rennotia.Fleet own = GameDataManager.GetServerData<rennotia.GS2C_Battle_Res>().fleet.Find(f => f.isAttacker);
+        Assert.Equal(new[] { Hero(0), Hero(1) }, own.ship.ConvertAll(ship => ship.ShipID).ToArray());
     }
 
     [Fact]
@@ -85,13 +110,13 @@ public class FormationTests
         Assert.False(UsedFormation()._dictFormationLocationShip.ContainsKey(4));
 
         // the admiral on the cell of the other hero: he stands in the formation already
-        Assert.True(Client.Commands.Click(Cells + "FormationCell7/avatarSlot"));
+        Assert.True(Client.Commands.Click(Cells + "FormationCell2/avatarSlot"));
         Assert.True(Client.Commands.Click("GUIFormation/mBtnChangeKnight"));
         Assert.True(Client.Commands.Click(Root + "ChangeKnightRoot/ShipScrollList/Knight0/XiakeToFmtInfo(Clone)"));
         Assert.True(Client.Commands.Click(Root + "ChangeKnightRoot/Button1Ok"));
         GameFixture.RunUntil(() => !GUIRadarScanShown(), 5f);
         Assert.Contains("This hero is already in the formation", Client.Commands.Show("SimpleCenterTips"));
-        Assert.Equal(2, UsedFormation()._dictFormationLocationShip[7]);
+        Assert.Equal(Hero(1), UsedFormation()._dictFormationLocationShip[2]);
 
         Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
     }
