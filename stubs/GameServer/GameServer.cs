@@ -178,6 +178,9 @@ public partial class GameServer
         RegisterBattle();
         RegisterHeroes();
         RegisterFriends();
+        RegisterEvents();
+        RegisterItems();
+        RegisterCopies();
         RegisterFormation();
     }
 
@@ -388,7 +391,7 @@ public partial class GameServer
     }
 
     // what the game server pushes after entering: items, role, generals, warships, formations;
-    // encryption starts with the packet after them
+    // encryption starts with the packet after them (the main task in hand)
     static void PushPlayer(Session s)
     {
         Account account = s.Account;
@@ -399,7 +402,7 @@ public partial class GameServer
             AddSecondHero(account);
         }
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
-        items.itemPackList.AddRange(account.Items);
+        items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = role });
 
@@ -416,5 +419,6 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
+        PushTask(s);
     }
 }

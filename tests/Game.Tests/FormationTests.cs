@@ -93,7 +93,11 @@ public class FormationTests
             Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
         Assert.True(GameFixture.RunUntil(() => UsedFormation()._dictFormationLocationShip.Count == 2, 5f));
 
-        BattleTests.Fight(1500001);
+        // the copy whose fleet sinks the player's ships: the task track stays where it is
+        Client.Boot.Run(0.1f);
+        CopyTests.EnterCopy(2);
+        CopyTests.PlayCopy();
+        CopyTests.ReturnToPort();
         rennotia.Fleet own = GameDataManager.GetServerData<rennotia.GS2C_Battle_Res>().fleet.Find(f => f.isAttacker);
         Assert.Equal(new[] { Hero(0), Hero(1) }, own.ship.ConvertAll(ship => ship.ShipID).ToArray());
     }

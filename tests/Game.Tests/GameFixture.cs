@@ -25,6 +25,7 @@ public class GameFixture : IDisposable
         string saved = System.IO.Path.Combine(Application.dataPath, "PersistentData");
         if (System.IO.Directory.Exists(saved))
             System.IO.Directory.Delete(saved, true);
+        System.IO.File.Delete(Application.dataPath + "/DialogPopupAgainConfig.txt");
         GameDefines.LoginServerPort = FreePort();
         Server = new server::GameServer(GameDefines.LoginServerHost, GameDefines.LoginServerPort, FreePort());
         Server.Start();
@@ -36,7 +37,7 @@ public class GameFixture : IDisposable
         Server.Stop();
     }
 
-    private static int FreePort()
+    public static int FreePort()
     {
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -57,6 +58,17 @@ public class GameFixture : IDisposable
             Client.Boot.Run(0.1f);
         }
         return done();
+    }
+
+    /// <summary>
+    /// Opens the window of a GUIMain function button: a tap on it, or, while the tutorial keeps it
+    /// hidden from a new role (TeachManager reveals the buttons step by step), the call it makes.
+    /// </summary>
+    public static void OpenFunction(GUIMain.EFunctionButtonType type)
+    {
+        if (!Client.Commands.Click("GUIMain/ScrollListBottom/Mover/Container" + type + "/ButtonInvisible")
+            && !Client.Commands.Click("GUIMain/LeftLabel/ScrollList/Mover/Container" + type + "/ButtonInvisible"))
+            GameObject.Find("GUIMain").GetComponent<GUIMain>().FunctionBtnDelegate(type);
     }
 
     /// <summary>
@@ -91,6 +103,8 @@ public class GameFixture : IDisposable
             && GameObject.Find("GUILogin/InputButtonOK").GetComponent<UIButton>().controlIsEnabled, 5f));
         Assert.True(Client.Commands.Click("GUILogin/InputButtonOK"));
         Assert.True(RunUntil(() => null != GameObject.Find("GUIMain"), 10f), Client.Commands.Show(""));
+        // and what entering the game asks for is in (the login packages come last)
+        Assert.True(RunUntil(() => null != GameDataManager.GetServerData<rennotia.GS2C_Login_Package_List_Res>(), 5f));
         s_roleName = name;
         return name;
     }
