@@ -53,6 +53,8 @@ public partial class GameServer
             return null;
         formation.formationLocationList.Clear();
         formation.formationLocationList.AddRange(locations);
+        // the ships in the order of their cells (a battle's fleet takes them in that order)
+        formation.formationLocationList.Sort((a, b) => a.roleFormationLocationId - b.roleFormationLocationId);
         return formation;
     }
 

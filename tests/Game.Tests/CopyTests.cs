@@ -16,11 +16,12 @@ public class CopyTests
         get { return Globals.Instance.MGameDataManager.MActorData; }
     }
 
+    // the ship the enemy hits first: on the first cell of the formation in use (the player may have
+    // drawn heroes who do not fight)
     private static WarshipData Ship()
     {
-        foreach (WarshipData ship in Actor.GetWarshipDataList().Values)
-            return ship;
-        return null;
+        GameData.FormationData used = Actor.MHoldFormationDataList[Actor.currSelectFormationID];
+        return Actor.GetWarshipData(used._dictFormationLocationShip[System.Linq.Enumerable.Min(used._dictFormationLocationShip.Keys)]);
     }
 
     private static string Text(string path)

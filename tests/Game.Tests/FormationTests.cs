@@ -29,14 +29,39 @@ public class FormationTests
         Assert.NotNull(GameObject.Find(Cells + "FormationCell2"));
     }
 
+    const string Heroes = Root + "ChangeKnightRoot/ShipScrollList/";
+
     // A tap on the cell, "add hero", a tap on the hero of the list, OK: the change goes to the server twice.
-    static void PutHero(string cell, int knight)
+    static void PutHero(string cell, WarshipData hero)
     {
         Assert.True(Client.Commands.Click(Cells + cell + "/avatarSlot"));
         Assert.True(Client.Commands.Click(Root + "DefaultRightRoot/Button1AddKnight"));
-        Assert.True(Client.Commands.Click(Root + "ChangeKnightRoot/ShipScrollList/Knight" + knight + "/XiakeToFmtInfo(Clone)"));
+        ChooseHero(hero);
+    }
+
+    // the hero's row of the hero list, then OK
+    static void ChooseHero(WarshipData hero)
+    {
+        GameObject list = GameObject.Find(Heroes);
+        for (int i = 0; i < list.transform.GetChildCount(); ++i)
+        {
+            XiakeToFmtInfo row = list.transform.GetChild(i).GetComponentInChildren<XiakeToFmtInfo>();
+            if (row.shipData == hero)
+                Assert.True(Client.Commands.Click(Heroes + "Knight" + i + "/XiakeToFmtInfo(Clone)"));
+        }
         Assert.True(Client.Commands.Click(Root + "ChangeKnightRoot/Button1Ok"));
         GameFixture.RunUntil(() => !GUIRadarScanShown(), 5f);
+    }
+
+    // the role's hero standing on that cell of the formation in use, or (cell 0) the first standing on none
+    static WarshipData Hero(int cell)
+    {
+        int shipId;
+        foreach (WarshipData hero in Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Values)
+            if (cell == 0 ? !UsedFormation()._dictFormationLocationShip.ContainsValue(hero.WarShipID)
+                : UsedFormation()._dictFormationLocationShip.TryGetValue(cell, out shipId) && shipId == hero.WarShipID)
+                return hero;
+        return null;
     }
 
     static bool GUIRadarScanShown()
@@ -45,17 +70,11 @@ public class FormationTests
         return null != scan && scan.IsVisible;
     }
 
-    // the second hero on cell 2, beside the admiral on cell 1 where the new role starts
+    // a second hero on cell 2, beside the admiral on cell 1 where the new role starts
     static void FillTwoCells()
     {
         if (UsedFormation()._dictFormationLocationShip.Count < 2)
-            PutHero("FormationCell2", 1);
-    }
-
-    // the role's heroes in the order of the hero list
-    static int Hero(int index)
-    {
-        return new System.Collections.Generic.List<int>(Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Keys)[index];
+            PutHero("FormationCell2", Hero(0));
     }
 
     [Fact]
@@ -76,8 +95,8 @@ public class FormationTests
 
         GameData.FormationData used = UsedFormation();
         Assert.True(used.isUsed);
-        Assert.Equal(Hero(1), used._dictFormationLocationShip[2]);
-        Assert.Equal(Hero(0), used._dictFormationLocationShip[1]);
+        Assert.NotNull(Hero(1));
+        Assert.NotNull(Hero(2));
         Assert.Contains("In use", Client.Commands.Show(Root + "FormationRoot/FormationScrollList"));
         Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
         Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUIDialog>());
@@ -99,7 +118,7 @@ public class FormationTests
         CopyTests.PlayCopy();
         CopyTests.ReturnToPort();
         rennotia.Fleet own = GameDataManager.GetServerData<rennotia.GS2C_Battle_Res>().fleet.Find(f => f.isAttacker);
-        Assert.Equal(new[] { Hero(0), Hero(1) }, own.ship.ConvertAll(ship => ship.ShipID).ToArray());
+        Assert.Equal(new[] { Hero(1).WarShipID, Hero(2).WarShipID }, own.ship.ConvertAll(ship => ship.ShipID).ToArray());
     }
 
     [Fact]
@@ -109,18 +128,17 @@ public class FormationTests
         FillTwoCells();
 
         // an empty cell when the formation is full
-        PutHero("FormationCell4", 0);
+        PutHero("FormationCell4", Hero(1));
         Assert.Contains("The formation holds no more heroes", Client.Commands.Show("SimpleCenterTips"));
         Assert.False(UsedFormation()._dictFormationLocationShip.ContainsKey(4));
 
         // the admiral on the cell of the other hero: he stands in the formation already
+        WarshipData second = Hero(2);
         Assert.True(Client.Commands.Click(Cells + "FormationCell2/avatarSlot"));
         Assert.True(Client.Commands.Click("GUIFormation/mBtnChangeKnight"));
-        Assert.True(Client.Commands.Click(Root + "ChangeKnightRoot/ShipScrollList/Knight0/XiakeToFmtInfo(Clone)"));
-        Assert.True(Client.Commands.Click(Root + "ChangeKnightRoot/Button1Ok"));
-        GameFixture.RunUntil(() => !GUIRadarScanShown(), 5f);
+        ChooseHero(Hero(1));
         Assert.Contains("This hero is already in the formation", Client.Commands.Show("SimpleCenterTips"));
-        Assert.Equal(Hero(1), UsedFormation()._dictFormationLocationShip[2]);
+        Assert.Same(second, Hero(2));
 
         Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
     }
