@@ -58,14 +58,9 @@ public partial class GameServer
         return formation;
     }
 
-    // a new role's second hero: general 1400002 on warship 1217904000
+    // a new role's second hero (warship 1217904000, no general), so that a formation has two to place
     static void AddSecondHero(Account account)
     {
-        Role_General general = new Role_General { generalListId = 2 };
-        general.roleGeneralBase = new Role_General.Role_General_Base { generalId = 1400002, isAdmiral = false, profession = 2, admiralName = "", admiralAvatar = "General2" };
-        general.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
-        general.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
-        account.Generals.Add(general);
-        account.Warships.Add(NewWarship(account.Id * 100 + 2, 1217904000, "", general.generalListId));
+        account.Warships.Add(NewWarship(account.Id * 100 + 2, 1217904000, "", 0));
     }
 }

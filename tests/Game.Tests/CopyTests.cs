@@ -6,11 +6,18 @@ using Xunit;
 /// Copies, battles and the main task track: the track's button opens the copies of the task's sea,
 /// entering one spends oil, its NPC fleets are fought in battles that GUIBattleMain plays step by
 /// step, the copy's fall is shown in GUICopyDrop and reaches the role and the bag, and winning the
-/// task's copy moves the track to the next task.
+/// task's copy moves the track to the next task; a passed copy is swept round after round.
 /// </summary>
 [Collection("Game")]
 public class CopyTests
 {
+    private readonly GameFixture _fixture;
+
+    public CopyTests(GameFixture fixture)
+    {
+        _fixture = fixture;
+    }
+
     private static PlayerData Actor
     {
         get { return Globals.Instance.MGameDataManager.MActorData; }
@@ -60,6 +67,12 @@ public class CopyTests
         return lives;
     }
 
+    private static void ReturnToPortWhenReady()
+    {
+        Assert.True(GameFixture.RunUntil(() => GameObject.Find("GUICopyDrop/QuitBtn").GetComponent<UIButton>().controlState == UIButton.CONTROL_STATE.NORMAL, 3f));
+        ReturnToPort();
+    }
+
     internal static void ReturnToPort()
     {
         Assert.True(Client.Commands.Click("GUICopyDrop/QuitBtn"));
@@ -68,7 +81,7 @@ public class CopyTests
     }
 
     [Fact]
-    public void TheTaskCopyIsWonAndTheTrackMovesOn()
+    public void TheTaskCopyIsWonAndSweptAndTheTrackMovesOn()
     {
         GameFixture.EnterPort();
         Assert.True(GameFixture.RunUntil(() => Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName") != "", 5f));
@@ -97,6 +110,43 @@ public class CopyTests
         Assert.Equal(items + 1, ItemDataManager.Instance.GetItemNumById(1803001000));
         Assert.Equal("Sink the Bandit Chiefs", Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName"));
         Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(1900001));
+
+        // the passed copy swept: 4 rounds paid, stopped when 2 are done
+        _fixture.Server.RaidRoundSeconds = 1;
+        oil = Actor.WealthData.Oil;
+        money = Actor.WealthData.Money;
+        Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"), 5f));
+        Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/ScrollList/Mover/Container1/CopySinglePanel(Clone)/EventNullBtn"));
+        Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/SweepBtn"));
+        Assert.True(Client.Commands.Click("GUICopySweep/ButtonSweep"));
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.MCopySweepManager.IsSweeping && Actor.WealthData.Oil == oil - 20, 5f));
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.MCopySweepManager.TimeLeft <= 2, 5f));
+        GameFixture.RunUntil(() => false, 0.5f);
+        Assert.True(Client.Commands.Click("GUICopySweep/ButtonEndSweep"));
+        Assert.True(GameFixture.RunUntil(() => !Globals.Instance.MCopySweepManager.IsSweeping, 5f));
+        // the rounds done (2, or 3 on a slow run) are listed with their fall; the others' oil is back
+        int rounds = Globals.Instance.MCopySweepManager._copySweepData.DictSingleCopyData.Count;
+        Assert.InRange(rounds, 2, 3);
+        Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Oil == oil - 5 * rounds, 5f));
+        string sweep = Client.Commands.Show("GUICopySweep/ScrollList");
+        Assert.Contains("Round " + rounds, sweep);
+        Assert.DoesNotContain("Round " + (rounds + 1), sweep);
+        Assert.Equal(money + 100 * rounds, Actor.WealthData.Money);
+        Assert.True(Client.Commands.Click("GUICopySweep/_mCloseBtn"));
+        Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
+
+        // a copy already won: a while into its battle the quick battle button ends it at once
+        EnterCopy(1);
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
+        Client.Boot.Run(6.3f, false);
+        int played = int.Parse(Text("GUIBattleMain/currBattleStepIndexText").Split('/')[0]);
+        Assert.InRange(played, 1, Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleSteps.Count - 1);
+        Assert.True(Client.Commands.Click("GUIBattleMain/fastFightBtn"));
+        Client.Boot.Run(0.1f, false);
+        Assert.Null(GameObject.Find("GUIBattleMain"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopyDrop"), 5f));
+        ReturnToPortWhenReady();
     }
 
     [Fact]
@@ -104,6 +154,11 @@ public class CopyTests
     {
         int money = Actor.WealthData.Money;
         EnterCopy(2);
+        // a copy never won: the quick battle button only says when it opens
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
+        Assert.True(Client.Commands.Click("GUIBattleMain/fastFightBtn"));
+        Assert.Contains("Quick battle opens at VIP 2", Client.Commands.Show("GUIBattleMain/chatBubbleTf"));
+        Assert.NotNull(GameObject.Find("GUIBattleMain"));
         PlayCopy();
 
         Assert.Equal(GameData.BattleGameData.EBattleWinResult.MONSTER_WIN, Singleton<GameStatusManager>.Instance.MBattleStatus.MBattleResult.BattleWinResult);
@@ -111,6 +166,31 @@ public class CopyTests
         Assert.EndsWith("0", Text("GUICopyDrop/MoneyText"));
         ReturnToPort();
         Assert.Equal(money, Actor.WealthData.Money);
+    }
+
+    [Fact]
+    public void ACopyIsLeftEarly()
+    {
+        EnterCopy(2);
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
+        Client.Boot.Run(4f, false);
+
+        // the confirmation pauses the battle; cancelled, it goes on
+        Assert.True(Client.Commands.Click("GUIBattle/leaveCopyBtn"));
+        Assert.Contains("Leave the copy?", Text("GUIDialog/_mTipsTextST"));
+        string step = Text("GUIBattleMain/currBattleStepIndexText");
+        Client.Boot.Run(2f, false);
+        Assert.Equal(step, Text("GUIBattleMain/currBattleStepIndexText"));
+        Assert.True(Client.Commands.Click("GUIDialog/_mCancelBTN"));
+        Client.Boot.Run(2f, false);
+        Assert.NotEqual(step, Text("GUIBattleMain/currBattleStepIndexText"));
+
+        // confirmed, the copy is left for the port without a result
+        Assert.True(Client.Commands.Click("GUIBattle/leaveCopyBtn"));
+        Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
+        Assert.True(GameFixture.RunUntil(() => Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT && null != GameObject.Find("GUIMain"), 5f));
+        Assert.Null(GameObject.Find("GUIBattleMain"));
+        Assert.Null(GameObject.Find("GUICopyDrop"));
     }
 
     [Fact]
