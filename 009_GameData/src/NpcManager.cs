@@ -22,14 +22,20 @@ public class NpcManager
             break;
         case EBuildingType.GuanShiFang:
             // TeachManager's stage x28 shows this building's plate and leads to the arena.
-            guiManager.CreateWindow<GUIArena>();
+            Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>().FunctionBtnDelegate(GUIMain.EFunctionButtonType.HuaShan);
+            break;
+        case EBuildingType.PLAYER_PORT:
+            // the dock's reply opens GUIPK
+            NetSender.Instance.RequestPlayerDockInfo();
             break;
         case EBuildingType.DIRECTORATE:
             // the generals of this sea first: their reply opens the window
             NetSender.Instance.RequestHarborGenerals(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.BLACK_MARKET:
+            // the market's stock comes with the reply, which shows it in the window
             guiManager.CreateWindow<GUIBlackMarket>();
+            NetSender.Instance.RequestBlackMarketFlushLeftTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID, 0);
             break;
         case EBuildingType.YuanBaoLou:
             GUIDataManager.OpenEventsView(false);
