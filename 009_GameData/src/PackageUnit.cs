@@ -142,7 +142,19 @@ public class PackageUnit : MonoBehaviour
     /// </summary>
     public void UpdatePackageItem(ItemSlotType type)
     {
-        List<ItemSlotData> slots = ItemDataManager.Instance.GetItemDataList(type);
+        List<ItemSlotData> slots = new List<ItemSlotData>(ItemDataManager.Instance.GetItemDataList(type));
+        if (type == ItemSlotType.SHIP_BAG)
+        {
+            // the ship bag's next slot, locked: a tap on it offers to open it
+            ItemSlotData locked = new ItemSlotData();
+            locked.SlotType = type;
+            locked.LocationID = 1;
+            foreach (ItemSlotData slot in slots)
+            {
+                locked.LocationID = System.Math.Max(locked.LocationID, slot.LocationID + 1);
+            }
+            slots.Add(locked);
+        }
         ClearSelectedIcon();
         _mIcons.Clear();
         for (int i = 0; i < slots.Count; i++)

@@ -39,6 +39,13 @@ public class ShipBagPanel : RoleBasePanel
 
     private void OnItemIconTap(PackageUnit.IconData iData)
     {
+        if (!iData.itemData.IsUnLock())
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui =>
+            {
+                gui.SetDialogType(EDialogType.EXTEND_BAG, (int)ItemSlotType.SHIP_BAG, iData.itemData);
+            }, EDialogStyle.DialogOkCancel);
+        }
         GUIShipBag bag = GetGUIParentInst<GUIShipBag>();
         if (null != bag)
         {

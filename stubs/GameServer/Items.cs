@@ -125,7 +125,7 @@ public partial class GameServer
             int cost = 0;
             for (int i = s.Account.BagSize; i < req.targetSerialNumber; i++)
                 cost += 2 * (i / 4 + 1);
-            Pack_Add_Pack_Res res = new Pack_Add_Pack_Res { errorCode = open <= 0 ? INVALID_PARAMETER : Spend(s.Account, 0, cost) ? SUCCESS : NOT_ENOUGH };
+            Pack_Add_Pack_Res res = new Pack_Add_Pack_Res { errorCode = open <= 0 ? INVALID_PARAMETER : Spend(s.Account, 0, cost) ? SUCCESS : NOT_ENOUGH_INGOTS };
             if (res.errorCode == SUCCESS)
             {
                 while (s.Account.BagSize < req.targetSerialNumber)
@@ -277,7 +277,7 @@ public partial class GameServer
             }
         }
         if (!Spend(account, 0, ingots))
-            return NOT_ENOUGH;
+            return NOT_ENOUGH_INGOTS;
         foreach (int[] material in blueprint.Materials)
         {
             for (int need = ingots > 0 ? 0 : material[1]; need > 0; )

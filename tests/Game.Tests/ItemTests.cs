@@ -103,6 +103,33 @@ public class ItemTests
         Click("GUIShipBag/_mCloseBtn");
     }
 
+    [Fact]
+    public void TheBagOpensItsNextSlotForIngotsWhileThereAreEnough()
+    {
+        SetWealth(10000, 12);
+        OpenBag();
+        List<ItemSlotData> bag = ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG);
+        int slots = bag.Count;
+        // the locked icon after the open slots
+        string locked = BAG + "PackageList/Mover/Page" + slots / BagDefines.MAX_GRID_COUNT_PER_PAGE + "/ItemIcon" + slots % BagDefines.MAX_GRID_COUNT_PER_PAGE;
+        int cost = BagDefines.CalculateUnLockIngot(slots + 1) - BagDefines.CalculateUnLockIngot(slots);
+        Assert.Contains("Ite_LockNormal", Client.Commands.Show(locked));
+        Click(locked);
+        Assert.Contains("Open", Client.Commands.Show("GUIDialog/_mTipsTextST"));
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => bag.Count == slots + 1, 5f));
+        Assert.Equal(12 - cost, Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot);
+        Assert.Contains("Ite_Null", Client.Commands.Show(locked));
+
+        // the next one costs more than is left
+        Click(BAG + "PackageList/Mover/Page" + (slots + 1) / BagDefines.MAX_GRID_COUNT_PER_PAGE + "/ItemIcon" + (slots + 1) % BagDefines.MAX_GRID_COUNT_PER_PAGE);
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("Not enough ingots."), 5f));
+        Assert.Equal(slots + 1, bag.Count);
+        Click("GUIShipBag/_mCloseBtn");
+        SetWealth(10000, 100);
+    }
+
     static void OpenShop()
     {
         GameFixture.EnterPort();
