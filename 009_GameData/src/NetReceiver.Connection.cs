@@ -19,6 +19,7 @@ public static partial class NetReceiver
         RegisterItems();
         RegisterSect();
         RegisterArena();
+        RegisterFormation();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

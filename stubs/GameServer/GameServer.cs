@@ -186,6 +186,7 @@ public partial class GameServer
         RegisterTeach();
         RegisterArena();
         RegisterAccounts();
+        RegisterFormation();
     }
 
     public void Start()
@@ -401,7 +402,10 @@ public partial class GameServer
         Account account = s.Account;
         Player_Role role = account.Role;
         if (null == account.Generals)
+        {
             StartHeroes(account);
+            AddSecondHero(account);
+        }
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
         items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
@@ -416,7 +420,7 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, warships);
 
         Send_Role_Formation formations = new Send_Role_Formation { reasonCode = SUCCESS };
-        formations.roleFormationList.AddRange(account.Formations);
+        formations.roleFormationList.AddRange(Formations(account));
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);
