@@ -23,13 +23,12 @@ public class CopyTests
         get { return Globals.Instance.MGameDataManager.MActorData; }
     }
 
+    // the ship the enemy hits first: on the first cell of the formation in use (the player may have
+    // drawn heroes who do not fight)
     private static WarshipData Ship()
     {
-        // the formation's (the player may have drawn heroes who do not fight)
-        foreach (WarshipData ship in Actor.GetWarshipDataList().Values)
-            if (HelpUtil.IsInBattleFormation(ship))
-                return ship;
-        return null;
+        GameData.FormationData used = Actor.MHoldFormationDataList[Actor.currSelectFormationID];
+        return Actor.GetWarshipData(used._dictFormationLocationShip[System.Linq.Enumerable.Min(used._dictFormationLocationShip.Keys)]);
     }
 
     private static string Text(string path)
@@ -38,7 +37,7 @@ public class CopyTests
     }
 
     // From the port: the copy list by the task track, the copy's panel (1-based) chosen and entered.
-    private static void EnterCopy(int panel)
+    internal static void EnterCopy(int panel)
     {
         GameFixture.EnterPort();
         Assert.True(Client.Commands.Click("GUIMain/ButtonJiaxue"));
@@ -53,13 +52,13 @@ public class CopyTests
 
     // Plays the copy to its result screen (the viewer's frames without waiting for the network);
     // returns the life bar of the enemy's first ship each time it changed.
-    private static List<string> PlayCopy()
+    internal static List<string> PlayCopy()
     {
         List<string> lives = new List<string>();
         for (int frame = 0; frame < 1000 && null == GameObject.Find("GUICopyDrop"); ++frame)
         {
             bool viewer = null != GameObject.Find("GUIBattleMain");
-            string cell = viewer ? Client.Commands.Show("GUIBattleMain/enemyActorsRoot/Cell5/lifeBar") : "";
+            string cell = viewer ? Client.Commands.Show("GUIBattleMain/enemyActorsRoot/Cell2/lifeBar") : "";
             if (viewer && !cell.Contains("hidden") && (lives.Count == 0 || lives[lives.Count - 1] != cell))
                 lives.Add(cell);
             Client.Boot.Run(0.1f, !viewer);
@@ -74,7 +73,7 @@ public class CopyTests
         ReturnToPort();
     }
 
-    private static void ReturnToPort()
+    internal static void ReturnToPort()
     {
         Assert.True(Client.Commands.Click("GUICopyDrop/QuitBtn"));
         Assert.True(GameFixture.RunUntil(() => Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT && null != GameObject.Find("GUIMain"), 5f));
