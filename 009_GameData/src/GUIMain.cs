@@ -112,6 +112,10 @@ public class GUIMain : GUIWindow
         diamondPlus.Data = EFunctionButtonType.ShangCheng;
         diamondPlus.Text = "+";
         diamondPlus.SetValueChangedDelegate(OnClickFunctionBtn);
+
+        UIButton rank = FindOrCreateButton(transform, "TopLabel/BtnRank");
+        rank.Text = "Rank";
+        rank.SetValueChangedDelegate(OnClickRankBtn);
         // 行动力不足：元宝楼的行动力兑换
         UIButton oilPlus = FindOrCreateButton(transform, "TopLabel/BtnOilPlus");
         oilPlus.Text = "+";
@@ -208,6 +212,13 @@ public class GUIMain : GUIWindow
     private void OnClickFunctionBtn(IUIObject obj)
     {
         FunctionBtnDelegate((EFunctionButtonType)obj.Data);
+    }
+
+    // The rank window opens with the server's rank info.
+    private void OnClickRankBtn(IUIObject obj)
+    {
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestRankInfo(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
     }
 
     /// <summary>

@@ -20,6 +20,7 @@ public static partial class NetReceiver
         RegisterSect();
         RegisterArena();
         RegisterFormation();
+        RegisterRank();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

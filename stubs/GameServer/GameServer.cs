@@ -187,6 +187,7 @@ public partial class GameServer
         RegisterArena();
         RegisterAccounts();
         RegisterFormation();
+        RegisterRank();
     }
 
     public void Start()
