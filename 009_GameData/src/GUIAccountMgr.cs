@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using rennotia;
 
 public class GUIAccountMgr : GUIWindow
 {
@@ -61,6 +62,40 @@ public class GUIAccountMgr : GUIWindow
         {
             Close();
         });
+        NetReceiver.Register<LS2C_Account_Bind_Res>(OnBindingRes);
+        NetReceiver.Register<LS2C_Account_Unbind_Res>(OnUnbindingRes);
+    }
+
+    protected override void OnDestroy()
+    {
+        NetReceiver.Unregister<LS2C_Account_Bind_Res>(OnBindingRes);
+        NetReceiver.Unregister<LS2C_Account_Unbind_Res>(OnUnbindingRes);
+        base.OnDestroy();
+    }
+
+    // The login server's answers: the device now logs in by the bound account, or as a guest again.
+    void OnBindingRes(LS2C_Account_Bind_Res res)
+    {
+        SetLogin(res.errorCode, bindAccInput.Text, bindPwdInput.Text, false);
+    }
+
+    void OnUnbindingRes(LS2C_Account_Unbind_Res res)
+    {
+        SetLogin(res.errorCode, string.Empty, string.Empty, true);
+    }
+
+    void SetLogin(int errorCode, string userName, string passwd, bool isGuest)
+    {
+        Singleton<Globals>.Instance.MGUIManager.ShowErrorTips(errorCode);
+        if (errorCode != (int)PacketErrorCode.SUCCESS)
+        {
+            return;
+        }
+        GameDefines.Setting_LoginName = userName;
+        GameDefines.Setting_LoginPass = passwd;
+        GameDefines.Setting_IsGuest = isGuest;
+        GameDefines.WriteConfigFile();
+        UpdateGUI();
     }
 
     public override void InitializeGUI()

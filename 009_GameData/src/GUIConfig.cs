@@ -21,6 +21,7 @@ public class GUIConfig : GUIWindowForm
     public UIStateToggleBtn ShakeEnableBtn;
     
     public UIButton mImproveInfoBtn;
+    public UIButton mAccountMgrBtn;
     public UIButton mSwitchServerBtn;
     public UIButton mLogoutBtn;
     public UIButton m91CommunityBtn;
@@ -187,6 +188,11 @@ public class GUIConfig : GUIWindowForm
 				ThirdPartyPlatform.Guest2Official();
 			}
 		});
+
+        mAccountMgrBtn.SetValueChangedDelegate(delegate(IUIObject obj)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIAccountMgr>(delegate(GUIAccountMgr gui) { gui.UpdateGUI(); });
+        });
 
         mRegiestCancelBtn.SetValueChangedDelegate(delegate(IUIObject obj)
         {

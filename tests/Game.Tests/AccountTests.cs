@@ -4,7 +4,8 @@ using Xunit;
 /// <summary>
 /// The account (GUIConfig tab 0): a guest registers a name and password through the form, whose
 /// checks refuse bad fields; the login then goes by that name and password and reaches the same role,
-/// a wrong password is refused; switch server and log out go back through the login.
+/// a wrong password is refused; switch server and log out go back through the login. GUIAccountMgr
+/// (tab 0's account button) unbinds the device from the account and binds it again by its password.
 /// </summary>
 [Collection("Game")]
 public class AccountTests
@@ -64,6 +65,46 @@ public class AccountTests
             Globals.Instance.GameInsideToServerList();
             GameFixture.InPortAgain();
         }
+    }
+
+    // the guest panel's bind form
+    private static void Bind(string name, string password)
+    {
+        Assert.True(Client.Commands.Click("GUIAccountMgr/gtBindAccBtn"));
+        Client.Commands.Type("GUIAccountMgr/bindAccInput", name);
+        Client.Commands.Type("GUIAccountMgr/bindPwdInput", password);
+        Client.Commands.Type("GUIAccountMgr/bindPwdConfirmInput", password);
+        Assert.True(Client.Commands.Click("GUIAccountMgr/bindAccBtn"));
+    }
+
+    [Fact]
+    public void TheAccountIsUnboundAndBoundAgainByItsPassword()
+    {
+        GameFixture.EnterPort();
+        GameFixture.OpenSettings();
+        Assert.True(Client.Commands.Click("GUIConfig/mAccountMgrBtn"));
+        if (GameDefines.Setting_IsGuest)
+        {
+            Bind("bind" + Globals.Instance.MGameDataManager.MActorData.PlayerID, "secret2");
+            Assert.True(GameFixture.RunUntil(() => !GameDefines.Setting_IsGuest, 5f));
+        }
+        string name = GameDefines.Setting_LoginName, password = GameDefines.Setting_LoginPass;
+        Assert.Contains(name, Client.Commands.Show("GUIAccountMgr/accountText"));
+
+        // unbound, the device is a guest again; the account keeps its password
+        Assert.True(Client.Commands.Click("GUIAccountMgr/delRoleBtn"));
+        Assert.True(Client.Commands.Click("GUIAccountMgr/delConfirmBtn"));
+        Assert.True(GameFixture.RunUntil(() => GameDefines.Setting_IsGuest, 5f));
+        Bind(name, password + "x");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("wrong account"), 5f));
+        Assert.True(GameDefines.Setting_IsGuest);
+        Bind(name, password);
+        Assert.True(GameFixture.RunUntil(() => !GameDefines.Setting_IsGuest, 5f));
+        Assert.Equal(name, GameDefines.Setting_LoginName);
+        Assert.Contains(name, Client.Commands.Show("GUIAccountMgr/accountText"));
+        Assert.True(Client.Commands.Click("GUIAccountMgr/clostBtn"));
+        Assert.True(Client.Commands.Click("GUIConfig/_mCloseBtn"));
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIConfig") && null == GameObject.Find("GUIAccountMgr"), 1f));
     }
 
     [Fact]
