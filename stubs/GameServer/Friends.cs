@@ -43,6 +43,9 @@ public partial class GameServer
         });
         On<C2GS_Nearby_Friend_List_Req>(PacketOpcode.C2GS_Nearby_Friend_List_Req, (s, req) =>
         {
+            // the player is at the friends' window now: a fight from there is friendly, not a
+            // challenge of the arena list shown before
+            s.Account.ArenaShown.Clear();
             // the others in the same port, a page (from 1) at a time
             GS2C_Nearby_Friend_List_Res res = new GS2C_Nearby_Friend_List_Res { errorCode = SUCCESS, offset = req.offset };
             List<Friend_Res> others = Players().ConvertAll(PlayerInfo).FindAll(p => p.roleId != s.Account.Id && p.location == PortName(s.Account.Role.portId));
