@@ -13,6 +13,7 @@ public static partial class NetReceiver
     private static void RegisterHeroes()
     {
         Register<Pack_Warship_Change_Equipment_Res>(OnWarshipChangeEquipment);
+        Register<Pack_General_Change_Equipment_Res>(OnGeneralChangeEquipment);
         Register<Ship_Blueprint_Engineer_Get_Cd_Time_Res>(OnEngineerCdTime);
         Register<Ship_Blueprint_Engineer_Draw_Res>(OnEngineerDraw);
         Register<General_GetHarborGeneral_Res>(OnHarborGenerals);
@@ -246,24 +247,43 @@ public static partial class NetReceiver
         gui.updateChuanGongSucess();
     }
 
-    // the two places whose items were swapped, the bag's first: a hero's place goes on the hero
     private static void OnWarshipChangeEquipment(Pack_Warship_Change_Equipment_Res res)
     {
-        ItemSlotData[] slots = new ItemSlotData[2];
-        for (int i = 0; i < res.itemPackList.Count && i < 2; ++i)
+        PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
+        OnChangeEquipment(res.errorCode, res.itemPackList, ItemSlotType.SHIP_EQUIPMENT, slot => actor.UpdateWarshipDataEquip(res.roleWarshipId, slot));
+    }
+
+    private static void OnGeneralChangeEquipment(Pack_General_Change_Equipment_Res res)
+    {
+        GeneralData general = Globals.Instance.MGameDataManager.MActorData.GetGeneralData(res.generalListId);
+        OnChangeEquipment(res.errorCode, res.itemPackList, ItemSlotType.GENERAL_EQUIPMENT, slot =>
         {
-            Item_Pack pack = res.itemPackList[i];
-            if (pack.packType == (int)ItemSlotType.SHIP_EQUIPMENT)
+            if (null != general)
+            {
+                general.EquipmentDatas[slot.LocationID] = slot;
+            }
+        });
+    }
+
+    // the two places whose items were swapped, the bag's first: a place of the wearer (hero or
+    // general) goes on the wearer, a bag's into the bag
+    private static void OnChangeEquipment(int errorCode, List<Item_Pack> packs, ItemSlotType worn, System.Action<ItemSlotData> wear)
+    {
+        ItemSlotData[] slots = new ItemSlotData[2];
+        for (int i = 0; i < packs.Count && i < 2; ++i)
+        {
+            Item_Pack pack = packs[i];
+            if (pack.packType == (int)worn)
             {
                 slots[i] = new ItemSlotData();
                 slots[i].UpdateFromServerData(pack);
-                Globals.Instance.MGameDataManager.MActorData.UpdateWarshipDataEquip(res.roleWarshipId, slots[i]);
+                wear(slots[i]);
             }
             else
             {
                 slots[i] = ItemDataManager.Instance.UpdateItemData(pack);
             }
         }
-        Publisher.NotifyChangeEquipment(res.errorCode, slots[0], slots[1]);
+        Publisher.NotifyChangeEquipment(errorCode, slots[0], slots[1]);
     }
 }

@@ -1,5 +1,5 @@
 // Part of the server stand-in (see GameServer.cs): the account's bags, heroes (warships) and
-// generals, and the requests that change them: equipment on a hero, the hero draw (engineers with
+// generals, and the requests that change them: equipment on a hero or a general, the hero draw (engineers with
 // a free draw after a cool-down, else paid), evolution (places bought with strength or ingots,
 // then the hero's next level), skill transfer (exp from one hero to another) and the generals of
 // the headquarters (recruit for money while the roster has room, dismiss, recall, train: a new roll
@@ -56,6 +56,15 @@ public partial class GameServer
             if (res.errorCode == SUCCESS)
                 PushWarship(s, ship);
             Send(s, PacketOpcode.GS2C_WARSHIP_CHANGE_EQUIPMENT_RES, res);
+        });
+        On<Pack_General_Change_Equipment_Req>(PacketOpcode.C2GS_CHANGE_GENERAL_EQUIP_REQ, (s, req) =>
+        {
+            Role_General general = s.Account.Generals.Find(g => g.generalListId == req.generalListId);
+            Pack_General_Change_Equipment_Res res = new Pack_General_Change_Equipment_Res { generalListId = req.generalListId };
+            res.errorCode = null == general ? PACK_FAILED : ChangeEquipment(s.Account, general.roleGeneralEquipmentList, GENERAL_EQUIPMENT, general.roleGeneralProperty, req.fromItemPack, req.toItemPack, res.itemPackList);
+            if (res.errorCode == SUCCESS)
+                PushGeneral(s, general);
+            Send(s, PacketOpcode.GS2C_CHANGE_GENERAL_EQUIP_RES, res);
         });
         On<Ship_Blueprint_Engineer_Get_Cd_Time_Req>(PacketOpcode.Ship_Blueprint_Engineer_Get_Cd_Time_Req, (s, req) =>
         {
@@ -127,6 +136,7 @@ public partial class GameServer
                 general.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
                 general.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
                 Culture(general);
+                EquipmentPlaces(general);
                 account.Generals.Add(general);
                 res.generalListId = general.generalListId;
                 Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
@@ -345,6 +355,7 @@ public partial class GameServer
         admiral.roleGeneralDegree = new Role_General.Role_General_Degree { generalDegree = 1, generalExp = 0, nextLevelExp = 100 };
         admiral.roleGeneralProperty = new Role_General.Role_General_Property { generalChivalrous = 30, generalCommand = 25, generalIntelligence = 20 };
         Culture(admiral);
+        EquipmentPlaces(admiral);
         account.Generals = new List<Role_General> { admiral };
         // the first warship and formation; ids of warships are unique among accounts
         Role_WarShip warship = NewWarship(account.Id * 100 + 1, account.WarshipId, role.playerRoleBase.admiralName, admiral.generalListId);
@@ -446,6 +457,13 @@ public partial class GameServer
             if (value > 0)
                 property.SetValue(wearer, (int)property.GetValue(wearer) + sign * value);
         }
+    }
+
+    // the six equipment places the general window shows (one per kind of general equipment), empty
+    static void EquipmentPlaces(Role_General general)
+    {
+        for (int place = 1; place <= 6; ++place)
+            general.roleGeneralEquipmentList.Add(new Item_Pack { packType = GENERAL_EQUIPMENT, serialNumber = place });
     }
 
     // the general's training: base attributes and the kept bonuses

@@ -265,4 +265,33 @@ public class HeroTests
         Click("GUIArena/_mCloseBtn");
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIArena"), 2f), "arena still there");
     }
+
+    [Fact]
+    public void AGeneralPutsOnAnItemOfHisBagAndTakesItOff()
+    {
+        GameFixture.EnterPort();
+        const string BAG = "GUIGeneralInfo/_CustomRoot/RoleBagPanel/";
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.HuaShan);
+        Click("GUIArena/_mGeneralButton");
+        Assert.True(GameFixture.RunUntil(() => null != Globals.Instance.MGUIManager.GetGUIWindow<GUIGeneralInfo>().CurrGeneralData, 5f));
+        GeneralData general = Globals.Instance.MGUIManager.GetGUIWindow<GUIGeneralInfo>().CurrGeneralData;
+        int valiant = general.PropertyData.Valiant;
+
+        // the robe of the general bag: tapped, it picks its place on the general; the button puts it on
+        Click(BAG + "OwnPackageUnit/PackageList/Mover/Page0/ItemIcon0");
+        Click(BAG + "OwnPackageUnit/OpBtn");
+        Assert.True(GameFixture.RunUntil(() => null != general.EquipmentDatas[1].MItemData, 5f));
+        Assert.Equal(valiant + 5, general.PropertyData.Valiant);
+        Assert.Contains("\"" + (valiant + 5) + "\"", Client.Commands.Show("GUIGeneralInfo/_CustomRoot/GLMainPanel/GeneralInfoUnit/GLValiant"));
+        Assert.Null(ItemDataManager.Instance.GetItemData(ItemSlotType.GENERAL_BAG, 1).MItemData);
+
+        // its place chosen on the general, the bag's button takes it off
+        Click("GUIGeneralInfo/_CustomRoot/GLMainPanel/GeneralInfoUnit/WeaponIconBtn");
+        Click(BAG + "TakeOffBtn");
+        Assert.True(GameFixture.RunUntil(() => null == general.EquipmentDatas[1].MItemData, 5f));
+        Assert.Equal(valiant, general.PropertyData.Valiant);
+        Assert.NotNull(ItemDataManager.Instance.GetItemData(ItemSlotType.GENERAL_BAG, 1).MItemData);
+        Click("GUIGeneralInfo/_mCloseBtn");
+        Click("GUIArena/_mCloseBtn");
+    }
 }
