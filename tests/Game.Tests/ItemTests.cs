@@ -235,6 +235,31 @@ public class ItemTests
         Click("GUINewCard/_mCloseBtn");
     }
 
+    // sails home (the port with the black market) from wherever another test left the player
+    static void GoHome()
+    {
+        if (null == GameObject.Find("EZ3DItemParent/BuildBlackMarket"))
+        {
+            Click("GUIMain/ButtonXiaShan");
+            Click("GUIWorldMap/exitBtn");
+            Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildBlackMarket"), 5f));
+        }
+    }
+
+    [Fact]
+    public void ABlueprintsMaterialLeadsToTheCopyThatDropsIt()
+    {
+        SetWealth(10000, 100);
+        GoHome();
+        BuyFromShop(MANUAL, 1);
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
+        Click(BLUEPRINT);
+        Click("GUINewCard/ComposeMaterials0/ItemBGBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUICopySelect").Contains("Bandit Camp"), 5f), Client.Commands.Show("GUICopySelect"));
+        Click("GUICopySelect/ButtonClose");
+        Click("GUINewCard/_mCloseBtn");
+    }
+
     // a piece at +1 that goes further, in GUIReinforce's list, tapped
     static ItemSlotData PickReinforcePiece()
     {
@@ -380,13 +405,7 @@ public class ItemTests
     public void TheBlackMarketOfTheHomePortSellsAndRefreshes()
     {
         SetWealth(10000, 100);
-        if (null == GameObject.Find("EZ3DItemParent/BuildBlackMarket"))
-        {
-            // sail home from wherever another test left the player
-            Click("GUIMain/ButtonXiaShan");
-            Click("GUIWorldMap/exitBtn");
-            Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildBlackMarket"), 5f));
-        }
+        GoHome();
         Click("EZ3DItemParent/BuildBlackMarket");
         const string SILK = "GUIBlackMarket/ScrollListPanel/Page0/1";
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
