@@ -234,11 +234,18 @@ public class GUIMain : GUIWindow
                 GUIRadarScan.Show();
                 NetSender.Instance.RequestArenaInfo(Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID);
                 break;
-            case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(); break;
+            case EFunctionButtonType.MeiRi: manager.CreateWindow<GUITaskDaily>(gui => RequestTaskDaily()); break;
             default:
                 Debug.Log("GUIMain: no window for " + type);
                 break;
         }
+    }
+
+    // The wheel's sectors and the task in hand come with the replies (NetReceiver shows them in the open window).
+    private static void RequestTaskDaily()
+    {
+        NetSender.Instance.RequestTaskDailyGetList();
+        NetSender.Instance.RequestTaskDailyGetRunning();
     }
 
     // The shop's stock comes with the reply (NetReceiver shows it in the open shop or bag).

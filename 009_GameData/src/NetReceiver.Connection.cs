@@ -18,6 +18,7 @@ public static partial class NetReceiver
         RegisterFriendChat();
         RegisterItems();
         RegisterSect();
+        RegisterTaskDaily();
         RegisterArena();
     }
 

@@ -15,14 +15,15 @@ public static partial class NetReceiver
                 Globals.Instance.MGUIManager.CreateGUIDialog(gui => gui.SetDialogType(EDialogType.MODIFY_NAME_COST, res.needIngot), EDialogStyle.DialogOkCancel);
             }
         });
-        Register<Check_Player_Name_Res>(res => WithMenPai(gui => gui.RequestRandomResult(res.errorCode)));
-        Register<GS2C_Update_Role_Fleet_Name_Res>(res => WithMenPai(gui => gui.RequestUpdateFleetNameResult(res.errorCode)));
-        Register<GS2C_Information_Res>(res => WithMenPai(gui => gui.OnStatisticsResult(res.errorCode)));
+        Register<Check_Player_Name_Res>(res => WithWindow<GUIMenPai>(gui => gui.RequestRandomResult(res.errorCode)));
+        Register<GS2C_Update_Role_Fleet_Name_Res>(res => WithWindow<GUIMenPai>(gui => gui.RequestUpdateFleetNameResult(res.errorCode)));
+        Register<GS2C_Information_Res>(res => WithWindow<GUIMenPai>(gui => gui.OnStatisticsResult(res.errorCode)));
     }
 
-    private static void WithMenPai(System.Action<GUIMenPai> call)
+    // the call on the window when it is open
+    private static void WithWindow<T>(System.Action<T> call) where T : GUIWindow
     {
-        GUIMenPai gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIMenPai>();
+        T gui = Globals.Instance.MGUIManager.GetGUIWindow<T>();
         if (null != gui)
         {
             call(gui);

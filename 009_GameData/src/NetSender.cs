@@ -728,6 +728,16 @@ public class NetSender
     #endregion
 
     #region 每日任务
+    public void RequestTaskDailyGetList()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TASKDAILY_GETLIST_REQ, new C2GS_TaskDaily_GetList_Req());
+    }
+
+    public void RequestTaskDailyGetRunning()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TASKDAILY_GETRUNNING_REQ, new C2GS_TaskDaily_GetRunning_Req());
+    }
+
     public void RequestTaskDailyGetRandom()
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TASKDAILY_GETRANDOM_REQ, new C2GS_TaskDaily_GetRandom_Req());

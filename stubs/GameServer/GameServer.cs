@@ -183,6 +183,7 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterSect();
+        RegisterTaskDaily();
         RegisterTeach();
         RegisterArena();
         RegisterAccounts();
