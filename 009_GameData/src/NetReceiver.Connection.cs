@@ -20,6 +20,8 @@ public static partial class NetReceiver
         RegisterSect();
         RegisterTaskDaily();
         RegisterArena();
+        RegisterFormation();
+        RegisterRank();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)
