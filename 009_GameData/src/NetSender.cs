@@ -773,6 +773,11 @@ public class NetSender
     #endregion
 
     #region 守港
+    public void ReqPortDefEnter()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_DEFENSE_ENTER_RES, new C2GS_PortDefense_Enter_Req());
+    }
+
     public void ReqPortDefGetPorts()
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_DEFENSE_GET_PORTS_RES, new C2GS_PortDefense_Get_Ports_Req());

@@ -32,6 +32,10 @@ public class NpcManager
             // the generals of this sea first: their reply opens the window
             NetSender.Instance.RequestHarborGenerals(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
+        case EBuildingType.DEFENCE_FACILITY:
+            // the teams of the port defense come with the reply, which opens GUIPortDefense
+            NetSender.Instance.ReqPortDefEnter();
+            break;
         case EBuildingType.BLACK_MARKET:
             // the market's stock comes with the reply, which shows it in the window
             guiManager.CreateWindow<GUIBlackMarket>();

@@ -186,6 +186,7 @@ public partial class GameServer
         RegisterTeach();
         RegisterArena();
         RegisterAccounts();
+        RegisterPortDefense();
     }
 
     public void Start()
