@@ -17,7 +17,9 @@ public static partial class NetReceiver
         RegisterAccount();
         RegisterFriendChat();
         RegisterItems();
+        RegisterSect();
         RegisterArena();
+        RegisterFormation();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

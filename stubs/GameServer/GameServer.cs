@@ -160,9 +160,8 @@ public partial class GameServer
         });
         On<C2GS_Update_Role_Fleet_Name_Req>(PacketOpcode.C2GS_UPDATE_FLEET_NAME_REQ, (s, req) =>
         {
-            if (s.Account != null && s.Account.Role != null && !string.IsNullOrEmpty(req.fleetName))
-                s.Account.Role.playerRoleBase.roleFleetName = req.fleetName;
-            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = SUCCESS });
+            int error = s.Account != null && s.Account.Role != null ? Rename(s, req.fleetName) : LOGIN_FAILED;
+            Send(s, PacketOpcode.GS2C_UPDATE_FLEET_NAME_RES, new GS2C_Update_Role_Fleet_Name_Res { errorCode = error });
         });
         On<C2GS_Heartbeat_Req>(PacketOpcode.C2GS_HEARTBEAT_REQ, (s, req) =>
             Send(s, PacketOpcode.GS2C_HEARTBEAT_RES, new GS2C_Heartbeat_Res { errorCode = SUCCESS }));
@@ -183,9 +182,11 @@ public partial class GameServer
         RegisterEvents();
         RegisterItems();
         RegisterCopies();
+        RegisterSect();
         RegisterTeach();
         RegisterArena();
         RegisterAccounts();
+        RegisterFormation();
         RegisterPortDefense();
     }
 
@@ -402,7 +403,10 @@ public partial class GameServer
         Account account = s.Account;
         Player_Role role = account.Role;
         if (null == account.Generals)
+        {
             StartHeroes(account);
+            AddSecondHero(account);
+        }
         Send_Item_Pack items = new Send_Item_Pack { reasonCode = SUCCESS };
         items.itemPackList.AddRange(BagView(account));
         Send(s, PacketOpcode.G2CS_SEND_ITEM_PACK, items);
@@ -417,7 +421,7 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, warships);
 
         Send_Role_Formation formations = new Send_Role_Formation { reasonCode = SUCCESS };
-        formations.roleFormationList.AddRange(account.Formations);
+        formations.roleFormationList.AddRange(Formations(account));
         Send(s, PacketOpcode.G2CS_SEND_ROLE_FORMATION, formations);
 
         s.Crypt = new Cryptography.PacketCrypt(account.SessionKey);

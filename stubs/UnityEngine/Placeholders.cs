@@ -31,11 +31,12 @@ namespace UnityEngine
 		internal const int ArrayLength = 4;
 
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
-		// program: "Type.field = N" (the size of an array or list field of the component Type; "." for a
-		// component field: the component of that type on the object itself) and "Type: a/b/c" (a child
-		// path made when a component of Type is filled; a field named c is the object there).
+		// program: "Type.field = N" (the size of an array or list field of the component Type) and
+		// "Type: a/b/c" (a child path made when a component of Type is filled; a field named c is
+		// the object there), "Type.field = a/b/c" (the path of the object a field of Type points at,
+		// "Type.fieldN" of an array's element; "." is the component's own object).
 		private static Dictionary<string, int> s_Sizes;
-		private const int Self = -1;
+		private static Dictionary<string, string> s_Paths;
 		private static Dictionary<string, List<string>> s_Children;
 
 		private static void LoadContent()
@@ -44,6 +45,7 @@ namespace UnityEngine
 				return;
 			s_Sizes = new Dictionary<string, int>();
 			s_Children = new Dictionary<string, List<string>>();
+			s_Paths = new Dictionary<string, string>();
 			TextAsset content = Resources.Load("Prefabs") as TextAsset;
 			if (content == null)
 				return;
@@ -62,7 +64,14 @@ namespace UnityEngine
 					s_Children[type].Add(line.Substring(colon + 1).Trim());
 				}
 				else if (equals > 0)
-					s_Sizes[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim() == "." ? Self : int.Parse(line.Substring(equals + 1).Trim());
+				{
+					string value = line.Substring(equals + 1).Trim();
+					int size;
+					if (int.TryParse(value, out size))
+						s_Sizes[line.Substring(0, equals).Trim()] = size;
+					else
+						s_Paths[line.Substring(0, equals).Trim()] = value;
+				}
 			}
 		}
 
@@ -75,7 +84,8 @@ namespace UnityEngine
 			Array array = Array.CreateInstance(elementType, size);
 			for (int i = 0; objects && i < array.Length; ++i)
 			{
-				GameObject child = MakeChild(c.m_GameObject, name + i);
+				string path;
+				GameObject child = s_Paths.TryGetValue(c.GetType().Name + "." + name + i, out path) ? c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject : MakeChild(c.m_GameObject, name + i);
 				array.SetValue(elementType == typeof(GameObject) ? (object)child : child.GetComponent(elementType), i);
 			}
 			return array;
@@ -105,15 +115,15 @@ namespace UnityEngine
 							list.Add(element);
 					if (f.GetValue(c) != null)
 						continue;
-					// a field's object sits at the child path listed for the type that ends in its name
-					string path = children == null ? null : children.Find(p => p.EndsWith("/" + f.Name));
+					// a field's object sits at the path given for it, or at the child path listed for the
+					// type that ends in its name
+					string path;
+					if (!s_Paths.TryGetValue(type.Name + "." + f.Name, out path))
+						path = children == null ? null : children.Find(p => p.EndsWith("/" + f.Name));
 					GameObject child = null;
 					if (path != null)
 						child = c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject;
-					int size;
-					if (s_Sizes.TryGetValue(type.Name + "." + f.Name, out size) && size == Self)
-						f.SetValue(c, c.m_GameObject.GetComponent(ft));
-					else if (ft == typeof(GameObject) || ft == typeof(Object))
+					if (ft == typeof(GameObject) || ft == typeof(Object))
 						f.SetValue(c, child ?? MakeChild(c.m_GameObject, f.Name));
 					else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !s_Filling.Contains(ft))
 						f.SetValue(c, (child ?? MakeChild(c.m_GameObject, f.Name)).GetComponent(ft));
