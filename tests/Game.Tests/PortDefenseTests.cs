@@ -39,9 +39,18 @@ public class PortDefenseTests
 		Assert.EndsWith("1/3", Text(WINDOW + "RightPanel/MemberGroup/SpriteTextCount"));
 	}
 
-	static OtherPlayer Join(string account)
+	// a second account, sailed to another port (so the home port's nearby players stay as they were)
+	static OtherPlayer Mate(string account)
 	{
 		OtherPlayer mate = new OtherPlayer(account, account);
+		mate.Send(PacketOpcode.C2GS_ENTER_PORT_REQ, new Enter_Port_Req { seaId = 1600000002 });
+		Assert.Equal((int)PacketErrorCode.SUCCESS, mate.Receive<Enter_Port_Res>().errorCode);
+		return mate;
+	}
+
+	static OtherPlayer Join(string account)
+	{
+		OtherPlayer mate = Mate(account);
 		mate.Send(PacketOpcode.PORT_DEFENSE_ENTER_TEAM_RES, new C2GS_PortDefense_Enter_Team_Req { teamID = Defense.puJoinTeamID });
 		Assert.Equal((int)PacketErrorCode.SUCCESS, mate.Receive<GS2C_PortDefense_Enter_Team_Res>().errorCode);
 		return mate;
@@ -93,7 +102,7 @@ public class PortDefenseTests
 		CreateTeam();
 		using (OtherPlayer first = Join("defmate1"))
 		using (OtherPlayer second = Join("defmate2"))
-		using (OtherPlayer third = new OtherPlayer("defmate3", "defmate3"))
+		using (OtherPlayer third = Mate("defmate3"))
 		{
 			int team = Defense.puJoinTeamID;
 			Assert.True(GameFixture.RunUntil(() => Text(WINDOW + "RightPanel/MemberGroup/SpriteTextCount").EndsWith("3/3"), 5f));
