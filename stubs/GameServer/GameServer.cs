@@ -189,6 +189,7 @@ public partial class GameServer
         RegisterAccounts();
         RegisterFormation();
         RegisterRank();
+        RegisterPortDefense();
     }
 
     public void Start()
