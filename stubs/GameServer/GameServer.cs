@@ -183,11 +183,13 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterSect();
+        RegisterTaskDaily();
         RegisterTeach();
         RegisterArena();
         RegisterAccounts();
         RegisterFormation();
         RegisterRank();
+        RegisterPortDefense();
     }
 
     public void Start()
