@@ -860,6 +860,16 @@ public class NetSender
     #endregion
 
     #region 争港
+    public void RequestPortVieEnter()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_CONTEND_ENTER_RES, new C2GS_PortContend_Enter_Req());
+    }
+
+    public void RequestPortVieGetReward()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_CONTEND_GET_CONTEND_REWARD_RES, new C2GS_PortContend_Get_Contend_Reward_Req());
+    }
+
     public void RequestPortVieStartBattle()
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_CONTEND_START_BATTLE_RES, new C2GS_PortContend_Start_Battle_Req());

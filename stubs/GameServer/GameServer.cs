@@ -77,7 +77,10 @@ public partial class GameServer
             if (split > 0)
                 values[line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
         }
-        return new GameServer(values["Host"], int.Parse(values["LoginServerPort"]), int.Parse(values["GameServerPort"]));
+        GameServer server = new GameServer(values["Host"], int.Parse(values["LoginServerPort"]), int.Parse(values["GameServerPort"]));
+        if (values.ContainsKey("PortContendOpensIn"))
+            server.SchedulePortContend(int.Parse(values["PortContendOpensIn"]), int.Parse(values["PortContendSeconds"]), int.Parse(values["PortContendEvery"]));
+        return server;
     }
 
     public GameServer(string host, int loginPort, int gamePort)
@@ -190,6 +193,7 @@ public partial class GameServer
         RegisterFormation();
         RegisterRank();
         RegisterPortDefense();
+        RegisterPortContend();
     }
 
     public void Start()

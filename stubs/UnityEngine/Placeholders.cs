@@ -33,7 +33,8 @@ namespace UnityEngine
 		// What a blank placeholder cannot guess of a prefab, from Resources/Prefabs.txt beside the
 		// program: "Type.field = N" (the size of an array or list field of the component Type) and
 		// "Type: a/b/c" (a child path made when a component of Type is filled; a field named c is
-		// the object there), "Type.field = a/b/c" (the path of the object a field of Type points at,
+		// the object there; "a/b/c = Class" gives the child a component of that class),
+		// "Type.field = a/b/c" (the path of the object a field of Type points at,
 		// "Type.fieldN" of an array's element; "." is the component's own object).
 		private static Dictionary<string, int> s_Sizes;
 		private static Dictionary<string, string> s_Paths;
@@ -104,7 +105,13 @@ namespace UnityEngine
 				List<string> children;
 				if (s_Children.TryGetValue(type.Name, out children))
 					foreach (string path in children)
-						c.m_GameObject.m_Transform.FindPath(path, true);
+					{
+						// "a/b/c = Component": the child carries a component of that class
+						string[] parts = path.Split('=');
+						GameObject made = c.m_GameObject.m_Transform.FindPath(parts[0].Trim(), true).m_GameObject;
+						if (parts.Length > 1)
+							made.GetComponent(Array.Find(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetType(parts[1].Trim()) != null).GetType(parts[1].Trim()));
+					}
 				foreach (FieldInfo f in Cloner.SerializedFields(type))
 				{
 					Type ft = f.FieldType;
