@@ -73,6 +73,7 @@ public class GUIShipInfo : GUIWindowForm
         this.childPanels.Add(ChildPanelType.DefaultRight,   this.DefaultRightPanel);
         this.childPanels.Add(ChildPanelType.Property,   this.PropPanel);
         this.childPanels.Add(ChildPanelType.ChangeEquip,   this.ChangeEquipPanel);
+        this.childPanels.Add(ChildPanelType.GLChange,   no_scale.FindChild("GLChangePanel").GetComponent<GeneralChangePanel>());
     }
 
     protected override void OnDestroy()
@@ -162,6 +163,16 @@ public class GUIShipInfo : GUIWindowForm
             }
         };
         
+        this.netChangeGeneralSub = EventManager.Subscribe(NetReceiverPublisher.NAME + ":" + NetReceiverPublisher.EVENT_CHANGE_GENERAL);
+        this.netChangeGeneralSub.Handler = delegate(object[] args)
+        {
+            if ((int)args[0] == (int)PacketErrorCode.SUCCESS)
+            {
+                if (this.IsChildPanelVisible(ChildPanelType.ShipMain)) this.ShipMainPanel.UpdateGUI();
+                if (this.IsChildPanelVisible(ChildPanelType.GLChange)) this.childPanels[ChildPanelType.GLChange].UpdateGUI();
+            }
+        };
+
         this.actorWealthUpdate = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
         this.actorWealthUpdate.Handler = delegate(object[] args)
         {
@@ -188,6 +199,12 @@ public class GUIShipInfo : GUIWindowForm
             netOpenPackageSlotSub.Unsubscribe();
         }
         netOpenPackageSlotSub = null;
+        
+        if (netChangeGeneralSub != null) 
+        {
+            netChangeGeneralSub.Unsubscribe();
+        }
+        netChangeGeneralSub = null;
         
         if (netSellShipSub != null) 
         {

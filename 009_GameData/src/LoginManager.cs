@@ -325,6 +325,7 @@ public class LoginManager : MonoBehaviour
             else
             {
                 warship.UpdateFromServerData(source);
+                actor.UpdateWarshipData(warship);
             }
         }
         actor.NotifyWarshipUpdate();

@@ -20,6 +20,8 @@ public static partial class NetReceiver
         Register<General_Recruit_Res>(res => OnGeneralJoined(res.errorCode, res.generalId, res.generalListId));
         Register<General_Recall_Res>(res => OnGeneralJoined(res.errorCode, res.generalId, res.generalListId));
         Register<General_Leave_Res>(OnGeneralLeave);
+        Register<General_Use_Pharmacy_Res>(OnUsePharmacy);
+        Register<Warship_Change_General_Res>(OnChangeGeneral);
         Register<GS2C_General_Foster_Next_Mod_Attibute_Res>(OnFosterModify);
         Register<GS2C_General_Foster_Saved_Res>(OnFosterSaved);
         Register<Evolution_Description_Res>(OnEvolutionDescription);
@@ -131,6 +133,25 @@ public static partial class NetReceiver
         {
             gui.UpdateData();
         }
+    }
+
+    // a potion bought with ingots: the general arrives by the generals' push before the reply, and the
+    // windows showing potions are told as by a bag change
+    private static void OnUsePharmacy(General_Use_Pharmacy_Res res)
+    {
+        if (!Refused(res.errorCode))
+        {
+            Publisher.NotifyUpdatePackageItem(res.errorCode, null);
+        }
+    }
+
+    // a general put on a hero or taken off: the hero (and another hero he left) arrive by the warship
+    // push before the reply
+    private static void OnChangeGeneral(Warship_Change_General_Res res)
+    {
+        GUIShipInfo gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIShipInfo>();
+        Refused(res.errorCode);
+        Publisher.NotifyChangeGeneral(res.errorCode, null == gui ? null : gui.CurrShipData);
     }
 
     // a general's training: the new roll, then the roll kept (the general himself arrives by the

@@ -11,6 +11,7 @@ public class ShipDefaultRightPanel : RoleBasePanel
     public UIButton ViewDetailBtn;
 
     public UIButton GotoFmtBtn;
+    public UIButton ChangeGeneralBtn;
 
     public SpriteText EquipOpPromptText;
     public SpriteText EquipNameText;
@@ -52,6 +53,11 @@ public class ShipDefaultRightPanel : RoleBasePanel
         ViewDetailBtn.SetValueChangedDelegate((obj) =>
         {
             GetGUIParentInst<GUIShipInfo>().SetChildPanelVisible(GUIShipInfo.ChildPanelType.Property, true);
+        });
+
+        ChangeGeneralBtn.SetValueChangedDelegate((obj) =>
+        {
+            GetGUIParentInst<GUIShipInfo>().SetChildPanelVisible(GUIShipInfo.ChildPanelType.GLChange, true);
         });
 
         GotoFmtBtn.SetValueChangedDelegate((obj) =>

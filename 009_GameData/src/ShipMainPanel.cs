@@ -257,6 +257,9 @@ public class ShipMainPanel : RoleBasePanel
             slotItem.ItemBGBtn.SetValueChangedDelegate(OnClickEquipIcon);
         }
 
+        foreach (ShipPropType type in new[] { ShipPropType.SeaAttack, ShipPropType.SubmarineAttack, ShipPropType.SkillAttack, ShipPropType.Life, ShipPropType.Defense })
+            shipPropSlots[type] = new ShipPropCompSlot(transform.FindChild("Ship" + type));
+
         // These entries are used by SetEquipItemIcon for empty unlocked slots. Locations 11 and 21
         // pick their sprite by ship type instead.
         nullEquipNames[11] = "Ite_Huopao";

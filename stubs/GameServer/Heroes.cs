@@ -3,7 +3,8 @@
 // a free draw after a cool-down, else paid), evolution (places bought with strength or ingots,
 // then the hero's next level), skill transfer (exp from one hero to another) and the generals of
 // the headquarters (recruit for money while the roster has room, dismiss, recall, train: a new roll
-// of the three attributes' bonuses for money or ingots, kept when saved).
+// of the three attributes' bonuses for money or ingots, kept when saved), potions a general takes (from
+// the general bag, or from VIP 5 for ingots) and a general put on a hero or taken off.
 // A new role gets the hero it chose, the admiral general and the items of StartItems.txt
 // (a line: bag, item id, amount, then the item's properties as name=value).
 using System;
@@ -44,6 +45,10 @@ public partial class GameServer
     static readonly int[,] Engineers = { { 11, 10, 10, 1217905000 }, { 12, 60 * 24, 50, 1217907000 }, { 13, 60 * 72, 200, 1217907000 } };
     // the evolution places (SPlaceConfig); a hero of evolution level L needs the places L and L+1
     static readonly int[] Places = { 2100001, 2100002, 2100003, 2100004 };
+    // potions (the client's GeneralPotionPanel): item id / 1000 - POTION_BASE is 6 * kind + level, kinds
+    // valour, command, intelligence; a level L potion adds 5 (L + 1), four a level, for ingots at its price
+    const int POTION_BASE = 1805001, POTIONS_A_LEVEL = 4, POTION_VIP = 5, VIP_LOW = 50008, POTIONS_FULL = 50009;
+    static readonly int[] PotionIngots = { 10, 80, 270, 640, 1250, 2160 };
     const int MAX_STRENGTH = 20, FLUSH_STRENGTH = 5, FLUSH_INGOT = 10, CHOICE_STRENGTH = 5, BUY_WITH_INGOT = 3;
 
     void RegisterHeroes()
@@ -65,6 +70,37 @@ public partial class GameServer
             if (res.errorCode == SUCCESS)
                 PushGeneral(s, general);
             Send(s, PacketOpcode.GS2C_CHANGE_GENERAL_EQUIP_RES, res);
+        });
+        On<General_Use_Pharmacy_Req>(PacketOpcode.GENERAL_USE_PHARMACY_REQ, (s, req) =>
+        {
+            int potion = req.itemId / 1000 - POTION_BASE;
+            int ingots = potion >= 0 ? PotionIngots[potion % 6] : 0;
+            General_Use_Pharmacy_Res res = new General_Use_Pharmacy_Res();
+            res.errorCode = s.Account.Role.playerRoleVip.vipDegree < POTION_VIP ? VIP_LOW : s.Account.Role.playerRoleWealth.roleIngot < ingots ? INGOTS_SHORT : TakePotion(s, req.generalListId, req.itemId);
+            if (res.errorCode == SUCCESS)
+            {
+                s.Account.Role.playerRoleWealth.roleIngot -= ingots;
+                PushRole(s);
+            }
+            Send(s, PacketOpcode.GENERAL_USE_PHARMACY_RES, res);
+        });
+        // a general goes on a hero (and off any other hero), or the hero's general off (-1)
+        On<Warship_Change_General_Req>(PacketOpcode.C2GS_WARSHIP_CHANGE_GENERAL_REQ, (s, req) =>
+        {
+            Role_WarShip ship = s.Account.Warships.Find(w => w.roleWarShipId == req.roleWarshipId);
+            bool known = -1 == req.generalListId || s.Account.Generals.Exists(g => g.generalListId == req.generalListId);
+            Warship_Change_General_Res res = new Warship_Change_General_Res { errorCode = null != ship && known ? SUCCESS : PACK_FAILED };
+            if (res.errorCode == SUCCESS)
+            {
+                foreach (Role_WarShip other in s.Account.Warships.FindAll(w => w.generalListId == req.generalListId && w != ship))
+                {
+                    other.generalListId = 0;
+                    PushWarship(s, other);
+                }
+                ship.generalListId = Math.Max(req.generalListId, 0);
+                PushWarship(s, ship);
+            }
+            Send(s, PacketOpcode.GS2C_WARSHIP_CHANGE_GENERAL_RES, res);
         });
         On<Ship_Blueprint_Engineer_Get_Cd_Time_Req>(PacketOpcode.Ship_Blueprint_Engineer_Get_Cd_Time_Req, (s, req) =>
         {
@@ -510,6 +546,26 @@ public partial class GameServer
         general.roleGeneralProperty.generalIntelligence = intelligence;
         general.roleGeneralProperty.generalChivalrous = chivalrous;
         PushGeneral(s, general);
+    }
+
+    // a potion the general takes: its attribute grows, unless he has had four of its kind and level
+    static int TakePotion(Session s, int generalListId, int itemId)
+    {
+        Role_General general = s.Account.Generals.Find(g => g.generalListId == generalListId);
+        int potion = itemId / 1000 - POTION_BASE;
+        if (null == general || potion < 0 || potion >= 3 * PotionIngots.Length || itemId % 1000 != 0)
+            return PACK_FAILED;
+        string kind = new[] { "Chivalrous", "Command", "Intelligence" }[potion / 6];
+        general.roleGeneralPharmacy = general.roleGeneralPharmacy ?? new Role_General.Role_General_Pharmacy();
+        PropertyInfo taken = typeof(Role_General.Role_General_Pharmacy).GetProperty("pharmacy" + kind + (potion % 6 + 1) + "Num");
+        int had = (int)taken.GetValue(general.roleGeneralPharmacy);
+        if (had >= POTIONS_A_LEVEL)
+            return POTIONS_FULL;
+        taken.SetValue(general.roleGeneralPharmacy, had + 1);
+        PropertyInfo attribute = typeof(Role_General.Role_General_Property).GetProperty("general" + kind);
+        attribute.SetValue(general.roleGeneralProperty, (int)attribute.GetValue(general.roleGeneralProperty) + 5 * (potion % 6 + 1));
+        PushGeneral(s, general);
+        return SUCCESS;
     }
 
     static void PushGeneral(Session s, Role_General general)

@@ -3,9 +3,10 @@
 // of ShopItems.txt; prices, stack sizes, categories and blueprint formulas come from the client's
 // ItemConfig.xml. Bags hold slots (packType, serialNumber from 1); an Item_Pack without
 // playerItem is an empty slot.
-// Answers: bag info, sell, use (a blueprint crafts its product from its materials), extend the
-// bag, pick from the temporary bag, shop list and buy. A change of money or ingots is pushed as
-// Send_Player_Role before the reply; items a reply does not carry are pushed as Send_Item_Pack.
+// Answers: bag info, sell, use (a blueprint crafts its product from its materials, a potion given to a
+// general is taken by him, see Heroes.cs), extend the bag, pick from the temporary bag, shop list and
+// buy. A change of money or ingots is pushed as Send_Player_Role before the reply; items a reply does
+// not carry are pushed as Send_Item_Pack.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -112,7 +113,7 @@ public partial class GameServer
             ItemRow row = pack == null ? null : Row(pack.playerItem.playerItemBase.itemId);
             // a blueprint needs its materials (or, paid in ingots, their buy price), then is used up
             List<Item_Pack> changed = new List<Item_Pack>();
-            int error = row == null ? ITEM_MISSING : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
+            int error = row == null ? ITEM_MISSING : req.generalId > 0 ? TakePotion(s, req.generalId, ItemIdOf(pack)) : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
             if (error == SUCCESS)
                 changed.Add(Take(pack, 1));
             Send(s, PacketOpcode.GS2C_USE_ITEM, new Pack_Use_Item_Res { errorCode = error });
@@ -327,14 +328,30 @@ public partial class GameServer
     /// </summary>
     public void SetWealth(string admiralName, int money, int ingots)
     {
+        ChangeRole(admiralName, role =>
+        {
+            role.playerRoleWealth.roleMoney = money;
+            role.playerRoleWealth.roleIngot = ingots;
+        });
+    }
+
+    /// <summary>
+    /// An operator's change of a role's VIP level, pushed like SetWealth's.
+    /// </summary>
+    public void SetVip(string admiralName, int level)
+    {
+        ChangeRole(admiralName, role => role.playerRoleVip.vipDegree = level);
+    }
+
+    void ChangeRole(string admiralName, Action<Player_Role> change)
+    {
         lock (m_accounts)
         {
             foreach (Account account in m_accounts.Values)
             {
                 if (account.Role != null && account.Role.playerRoleBase.admiralName == admiralName)
                 {
-                    account.Role.playerRoleWealth.roleMoney = money;
-                    account.Role.playerRoleWealth.roleIngot = ingots;
+                    change(account.Role);
                     if (account.GameSession != null)
                         PushRole(account.GameSession);
                 }

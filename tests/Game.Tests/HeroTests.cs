@@ -10,6 +10,14 @@ public class HeroTests
 {
     const string SHIP_MAIN = "GUIShipInfo/_CustomRoot/ShipMainPanel/";
     const string CHANGE_EQUIP = "GUIShipInfo/_CustomRoot/ChangeEquipPanel/";
+    const string POTIONS = "GUIGeneralInfo/_CustomRoot/GLPotionPanel/";
+
+    readonly GameFixture _fixture;
+
+    public HeroTests(GameFixture fixture)
+    {
+        _fixture = fixture;
+    }
 
     static void Click(string path)
     {
@@ -293,5 +301,126 @@ public class HeroTests
         Assert.NotNull(ItemDataManager.Instance.GetItemData(ItemSlotType.GENERAL_BAG, 1).MItemData);
         Click("GUIGeneralInfo/_mCloseBtn");
         Click("GUIArena/_mCloseBtn");
+    }
+
+    // the general window's potions, the first general's, of command
+    static GeneralData OpenPotions()
+    {
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.HuaShan);
+        Click("GUIArena/_mGeneralButton");
+        Click("GUIGeneralInfo/_CustomRoot/GLMainPanel/PotionBtn");
+        Click(POTIONS + "TongshuaiBtn");
+        return Globals.Instance.MGUIManager.GetGUIWindow<GUIGeneralInfo>().CurrGeneralData;
+    }
+
+    static void CloseGeneralWindow()
+    {
+        Click("GUIGeneralInfo/_mCloseBtn");
+        Click("GUIArena/_mCloseBtn");
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIArena"), 2f), "arena still there");
+    }
+
+    [Fact]
+    public void AGeneralTakesTheCommandPotionsOfHisBag()
+    {
+        GameFixture.EnterPort();
+        GeneralData general = OpenPotions();
+        int command = general.PropertyData.Command;
+        Assert.Contains("\"2\"", Client.Commands.Show(POTIONS + "Potion0/PotionCount"));
+
+        // one from the potion panel: command +5, the level's count 1/4
+        Click(POTIONS + "Potion0/ProgressBarMask");
+        Click(POTIONS + "UseNormalPotionBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(POTIONS + "Potion0/PotionLevel").Contains("\"1/4\""), 5f));
+        Assert.Equal(command + 5, general.PropertyData.Command);
+        Assert.Contains("\"" + (command + 5) + "\"", Client.Commands.Show("GUIGeneralInfo/_CustomRoot/GLMainPanel/GeneralInfoUnit/GLCommand"));
+        Assert.Contains("\"1\"", Client.Commands.Show(POTIONS + "Potion0/PotionCount"));
+
+        // the other from the general bag: tapped there, used by its button
+        Click("GUIGeneralInfo/_CustomRoot/GLMainPanel/PackageBtn");
+        Click("GUIGeneralInfo/_CustomRoot/RoleBagPanel/OwnPackageUnit/PackageList/Mover/Page0/ItemIcon1");
+        Click("GUIGeneralInfo/_CustomRoot/RoleBagPanel/OwnPackageUnit/OpBtn");
+        Assert.True(GameFixture.RunUntil(() => null == ItemDataManager.Instance.GetItemData(ItemSlotType.GENERAL_BAG, 2).MItemData, 5f));
+        Assert.Equal(command + 10, general.PropertyData.Command);
+        Assert.Equal(2, general.PotionData.PotionTongShuaiLevel[0]);
+        CloseGeneralWindow();
+    }
+
+    // the gold potion of a level, through its dialog
+    static void GoldPotion(int level)
+    {
+        Click(POTIONS + "Potion" + level + "/ProgressBarMask");
+        Click(POTIONS + "UseGoldPotionBtn");
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 3f));
+    }
+
+    [Fact]
+    public void GoldPotionsOpenAtVip5ForIngotsFourALevel()
+    {
+        string name = GameFixture.EnterPort();
+        PlayerWealthData wealth = Globals.Instance.MGameDataManager.MActorData.WealthData;
+        int money = wealth.Money, ingots = wealth.GoldIngot;
+        GeneralData general = OpenPotions();
+        int command = general.PropertyData.Command;
+
+        // below VIP 5 there is no gold potion
+        Assert.Null(GameObject.Find(POTIONS + "UseGoldPotionBtn"));
+        _fixture.Server.SetVip(name, 5);
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(POTIONS + "UseGoldPotionBtn"), 5f));
+
+        // without ingots refused; four of level 1 (+10 each) for 80 ingots each; the fifth refused
+        _fixture.Server.SetWealth(name, money, 0);
+        Assert.True(GameFixture.RunUntil(() => wealth.GoldIngot == 0, 5f));
+        GoldPotion(1);
+        Assert.True(GameFixture.RunUntil(() => Tip() == "Not enough ingots.", 5f));
+        _fixture.Server.SetWealth(name, money, 400);
+        for (int taken = 1; taken <= 4; ++taken)
+        {
+            GoldPotion(1);
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(POTIONS + "Potion1/PotionLevel").Contains("\"" + taken + "/4\""), 5f));
+        }
+        Assert.Equal(command + 40, general.PropertyData.Command);
+        Assert.Equal(80, wealth.GoldIngot);
+        GoldPotion(1);
+        Assert.True(GameFixture.RunUntil(() => Tip() == "He has taken four potions of this kind.", 5f));
+        Assert.Equal(80, wealth.GoldIngot);
+
+        _fixture.Server.SetVip(name, 0);
+        _fixture.Server.SetWealth(name, money, ingots);
+        Assert.True(GameFixture.RunUntil(() => wealth.GoldIngot == ingots && null == GameObject.Find(POTIONS + "UseGoldPotionBtn"), 5f));
+        CloseGeneralWindow();
+    }
+
+    [Fact]
+    public void TheHerosGeneralLeavesHimAndIsAppointedAgain()
+    {
+        GameFixture.EnterPort();
+        const string CHANGE = "GUIShipInfo/_CustomRoot/GLChangePanel/";
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
+        Click("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)");
+        WarshipData hero = FirstHero();
+        GeneralData general = Globals.Instance.MGameDataManager.MActorData.GetGeneralData(hero.WarshipGeneralID);
+        Click("GUIXiakeInfoList/changeEqutBtn");
+        Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/ChangeGeneralBtn");
+
+        // the hero's general, chosen in the list, is on him: he can leave
+        int line = 0;
+        while (GameObject.Find(CHANGE + "AvatarScrollList/Container" + line + "/0").GetComponent<UICheckButton>().Data != general)
+            ++line;
+        Click(CHANGE + "AvatarScrollList/Container" + line + "/0");
+        Assert.Contains("\"" + hero.BasicData.Name + "\"", Client.Commands.Show(CHANGE + "HoldShipNameText"));
+        Click(CHANGE + "AppointBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(CHANGE + "AppointBtn").Contains("\"Appoint\""), 5f));
+        Assert.Equal(-1, hero.WarshipGeneralID);
+        Assert.Equal(-1, general.HoldWarshipID);
+        Assert.Contains("hidden", Client.Commands.Show(CHANGE + "HoldShipNameText"));
+
+        // and is appointed to him again
+        Click(CHANGE + "AppointBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(CHANGE + "AppointBtn").Contains("\"Leave\""), 5f));
+        Assert.Equal(general.GeneralID, hero.WarshipGeneralID);
+        Assert.Equal(hero.WarShipID, general.HoldWarshipID);
+        Click("GUIShipInfo/_mCloseBtn");
     }
 }
