@@ -234,7 +234,7 @@ public class GUIMain : GUIWindow
             case EFunctionButtonType.BeiBao: manager.CreateWindow<GUIShipBag>(gui => { gui.UpdateData(); RequestShop(); }); break;
             case EFunctionButtonType.ZhiZao: manager.CreateWindow<GUINewCard>(); break;
             case EFunctionButtonType.XiaKe: manager.CreateWindow<GUIXiakeInfoList>(); break;
-            case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(gui => gui.UpdateData()); break;
+            case EFunctionButtonType.NeiGong: manager.CreateWindow<GUINeiGong>(gui => gui.UpdateData()); NetSender.Instance.RequestJunHunGetOperateData(); break;
             case EFunctionButtonType.SheZhi: manager.CreateWindow<GUIConfig>(); break;
             case EFunctionButtonType.HaoYou: manager.CreateWindow<GUIFriend>(gui => gui.UpdateData(true, 0)); break;
             case EFunctionButtonType.ShangCheng: manager.CreateWindow<GUINewShop>(gui => RequestShop()); break;

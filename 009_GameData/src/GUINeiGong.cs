@@ -5,7 +5,8 @@ using rennotia;
 /// <summary>
 /// 内功 (army souls): a knight's soul slots (NeiGongKnight/PackageItemIcon&lt;i&gt;) and the soul bag
 /// (NeiGongBag/ItemsList/Mover/Container&lt;row&gt;/&lt;col&gt;). A bag soul is put on the selected knight
-/// slot, or fused (NeiGongFuse) into the soul chosen when the fuse panel was opened.
+/// slot, or fused (NeiGongFuse) into the soul chosen when the fuse panel was opened. The treasure
+/// map (NeiGongMap) shows its souls (Spot&lt;i&gt;): a tap digs one up, free or for ingots.
 /// </summary>
 public class GUINeiGong : GUIWindowForm
 {
@@ -17,6 +18,9 @@ public class GUINeiGong : GUIWindowForm
     private GameObject _mFuseRoot;
     private UIButton _mFuseTarget;
     private UIButton _mFuseSource;
+    private Transform _mMapRoot;
+    private SpriteText _mMapText;
+    private int _mFreeDigs, _mDigPrice, _mMapPrice;
 
     private int _mGeneralIndex = 0;
 
@@ -52,6 +56,10 @@ public class GUINeiGong : GUIWindowForm
         _mFuseSource = fuse.FindChild("SourceIcon").GetComponent<UIButton>();
         fuse.FindChild("RongHeBtn").GetComponent<UIButton>().SetValueChangedDelegate(OnRongHeBtn);
         _mFuseRoot.SetActive(false);
+
+        _mMapRoot = customRoot.FindChild("NeiGongMap");
+        _mMapText = _mMapRoot.FindChild("MapText").GetComponent<SpriteText>();
+        _mMapRoot.FindChild("BuyMapBtn").GetComponent<UIButton>().SetValueChangedDelegate(OnBuyMapBtn);
 
         NetReceiver.Register<GS2C_ArmySoul_Swallow_Res>(OnSwallowRes);
         NetReceiver.Register<GS2C_ArmySoul_Composite_Res>(OnCompositeRes);
@@ -110,6 +118,49 @@ public class GUINeiGong : GUIWindowForm
             bagBtns[i].gameObject.SetActive(false);
         }
         _mFuseRoot.SetActive(false);
+    }
+
+    /// <summary>
+    /// Shows the treasure maps held, the free digs and the laid-out map's souls (a dug one is empty).
+    /// </summary>
+    public void UpdateMap(GS2C_ArmySoul_Get_Map_Info_Res res)
+    {
+        _mFreeDigs = res.freeGrubNumber;
+        _mDigPrice = res.nextBuyGrubConsumeIngot;
+        _mMapPrice = res.consumeMoney;
+        _mMapText.Text = string.Format("Treasure maps: {0}  Free digs: {1}  Maps to buy: {2}", res.freeMapNumber, res.freeGrubNumber, res.buyRemainderNumber);
+        for (int i = 0; i < res.mapSouls.Count; i++)
+        {
+            ItemSlotData slot = new ItemSlotData();
+            slot.UpdateFromServerData(i, res.mapSouls[i]);
+            UIButton spot = _mMapRoot.FindChild("Spot" + i).GetComponent<UIButton>();
+            spot.SetValueChangedDelegate(OnSpotBtn);
+            spot.Data = slot;
+            GetIcon(spot.gameObject).SetItemIcon(slot);
+        }
+    }
+
+    private void OnSpotBtn(IUIObject obj)
+    {
+        ItemSlotData slot = (ItemSlotData)obj.Data;
+        if (null == slot.MItemData) return;
+        if (_mFreeDigs > 0)
+        {
+            NetSender.Instance.RequestJunHunGrub(false, slot.LocationID, 0);
+            return;
+        }
+        Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui =>
+        {
+            gui.SetDialogType(EDialogType.JUNHUN_GOLD_DIG, slot.LocationID, _mDigPrice);
+        }, EDialogStyle.DialogOkCancel);
+    }
+
+    private void OnBuyMapBtn(IUIObject obj)
+    {
+        Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(gui =>
+        {
+            gui.SetDialogType(EDialogType.JUNHUN_BUY_TREASURE_MAP, _mMapPrice);
+        }, EDialogStyle.DialogOkCancel);
     }
 
     private GeneralData GetCurrGeneral()

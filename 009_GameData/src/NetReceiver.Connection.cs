@@ -17,6 +17,7 @@ public static partial class NetReceiver
         RegisterAccount();
         RegisterFriendChat();
         RegisterItems();
+        RegisterArmySouls();
         RegisterSect();
         RegisterTaskDaily();
         RegisterArena();
