@@ -406,9 +406,9 @@ public class HeroTests
 
         // the hero's general, chosen in the list, is on him: he can leave
         int line = 0;
-        while (GameObject.Find(CHANGE + "AvatarScrollList/Container" + line + "/0").GetComponent<UICheckButton>().Data != general)
+        while (GameObject.Find(CHANGE + "AvatarScrollList/Container" + line + "/" + line).GetComponent<UICheckButton>().Data != general)
             ++line;
-        Click(CHANGE + "AvatarScrollList/Container" + line + "/0");
+        Click(CHANGE + "AvatarScrollList/Container" + line + "/" + line);
         Assert.Contains("\"" + hero.BasicData.Name + "\"", Client.Commands.Show(CHANGE + "HoldShipNameText"));
         Click(CHANGE + "AppointBtn");
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(CHANGE + "AppointBtn").Contains("\"Appoint\""), 5f));
