@@ -19,6 +19,7 @@ public static partial class NetReceiver
         Register<Pack_Use_Item_Res>(OnUseItem);
         Register<Item_Store_Get_All_Res>(OnGetShop);
         Register<Item_Store_Buy_Item_Res>(OnBuyItem);
+        Register<GS2C_Doctrine_Reinforce_Res>(OnCardReinforce);
     }
 
     // pushed slots (the same update as at the start's push)
@@ -86,6 +87,16 @@ public static partial class NetReceiver
         if (null != gui.GetGUIWindow<GUIShipBag>() && gui.GetGUIWindow<GUIShipBag>().IsChildPanelVisible(GUIShipBag.ChildPanelType.ShopPanel))
         {
             gui.GetGUIWindow<GUIShipBag>().ShopPanel.UpdateGUI();
+        }
+    }
+
+    // the cards come with the item push; the reply tells whether the card rose
+    private static void OnCardReinforce(GS2C_Doctrine_Reinforce_Res res)
+    {
+        GUIRadarScan.Hide();
+        if (ShowError(res.errorCode))
+        {
+            Globals.Instance.MGUIManager.ShowSimpleCenterTips(res.isSuccessful ? "The card rose a rarity." : "The card did not rise.", 3f);
         }
     }
 

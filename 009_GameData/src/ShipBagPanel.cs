@@ -53,7 +53,7 @@ public class ShipBagPanel : RoleBasePanel
         }
     }
 
-    // Gift packages and expendables are used up by the operation button.
+    // Gift packages and expendables are used up by the operation button; a card opens its reinforcement.
     private void OnOpBtn(PackageUnit.IconData iData)
     {
         if (null == iData || null == iData.itemData.MItemData)
@@ -64,6 +64,15 @@ public class ShipBagPanel : RoleBasePanel
         if (type == ItemMajorType.GIFT_PACKAGE || type == ItemMajorType.EXPENDABLE)
         {
             NetSender.Instance.RequestUseItem(-1, iData.itemData, 0);
+        }
+        // a card is reinforced with another card of the bag
+        else if (type == ItemMajorType.SHIP_CARD || type == ItemMajorType.EQUIPMENT_CARD || type == ItemMajorType.FEMULAR_CARD)
+        {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUINewCardC>(gui =>
+            {
+                gui.OwnPackageUnit.UpdatePackageItem(ItemSlotType.SHIP_BAG);
+                gui.SetMainMaterial(iData.itemData);
+            });
         }
         GUIShipBag bag = GetGUIParentInst<GUIShipBag>();
         if (null != bag)

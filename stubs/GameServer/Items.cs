@@ -15,7 +15,7 @@ using rennotia;
 public partial class GameServer
 {
     const int TEMP_BAG = 11, SHIP_BAG = 13, JUNHUN_BAG = 18, SHOP = 50;
-    const int JUNHUN_CATEGORY = 10;
+    const int MATERIAL_CATEGORY = 3, JUNHUN_CATEGORY = 10;
     const int START_BAG_SIZE = 16;
     // errors: the word ids of their texts
     const int ITEM_MISSING = 10010, BAG_FULL = 10011, NOT_ENOUGH = 21200008;
@@ -28,7 +28,7 @@ public partial class GameServer
 
     class ItemRow
     {
-        public int BuyPrice, SellPrice, StackLimit, Category, Rarity;
+        public int BuyPrice, SellPrice, StackLimit, Category, Rarity, UseLevel;
         public List<int[]> Materials = new List<int[]>();
         public int[] Product;
     }
@@ -44,7 +44,7 @@ public partial class GameServer
             doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", "ItemConfig.xml"));
             foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
             {
-                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")), Rarity = int.Parse(e.GetAttribute("Rarity_Level")) };
+                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")), Rarity = int.Parse(e.GetAttribute("Rarity_Level")), UseLevel = int.Parse(e.GetAttribute("Use_Level_Limit")) };
                 List<int[]> pairs = Pairs(e.GetAttribute("Formula_Use_Item"));
                 row.Materials = pairs;
                 List<int[]> product = Pairs(e.GetAttribute("Formula_Product"));
@@ -87,6 +87,7 @@ public partial class GameServer
     {
         RegisterReinforce();
         RegisterArmySouls();
+        RegisterCards();
         On<Pack_Get_All_Pack_Req>(PacketOpcode.C2GS_GET_BAG_INFO, (s, req) =>
         {
             Pack_Get_All_Pack_Res res = new Pack_Get_All_Pack_Res { errorCode = SUCCESS };
@@ -115,6 +116,8 @@ public partial class GameServer
             int error = row == null ? ITEM_MISSING : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
             if (error == SUCCESS)
                 changed.Add(Take(pack, 1));
+            if (error == SUCCESS && req.yaobaoUseType == 1)
+                PushRole(s);
             Send(s, PacketOpcode.GS2C_USE_ITEM, new Pack_Use_Item_Res { errorCode = error });
             if (error == SUCCESS)
                 PushItems(s, changed);
@@ -262,25 +265,24 @@ public partial class GameServer
         return pack;
     }
 
-    // The blueprint's materials are taken (or paid for in ingots at their buy price) and its
-    // product given; a product that does not fit goes to the temporary bag.
+    // The blueprint's materials are taken (what is missing paid for in ingots, as the client prices
+    // it: each missing one its use level, a plain material the blueprint's) and its product given;
+    // a product that does not fit goes to the temporary bag.
     static int Craft(Account account, ItemRow blueprint, bool withIngots, List<Item_Pack> changed)
     {
         int ingots = 0;
         foreach (int[] material in blueprint.Materials)
         {
-            if (Count(account, material[0]) < material[1])
-            {
-                if (!withIngots)
-                    return ITEM_MISSING;
-                ingots += Row(material[0]).BuyPrice * material[1] / 100 + 1;
-            }
+            int missing = Math.Max(0, material[1] - Count(account, material[0]));
+            if (missing > 0 && !withIngots)
+                return ITEM_MISSING;
+            ingots += missing * (Row(material[0]).Category == MATERIAL_CATEGORY ? blueprint.UseLevel : Row(material[0]).UseLevel);
         }
         if (!Spend(account, 0, ingots))
             return NOT_ENOUGH_INGOTS;
         foreach (int[] material in blueprint.Materials)
         {
-            for (int need = ingots > 0 ? 0 : material[1]; need > 0; )
+            for (int need = Math.Min(material[1], Count(account, material[0])); need > 0; )
             {
                 Item_Pack pack = account.Items.Find(p => p.packType == SHIP_BAG && ItemIdOf(p) == material[0]);
                 int take = Math.Min(need, pack.playerItem.playerItemBase.amount);

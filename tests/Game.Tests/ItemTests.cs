@@ -11,7 +11,7 @@ public class ItemTests
 {
     const string BAG = "GUIShipBag/_CustomRoot/ShipBagPanel/OwnPackageUnit/";
     const string SHOP = "GUINewShop/m_shopPackageUnit/";
-    const int PILL = 1805001000, ORE = 1803001000, CRYSTAL = 1803002000, MANUAL = 1807001000, SWORD = 1802001000, ROBE = 1801001000;
+    const int PILL = 1805001000, ORE = 1803001000, CRYSTAL = 1803002000, MANUAL = 1807001000, FINE_MANUAL = 1807002000, SWORD = 1802001000, ROBE = 1801001000;
     const string BLUEPRINT = "GUINewCard/BluePrintScrollList/Container1/ItemInfoSlotPrefab(Clone)";
 
     readonly GameFixture _fixture;
@@ -219,10 +219,7 @@ public class ItemTests
 
         // without the crystal (any left are sold) the blueprint cannot be made: the button stays disabled
         Click("GUINewCard/_mCloseBtn");
-        OpenBag();
-        foreach (ItemSlotData slot in ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData && s.MItemData.BasicData.LogicID == CRYSTAL))
-            Sell(BAG, slot);
-        Click("GUIShipBag/_mCloseBtn");
+        SellAll(CRYSTAL);
         BuyFromShop(MANUAL, 1);
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
         Click(BLUEPRINT);
@@ -233,6 +230,116 @@ public class ItemTests
         GameFixture.RunUntil(() => false, 0.5f);
         Assert.Equal(swords + 1, Count(ItemSlotType.SHIP_BAG, SWORD));
         Click("GUINewCard/_mCloseBtn");
+    }
+
+    static void SellAll(int logicId)
+    {
+        OpenBag();
+        foreach (ItemSlotData slot in ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).FindAll(s => null != s.MItemData && s.MItemData.BasicData.LogicID == logicId))
+            Sell(BAG, slot);
+        Click("GUIShipBag/_mCloseBtn");
+    }
+
+    // what the crafting window's ingot craft needs: VIP 2, a blueprint with its crystal missing
+    void MissTheCrystal()
+    {
+        BuyFromShop(ORE, 2);
+        BuyFromShop(PILL, 1);
+        BuyFromShop(MANUAL, 1);
+        SellAll(CRYSTAL);
+        Globals.Instance.MGameDataManager.MActorData.VipData.Level = 2;
+        GameFixture.OpenFunction(GUIMain.EFunctionButtonType.ZhiZao);
+        Click(BLUEPRINT);
+        Click("GUINewCard/YuanBaoProductBtn");
+    }
+
+    [Fact]
+    public void AtVip2ABlueprintIsMadeWithIngotsForWhatIsMissing()
+    {
+        SetWealth(10000, 100);
+        MissTheCrystal();
+        int ore = Count(ItemSlotType.SHIP_BAG, ORE), pills = Count(ItemSlotType.SHIP_BAG, PILL);
+        int manuals = Count(ItemSlotType.SHIP_BAG, MANUAL), swords = Count(ItemSlotType.SHIP_BAG, SWORD);
+        Assert.Contains("Make it with 1 ingots", Client.Commands.Show("GUIDialog/_mTipsTextST"));
+        Click("GUIDialog/_mOkBTN");
+
+        // the owned materials are used, the missing crystal is paid for
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, SWORD) == swords + 1, 5f));
+        Assert.Contains("Iron Sword", Client.Commands.Show("GUINewCardS/ProduceName"));
+        Assert.Equal(99, Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot);
+        Assert.Equal(ore - 2, Count(ItemSlotType.SHIP_BAG, ORE));
+        Assert.Equal(pills - 1, Count(ItemSlotType.SHIP_BAG, PILL));
+        Assert.Equal(manuals - 1, Count(ItemSlotType.SHIP_BAG, MANUAL));
+        Click("GUINewCardS/ConfirmButton");
+        Click("GUINewCard/_mCloseBtn");
+    }
+
+    // the bag's card opens GUINewCardC with it as the main card
+    static void OpenCardReinforce()
+    {
+        OpenBag();
+        Click(Icon(BAG, ItemSlotType.SHIP_BAG, MANUAL));
+        Click(BAG + "OpBtn");
+        Assert.Contains("Sword Manual", Client.Commands.Show("GUINewCardC/MaterialItemName0"));
+    }
+
+    // the second card of the bag is the material
+    static void ChooseSecondManual()
+    {
+        List<ItemSlotData> slots = ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG);
+        int i = slots.FindLastIndex(s => null != s.MItemData && s.MItemData.BasicData.LogicID == MANUAL);
+        Click("GUINewCardC/OwnPackageUnit/PackageList/Mover/Page" + i / BagDefines.MAX_GRID_COUNT_PER_PAGE + "/ItemIcon" + i % BagDefines.MAX_GRID_COUNT_PER_PAGE);
+        Click("GUINewCardC/AddOrUpdateBtn");
+    }
+
+    [Fact]
+    public void ACardTakesInAnotherAndRisesARarity()
+    {
+        SetWealth(10000, 100);
+        BuyFromShop(MANUAL, 2);
+        int manuals = Count(ItemSlotType.SHIP_BAG, MANUAL);
+        OpenCardReinforce();
+        ChooseSecondManual();
+        Assert.Contains("Success: high", Client.Commands.Show("GUINewCardC/ComposeRateText"));
+        Click("GUINewCardC/ComposeAddition");
+        Assert.Contains("Success: certain", Client.Commands.Show("GUINewCardC/ComposeRateText"));
+        Click("GUINewCardC/ComposeBtn");
+
+        // with the ingots' 20 more it is certain: the card becomes the finer one, the other is used up
+        Assert.True(GameFixture.RunUntil(() => Count(ItemSlotType.SHIP_BAG, FINE_MANUAL) == 1, 5f));
+        Assert.Equal(manuals - 2, Count(ItemSlotType.SHIP_BAG, MANUAL));
+        Assert.Equal(90, Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot);
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("The card rose a rarity."), 5f));
+        Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUINewCardC>());
+        Sell(BAG, ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_BAG).Find(s => null != s.MItemData && s.MItemData.BasicData.LogicID == FINE_MANUAL));
+        Click("GUIShipBag/_mCloseBtn");
+    }
+
+    [Fact]
+    public void CraftingAndCardsWantTheirIngotsAndMaterial()
+    {
+        // the ingot craft with no ingots
+        SetWealth(10000, 0);
+        MissTheCrystal();
+        int swords = Count(ItemSlotType.SHIP_BAG, SWORD);
+        Click("GUIDialog/_mOkBTN");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("Not enough ingots."), 5f));
+        Assert.Equal(swords, Count(ItemSlotType.SHIP_BAG, SWORD));
+        Click("GUINewCard/_mCloseBtn");
+
+        // a card reinforcement without a material card stays open; with ingots and none, it is refused
+        BuyFromShop(MANUAL, 2);
+        int manuals = Count(ItemSlotType.SHIP_BAG, MANUAL);
+        OpenCardReinforce();
+        Click("GUINewCardC/ComposeBtn");
+        Assert.NotNull(Globals.Instance.MGUIManager.GetGUIWindow<GUINewCardC>());
+        ChooseSecondManual();
+        Click("GUINewCardC/ComposeAddition");
+        Click("GUINewCardC/ComposeBtn");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("Not enough ingots."), 5f));
+        Assert.Equal(manuals, Count(ItemSlotType.SHIP_BAG, MANUAL));
+        Click("GUIShipBag/_mCloseBtn");
+        SetWealth(10000, 100);
     }
 
     // sails home (the port with the black market) from wherever another test left the player
