@@ -555,7 +555,7 @@ public class GUIExploration : GUIWindowForm
             {
                 gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
                 gui.SetDialogType(EDialogType.EXPLORATION_FIGHT_FAIL, null);
-            }, EDialogStyle.DialogOk, null);
+            }, EDialogStyle.DialogOk, () => NetSender.Instance.Explore_Skip_Cost_Req());
         }
         ControlBtn(true);
     }
@@ -767,7 +767,7 @@ public class GUIExploration : GUIWindowForm
     {
         isOutOfCamera = true;
 
-        Singleton<Globals>.Instance.MGUIManager.EnableDisableMainCamera(false, false);
+        Singleton<Globals>.Instance.MGUIManager.EnableDisableMainCamera(true, false);
 
         Vector3 temp = this._mExplorationUI.transform.localPosition;
         this._mExplorationUI.transform.localPosition = new Vector3(100000.0f, temp.y, temp.z);

@@ -80,6 +80,7 @@ public class GUIManager : MonoBehaviour
             if (null == go)
                 go = new GameObject();
             go.name = name;
+            go.layer = LayerMaskDefine.GUI;
             go.transform.parent = MGUICamera.transform;
             go.transform.localPosition = Vector3.zero;
 
@@ -174,14 +175,18 @@ public class GUIManager : MonoBehaviour
         return true;
     }
 
+    // the main camera last seen enabled (Camera.main finds no disabled one)
+    private Camera _mMainCamera;
+
     /// <summary>
     /// Turns the scene's main camera on or off, and the GUI camera with it when guiCamera is set.
     /// </summary>
     public void EnableDisableMainCamera(bool enable, bool guiCamera)
     {
-        Camera main = Camera.main;
-        if (null != main)
-            main.enabled = enable;
+        if (null != Camera.main)
+            _mMainCamera = Camera.main;
+        if (null != _mMainCamera)
+            _mMainCamera.enabled = enable;
         if (guiCamera)
             MGUICamera.enabled = enable;
     }

@@ -22,6 +22,7 @@ public static partial class NetReceiver
         RegisterArena();
         RegisterFormation();
         RegisterRank();
+        RegisterExploration();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

@@ -716,6 +716,21 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Refresh_Cost_Req, req);
     }
 
+    public void Explore_Refresh_Req()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Refresh_Req, new rennotia.Explore_Refresh_Req());
+    }
+
+    public void Explore_Skip_Cost_Req()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Skip_Cost_Req, new rennotia.Explore_Skip_Cost_Req());
+    }
+
+    public void Explore_Skip_Req()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Skip_Req, new rennotia.Explore_Skip_Req());
+    }
+
     public void ExploreBuyCommandReq()
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_BuyCommand_Req, new C2GS_Explore_Buy_Command_Req());

@@ -45,7 +45,8 @@ public class NpcManager
             GUIDataManager.OpenEventsView(false);
             break;
         case EBuildingType.ChuanDangJianghu:
-            guiManager.CreateWindow<GUIExploration>();
+            // the exploration's state comes with the reply, which opens GUIExploration
+            NetSender.Instance.Explore_Start_Req();
             break;
         }
     }

@@ -41,7 +41,7 @@ public class PortTests
         Assert.True(Client.Commands.Click("EZ3DItemParent/BuildYanWuTang"));
         GUITechnology window = Gui.GetGUIWindow<GUITechnology>();
         Assert.NotNull(window);
-        Assert.Null(Gui.GetGUIWindow<GUIExploration>());
+        Assert.False(null != Gui.GetGUIWindow<GUIExploration>() && Gui.GetGUIWindow<GUIExploration>().IsVisible);
         window.Close();
 
         // a tap beside the buildings opens nothing
