@@ -63,6 +63,10 @@ public class ExplorationTests
 	{
 		string name = GameFixture.EnterPort();
 		int money = Actor.WealthData.Money, ingots = Actor.WealthData.GoldIngot;
+		// the fleet's life filled up, as other battles left it
+		Assert.True(Commands.Click("GUIMain/ButtonJiaxue"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 5f));
 		Open();
 		Assert.Equal("Exploration: 1", Text(WINDOW + "exploreStageCount"));
 
