@@ -23,6 +23,7 @@ public static partial class NetReceiver
         RegisterArena();
         RegisterFormation();
         RegisterRank();
+        RegisterExploration();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)
