@@ -17,11 +17,13 @@ public static partial class NetReceiver
         RegisterAccount();
         RegisterFriendChat();
         RegisterItems();
+        RegisterArmySouls();
         RegisterSect();
         RegisterTaskDaily();
         RegisterArena();
         RegisterFormation();
         RegisterRank();
+        RegisterExploration();
         RegisterPortContend();
     }
 

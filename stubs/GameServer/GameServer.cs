@@ -193,6 +193,7 @@ public partial class GameServer
         RegisterFormation();
         RegisterRank();
         RegisterPortDefense();
+        RegisterExploration();
         RegisterPortContend();
     }
 
