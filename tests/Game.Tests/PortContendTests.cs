@@ -50,9 +50,12 @@ public class PortContendTests
 		return done();
 	}
 
-	// a contention of that many seconds, opened by the stand-in's clock: its push opens GUIPortVie
-	void Open(int seconds)
+	// a contention of that many seconds, opened by the stand-in's clock: its push opens GUIPortVie;
+	// the player has 10000 money and 100 ingots
+	void Open(string name, int seconds)
 	{
+		_fixture.Server.SetWealth(name, 10000, 100);
+		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == 100 && Actor.WealthData.Money == 10000, 5f));
 		_fixture.Server.SchedulePortContend(0, seconds, 0);
 		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPortVie"), 5f), Commands.Show(""));
 	}
@@ -61,9 +64,10 @@ public class PortContendTests
 	{
 		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPortVieEnd"), 12f), Commands.Show(""));
 		Assert.Contains(name, Commands.Show("GUIPortVieEnd/awardScrollList"));
+		int before = Actor.WealthData.GoldIngot;
 		Assert.True(Commands.Click("GUIPortVieEnd/btnGetAward"));
 		Assert.True(GameFixture.RunUntil(() => Commands.Show("SimpleCenterTips").Contains("Reward:"), 5f));
-		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot > ingots, 5f));
+		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot > before, 5f));
 		Assert.True(Commands.Click("GUIPortVieEnd/btnCloseUI"));
 		Assert.True(Commands.Click(WINDOW + "_mCloseBtn"));
 		Assert.True(GameFixture.RunUntil(() => null == Commands.Find("GUIPortVie") && null == Commands.Find("GUIPortVieEnd"), 2f));
@@ -76,7 +80,7 @@ public class PortContendTests
 	{
 		string name = GameFixture.EnterPort();
 		int money = Actor.WealthData.Money, ingots = Actor.WealthData.GoldIngot;
-		Open(8);
+		Open(name, 8);
 		Assert.Contains(name, Commands.Show(WINDOW + "scrollAlliance"));
 		Assert.Contains("Redbeard", Commands.Show(WINDOW + "scrollAxis"));
 		Assert.Equal("2人", Text(WINDOW + "xieCount"));
@@ -113,7 +117,7 @@ public class PortContendTests
 	{
 		string name = GameFixture.EnterPort();
 		int money = Actor.WealthData.Money, ingots = Actor.WealthData.GoldIngot;
-		Open(4);
+		Open(name, 4);
 		// command for 10 ingots a time, up to 100%
 		for (int i = 0; i < 5; ++i)
 		{
@@ -122,10 +126,10 @@ public class PortContendTests
 			Assert.True(GameFixture.RunUntil(() => Text(WINDOW + "cuiPersent") == "Command +" + (i + 1) * 20 + "%", 5f));
 		}
 		Assert.Equal(UIButton.CONTROL_STATE.DISABLED, Commands.Find(WINDOW + "btnIngotWard").GetComponent<UIButton>().controlState);
-		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == ingots - 50, 5f));
+		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == 50, 5f));
 
 		// inspire without the money
-		_fixture.Server.SetWealth(name, 1000, ingots);
+		_fixture.Server.SetWealth(name, 1000, 50);
 		Assert.True(Commands.Click(WINDOW + "btnMoneyWard"));
 		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
 		Assert.True(GameFixture.RunUntil(() => Commands.Show("SimpleCenterTips").Contains("Refused"), 5f));
