@@ -183,6 +183,8 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterSect();
+        // before the daily tasks, which count its steps
+        RegisterExploration();
         RegisterTaskDaily();
         RegisterTeach();
         RegisterArena();
@@ -190,7 +192,6 @@ public partial class GameServer
         RegisterFormation();
         RegisterRank();
         RegisterPortDefense();
-        RegisterExploration();
     }
 
     public void Start()

@@ -82,7 +82,7 @@ public class TaskDailyTests
 
         // the trace closes the wheel and opens the task's feature
         Assert.True(Client.Commands.Click(WINDOW + "/mTraceBtn"));
-        string feature = task.Task_Type == 1 ? "GUIReinforce" : "GUIShipProduce";
+        string feature = task.Task_Type == 1 ? "GUIReinforce" : task.Task_Type == 9 ? "GUIExploration" : "GUIShipProduce";
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(feature) && null == GameObject.Find(WINDOW), 5f));
         GameObject.Find(feature).GetComponent<GUIWindow>().Close();
 
@@ -131,6 +131,8 @@ public class TaskDailyTests
                 {
                     if (Row(spin.taskId).Task_Type == 1)
                         mate.Send(PacketOpcode.C2GS_EQUIPMENT_REINFORCE_REQ, new Equipment_Reinforce_Req());
+                    else if (Row(spin.taskId).Task_Type == 9)
+                        mate.Send(PacketOpcode.Explore_Manual_Req, new Explore_Manual_Req());
                     else
                         mate.Send(PacketOpcode.Ship_Blueprint_Engineer_Draw_Req, new Ship_Blueprint_Engineer_Draw_Req { shipBlueprintEngineerId = 11 });
                 }
