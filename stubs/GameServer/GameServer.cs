@@ -186,6 +186,8 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterSect();
+        // before the daily tasks, which count its steps
+        RegisterExploration();
         RegisterTaskDaily();
         RegisterTeach();
         RegisterArena();
@@ -193,7 +195,6 @@ public partial class GameServer
         RegisterFormation();
         RegisterRank();
         RegisterPortDefense();
-        RegisterExploration();
         RegisterPortContend();
     }
 
