@@ -50,6 +50,7 @@ public class PortVieManager
         {
             sPortVieRemainTime--;
         }
+        bool wasVieFailCD = isVieFailCD;
         if (isVieFailCD)
         {
             vieFailCDTime--;
@@ -65,7 +66,8 @@ public class PortVieManager
             return;
         }
         sPortVie.UpdateRemainTime();
-        if (isVieFailCD || vieFailCDTime == 0)
+        // only a running wait shows its count and, at its end, gives the join button back
+        if (wasVieFailCD)
         {
             sPortVie.VieFailCDControl(vieFailCDTime, isVieFailCD);
         }

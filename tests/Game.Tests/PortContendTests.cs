@@ -93,6 +93,7 @@ public class PortContendTests
 		// join: the first battle against the other camp, then the second (at once after a win, after
 		// the wait after a loss)
 		Assert.True(Commands.Click(WINDOW + "btnInsertBattle"));
+		Assert.True(GameFixture.RunUntil(() => Commands.Find(WINDOW + "btnInsertBattle").GetComponent<UIButton>().Text == "Stop", 2f));
 		PlayBattle();
 		Assert.Contains("Redbeard", Commands.Show(WINDOW + "scrollSelfBattleInfo"));
 		if (Vie.isVieFailCD)
