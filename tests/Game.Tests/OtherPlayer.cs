@@ -14,9 +14,10 @@ public class OtherPlayer : IDisposable
 	private Cryptography.PacketCrypt m_crypt;
 
 	/// <summary>
-	/// Logs the account in and enters the game, creating a role of that name the first time.
+	/// Logs the account in and enters the game, creating a role of that name (of the allies, or of the
+	/// country given) the first time.
 	/// </summary>
-	public OtherPlayer(string account, string name)
+	public OtherPlayer(string account, string name, int countryId = 1)
 	{
 		Name = name;
 		m_socket = Connect(GameDefines.LoginServerPort);
@@ -29,7 +30,7 @@ public class OtherPlayer : IDisposable
 		m_socket = Connect(proof.allGameList[0].port);
 		Send(PacketOpcode.C2GS_LOGIN_GAME_SERVER_REQ, new Enter_Game_Req { roleId = proof.accountID });
 		if (Receive<Enter_Game_Res>().isFirst)
-			Send(PacketOpcode.C2GS_CREATE_ROLE_REQ, new Create_Player_Req { admiralName = name, countryId = 1, admiralAvatar = "", warshipID = 1217901000 });
+			Send(PacketOpcode.C2GS_CREATE_ROLE_REQ, new Create_Player_Req { admiralName = name, countryId = countryId, admiralAvatar = "", warshipID = 1217901000 });
 		Receive<Send_Role_Formation>();
 		m_crypt = new Cryptography.PacketCrypt(proof.m2);
 	}

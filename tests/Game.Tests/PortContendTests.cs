@@ -84,6 +84,14 @@ public class PortContendTests
 		Assert.Contains(name, Commands.Show(WINDOW + "scrollAlliance"));
 		Assert.Contains("Redbeard", Commands.Show(WINDOW + "scrollAxis"));
 		Assert.Equal("2人", Text(WINDOW + "xieCount"));
+		// an account of the other camp enters too
+		using (OtherPlayer axis = new OtherPlayer("vieaxis", "Blackjack", 800000002))
+		{
+			axis.Send(PacketOpcode.PORT_CONTEND_ENTER_RES, new C2GS_PortContend_Enter_Req());
+			Assert.Equal((int)PacketErrorCode.SUCCESS, axis.Receive<GS2C_PortContend_Enter_Res>().errorCode);
+			Assert.True(GameFixture.RunUntil(() => Commands.Show(WINDOW + "scrollAxis").Contains("Blackjack"), 5f));
+			Assert.Equal("3人", Text(WINDOW + "xieCount"));
+		}
 
 		// inspire for money
 		Assert.True(Commands.Click(WINDOW + "btnMoneyWard"));
