@@ -22,6 +22,7 @@ public static partial class NetReceiver
         RegisterArena();
         RegisterFormation();
         RegisterRank();
+        RegisterTechnology();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

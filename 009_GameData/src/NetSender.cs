@@ -392,6 +392,11 @@ public class NetSender
     #endregion
 
     #region 科技
+    public void RequestTechnologyGetTechnology()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TECHNOLOGY_GETTECHNOLOGY_REQ, new C2GS_Technology_GetTechnology_Req());
+    }
+
     public void RequestTechnologyOperate(int technologyTypeId, int operateType)
     {
         C2GS_Technology_Operate_Req req = new C2GS_Technology_Operate_Req();

@@ -18,7 +18,8 @@ public class NpcManager
             NetSender.Instance.RequestShipBlueprintEngineerGetCdTime(Singleton<Globals>.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
             break;
         case EBuildingType.TECHNOLOGY:
-            guiManager.CreateWindow<GUITechnology>();
+            // the role's technologies first: their reply opens the window
+            NetSender.Instance.RequestTechnologyGetTechnology();
             break;
         case EBuildingType.GuanShiFang:
             // TeachManager's stage x28 shows this building's plate and leads to the arena.

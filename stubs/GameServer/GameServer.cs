@@ -190,6 +190,7 @@ public partial class GameServer
         RegisterFormation();
         RegisterRank();
         RegisterPortDefense();
+        RegisterTechnology();
     }
 
     public void Start()

@@ -34,7 +34,7 @@ namespace UnityEngine
 		// program: "Type.field = N" (the size of an array or list field of the component Type) and
 		// "Type: a/b/c" (a child path made when a component of Type is filled; a field named c is
 		// the object there), "Type.field = a/b/c" (the path of the object a field of Type points at,
-		// "Type.fieldN" of an array's element; "." is the component's own object).
+		// "Type.fieldN" of an array's element; "." is the component's own object, "none" an empty field).
 		private static Dictionary<string, int> s_Sizes;
 		private static Dictionary<string, string> s_Paths;
 		private static Dictionary<string, List<string>> s_Children;
@@ -120,6 +120,9 @@ namespace UnityEngine
 					string path;
 					if (!s_Paths.TryGetValue(type.Name + "." + f.Name, out path))
 						path = children == null ? null : children.Find(p => p.EndsWith("/" + f.Name));
+					// a field the prefab leaves empty
+					if (path == "none")
+						continue;
 					GameObject child = null;
 					if (path != null)
 						child = c.m_GameObject.m_Transform.FindPath(path, true).m_GameObject;
