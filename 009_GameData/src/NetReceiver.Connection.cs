@@ -24,6 +24,7 @@ public static partial class NetReceiver
         RegisterFormation();
         RegisterRank();
         RegisterTechnology();
+        RegisterExploration();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

@@ -191,6 +191,7 @@ public partial class GameServer
         RegisterRank();
         RegisterPortDefense();
         RegisterTechnology();
+        RegisterExploration();
     }
 
     public void Start()
