@@ -39,8 +39,9 @@ public class PortTests
         Assert.Contains("BuildChuangDangJianghu", scene);
 
         Assert.True(Client.Commands.Click("EZ3DItemParent/BuildYanWuTang"));
+        // the technologies' reply opens it
+        Assert.True(GameFixture.RunUntil(() => null != Gui.GetGUIWindow<GUITechnology>(), 5f));
         GUITechnology window = Gui.GetGUIWindow<GUITechnology>();
-        Assert.NotNull(window);
         Assert.False(null != Gui.GetGUIWindow<GUIExploration>() && Gui.GetGUIWindow<GUIExploration>().IsVisible);
         window.Close();
 
