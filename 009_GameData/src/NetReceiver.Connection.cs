@@ -25,6 +25,7 @@ public static partial class NetReceiver
         RegisterRank();
         RegisterTechnology();
         RegisterExploration();
+        RegisterPortContend();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

@@ -77,7 +77,10 @@ public partial class GameServer
             if (split > 0)
                 values[line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
         }
-        return new GameServer(values["Host"], int.Parse(values["LoginServerPort"]), int.Parse(values["GameServerPort"]));
+        GameServer server = new GameServer(values["Host"], int.Parse(values["LoginServerPort"]), int.Parse(values["GameServerPort"]));
+        if (values.ContainsKey("PortContendOpensIn"))
+            server.SchedulePortContend(int.Parse(values["PortContendOpensIn"]), int.Parse(values["PortContendSeconds"]), int.Parse(values["PortContendEvery"]));
+        return server;
     }
 
     public GameServer(string host, int loginPort, int gamePort)
@@ -183,6 +186,8 @@ public partial class GameServer
         RegisterItems();
         RegisterCopies();
         RegisterSect();
+        // before the daily tasks, which count its steps
+        RegisterExploration();
         RegisterTaskDaily();
         RegisterTeach();
         RegisterArena();
@@ -192,6 +197,7 @@ public partial class GameServer
         RegisterPortDefense();
         RegisterTechnology();
         RegisterExploration();
+        RegisterPortContend();
     }
 
     public void Start()
