@@ -23,6 +23,7 @@ public static partial class NetReceiver
         RegisterArena();
         RegisterFormation();
         RegisterRank();
+        RegisterTechnology();
         RegisterExploration();
         RegisterPortContend();
     }

@@ -195,6 +195,8 @@ public partial class GameServer
         RegisterFormation();
         RegisterRank();
         RegisterPortDefense();
+        RegisterTechnology();
+        RegisterExploration();
         RegisterPortContend();
     }
 
