@@ -97,6 +97,9 @@ public class GUIManager : MonoBehaviour
 
         if (null != callback)
             callback(wnd);
+        // the tutorial draws its arrows again whenever a window opens
+        if (null != Singleton<Globals>.Instance.MTeachManager)
+            Singleton<Globals>.Instance.MTeachManager.NewOpenWindowEvent(wnd.name);
     }
 
     /// <summary>

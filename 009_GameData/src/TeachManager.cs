@@ -3639,8 +3639,8 @@ public class TeachManager : MonoBehaviour
         {
             return;
         }
-        // Building clicks are matched under "EZ3DItemParent/", not under UICamera.
-        NewTriggerSave("EZ3DItemParent/" +_name,0);
+        // Building clicks are matched as "Building:" paths, as the arrows on buildings are kept.
+        NewTriggerSave("Building:" +_name,0);
     }
 
     public void NewButtonnDoubleEvent(IUIObject obj)

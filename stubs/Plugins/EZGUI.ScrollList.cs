@@ -1,5 +1,6 @@
 // Replacement for the EZGUI asset: UIScrollList and its list items (UIListItemContainer). Items are
-// kept in order as children of the list; scrolling sets ScrollPosition (0 = first item, 1 = last).
+// kept in order as children of the list's "Mover" child, as in EZGUI; scrolling sets ScrollPosition
+// (0 = first item, 1 = last).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -102,6 +103,21 @@ public class UIScrollList : MonoBehaviour
 		}
 	}
 
+	// the child holding the items (the prefab's, else made on the first item)
+	private Transform Mover
+	{
+		get
+		{
+			Transform mover = transform.FindChild("Mover");
+			if (mover == null)
+			{
+				mover = new GameObject("Mover").transform;
+				mover.parent = transform;
+			}
+			return mover;
+		}
+	}
+
 	public int Count
 	{
 		get { return Items.Count; }
@@ -127,7 +143,7 @@ public class UIScrollList : MonoBehaviour
 	public void AddItem(IUIListObject item)
 	{
 		Items.Add(item);
-		item.transform.parent = transform;
+		item.transform.parent = Mover;
 		Relayout();
 	}
 

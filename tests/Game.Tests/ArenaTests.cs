@@ -33,7 +33,7 @@ public class ArenaTests
 		GameFixture.EnterPort();
 		Actor.MHoldArenaGeneralDataList.Clear();
 		Assert.True(Commands.Click("EZ3DItemParent/BuildGuanShiFang"));
-		Assert.True(GameFixture.RunUntil(() => Actor.MHoldArenaGeneralDataList.Count > 0 && null != Commands.Find(ARENA + "/mScrollList/Container"), 5f), Commands.Show(ARENA));
+		Assert.True(GameFixture.RunUntil(() => Actor.MHoldArenaGeneralDataList.Count > 0 && null != Commands.Find(ARENA + "/mScrollList/Mover/Container"), 5f), Commands.Show(ARENA));
 	}
 
 	static void Close(string window)
@@ -45,9 +45,9 @@ public class ArenaTests
 	// the opponent's row of the arena's list
 	static string Row(string name)
 	{
-		for (int i = 0; null != Commands.Find(ARENA + "/mScrollList/Container[" + i + "]"); ++i)
+		for (int i = 0; null != Commands.Find(ARENA + "/mScrollList/Mover/Container[" + i + "]"); ++i)
 		{
-			string row = ARENA + "/mScrollList/Container[" + i + "]/GeneralInfo" + (i + 1);
+			string row = ARENA + "/mScrollList/Mover/Container[" + i + "]/GeneralInfo" + (i + 1);
 			if (Text(row + "/GeneralNameText") == name)
 				return row;
 		}
@@ -121,18 +121,18 @@ public class ArenaTests
 		Assert.Equal(me, Text(Row(me) + "/GeneralNameText"));
 
 		Assert.True(Commands.Click(ARENA + "/_mPVPInfoBTN"));
-		Assert.True(GameFixture.RunUntil(() => null != Commands.Find(ARENA + "/mInfoScrollList/Container"), 5f));
-		string log = Text(ARENA + "/mInfoScrollList/Container[0]/Logline/LogText");
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find(ARENA + "/mInfoScrollList/Mover/Container"), 5f));
+		string log = Text(ARENA + "/mInfoScrollList/Mover/Container[0]/Logline/LogText");
 		Assert.Contains("Greywater", log);
 		Assert.Contains("victory", log);
-		Assert.True(Commands.Click(ARENA + "/mInfoScrollList/Container[0]/Logline/ViewBtn"));
+		Assert.True(Commands.Click(ARENA + "/mInfoScrollList/Mover/Container[0]/Logline/ViewBtn"));
 		PlayBattle();
 		Assert.Equal(0f, Commands.Find(ARENA).transform.localPosition.y);
 		Assert.True(Commands.Click(ARENA + "/infoReturnBtn"));
 
 		Assert.True(Commands.Click(ARENA + "/_mPVPListButton"));
-		Assert.True(GameFixture.RunUntil(() => null != Commands.Find(ARENA + "/mTopScrollList/Container"), 5f));
-		Assert.Equal(me, Text(ARENA + "/mTopScrollList/Container[" + (Actor.RoleRanking - 1) + "]/line/Menpai"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find(ARENA + "/mTopScrollList/Mover/Container"), 5f));
+		Assert.Equal(me, Text(ARENA + "/mTopScrollList/Mover/Container[" + (Actor.RoleRanking - 1) + "]/line/Menpai"));
 		Assert.True(Commands.Click(ARENA + "/mTopReturnBTN"));
 		Close(ARENA);
 	}
@@ -177,7 +177,7 @@ public class ArenaTests
 		{
 			for (int i = 0; i < 5; ++i)
 			{
-				string row = "GUIPK/PlayerInfoObjList/Page1/item" + i;
+				string row = "GUIPK/PlayerInfoObjList/Mover/Page1/item" + i;
 				if (Commands.Find(row).transform.localPosition.z < 10 && Text(row + "/PlayerNameLable") == name)
 					return row;
 			}
@@ -241,9 +241,9 @@ public class ArenaTests
 		// the friend is looked at from the friend list, and deleted
 		Assert.True(Commands.Click("GUIMain/ScrollListBottom/Mover/ContainerHaoYou/ButtonInvisible"));
 		string row = null;
-		for (int i = 0; null == row && null != Commands.Find("GUIFriend/m_friendsList/FriendsListItemUIContainer(Clone)[" + i + "]"); ++i)
+		for (int i = 0; null == row && null != Commands.Find("GUIFriend/m_friendsList/Mover/FriendsListItemUIContainer(Clone)[" + i + "]"); ++i)
 		{
-			string item = "GUIFriend/m_friendsList/FriendsListItemUIContainer(Clone)[" + i + "]/FriendsListItem(Clone)";
+			string item = "GUIFriend/m_friendsList/Mover/FriendsListItemUIContainer(Clone)[" + i + "]/FriendsListItem(Clone)";
 			if (Text(item + "/SpriteTextName") == "Stormwind")
 				row = item;
 		}

@@ -8,7 +8,7 @@ using Xunit;
 [Collection("Game")]
 public class EventsTests
 {
-    private const string Tab = "GUIEventsView/m_UISLSignList/Container{0}/{0}";
+    private const string Tab = "GUIEventsView/m_UISLSignList/Mover/Container{0}/{0}";
     private const string Claim = "GUIEventsView/m_BTNLingqu";
 
     private readonly GameFixture _fixture;

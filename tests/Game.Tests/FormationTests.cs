@@ -29,12 +29,12 @@ public class FormationTests
         Assert.NotNull(GameObject.Find(Cells + "FormationCell2"));
     }
 
-    const string Heroes = Root + "ChangeKnightRoot/ShipScrollList/";
+    const string Heroes = Root + "ChangeKnightRoot/ShipScrollList/Mover/";
 
     // A tap on the cell, "add hero", a tap on the hero of the list, OK: the change goes to the server twice.
     static void PutHero(string cell, WarshipData hero)
     {
-        Assert.True(Client.Commands.Click(Cells + cell + "/avatarSlot"));
+        Assert.True(Client.Commands.Click(Cells + cell));
         Assert.True(Client.Commands.Click(Root + "DefaultRightRoot/Button1AddKnight"));
         ChooseHero(hero);
     }
@@ -81,7 +81,7 @@ public class FormationTests
     public void TwoCellsFilledAndTheFormationEnabled()
     {
         Open();
-        Assert.True(Client.Commands.Click(Root + "FormationRoot/FormationScrollList/Formation0/ZhenFaInfoTp(Clone)"));
+        Assert.True(Client.Commands.Click(Root + "FormationRoot/FormationScrollList/Mover/Formation0/ZhenFaInfoTp(Clone)"));
         FillTwoCells();
         Assert.Contains("Heroes: 2/2", Client.Commands.Show("GUIFormation/mKnightCntText"));
 
@@ -134,7 +134,7 @@ public class FormationTests
 
         // the admiral on the cell of the other hero: he stands in the formation already
         WarshipData second = Hero(2);
-        Assert.True(Client.Commands.Click(Cells + "FormationCell2/avatarSlot"));
+        Assert.True(Client.Commands.Click(Cells + "FormationCell2"));
         Assert.True(Client.Commands.Click("GUIFormation/mBtnChangeKnight"));
         ChooseHero(Hero(1));
         Assert.Contains("This hero is already in the formation", Client.Commands.Show("SimpleCenterTips"));
@@ -148,7 +148,7 @@ public class FormationTests
     {
         Open();
         // choosing a formation of the list is a change
-        Assert.True(Client.Commands.Click(Root + "FormationRoot/FormationScrollList/Formation0/ZhenFaInfoTp(Clone)"));
+        Assert.True(Client.Commands.Click(Root + "FormationRoot/FormationScrollList/Mover/Formation0/ZhenFaInfoTp(Clone)"));
         Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
         Assert.Null(Globals.Instance.MGUIManager.GetGUIWindow<GUIFormation>());
         Assert.Contains("Use the formation", Client.Commands.Show("GUIDialog"));

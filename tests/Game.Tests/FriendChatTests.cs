@@ -11,8 +11,8 @@ using Commands = Client.Commands;
 [Collection("Game")]
 public class FriendChatTests
 {
-	const string FRIEND_ROWS = "GUIFriend/m_friendsList/FriendsListItemUIContainer(Clone)";
-	const string NEARBY_ROWS = "GUIFriend/m_nearbyList/FriendsListItemUIContainer(Clone)";
+	const string FRIEND_ROWS = "GUIFriend/m_friendsList/Mover/FriendsListItemUIContainer(Clone)";
+	const string NEARBY_ROWS = "GUIFriend/m_nearbyList/Mover/FriendsListItemUIContainer(Clone)";
 	const string WORLD = "GUIChat/m_messageArea0";
 	const string PRIVATE = "GUIChat/m_messageArea2";
 
@@ -249,7 +249,7 @@ public class FriendChatTests
 			// unblocked from the block list
 			Assert.True(Commands.Click("GUIChat/m_forbiddenListDlgBtn"));
 			Client.Boot.Run(0.1f);
-			Assert.Contains("Player unblocked.", TipAfter(() => Commands.Click("GUIChat/ForbiddenDialog/m_playerlist/mListItemPrefab(Clone)")));
+			Assert.Contains("Player unblocked.", TipAfter(() => Commands.Click("GUIChat/ForbiddenDialog/m_playerlist/Mover/mListItemPrefab(Clone)")));
 			Assert.False(GUIChatForbiddenListDlg.IsPlayerForbidden("Mate"));
 			Assert.True(Commands.Click("GUIChat/_mCloseBtn"));
 		}
@@ -260,7 +260,7 @@ public class FriendChatTests
 	{
 		GameFixture.EnterPort();
 		Assert.Contains("Welcome to the fleet, admiral.", Commands.Show("GUIAnnounce/mAnnouceList"));
-		Assert.True(Commands.Click("GUIAnnounce/mAnnouceList/Container0/0"));
+		Assert.True(Commands.Click("GUIAnnounce/mAnnouceList/Mover/Container0/0"));
 		Assert.Contains("Welcome aboard", Commands.Show("GUIAnnounce/mDetailNoticeTitle"));
 		Assert.True(Commands.Click("GUIAnnounce/_mCloseBtn"));
 		Assert.True(GameFixture.RunUntil(() => null == Commands.Find("GUIAnnounce"), 1f));

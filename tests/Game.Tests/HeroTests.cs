@@ -28,7 +28,7 @@ public class HeroTests
     // the hero of the hero list's first line (the formation's come first)
     static WarshipData FirstHero()
     {
-        return GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData;
+        return GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight0/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData;
     }
 
     // a hero's equipment place: the item on it, or null
@@ -43,7 +43,7 @@ public class HeroTests
     {
         GameFixture.EnterPort();
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
-        Click("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)");
+        Click("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight0/XiakeInfoTp(Clone)");
         WarshipData hero = FirstHero();
         Click("GUIXiakeInfoList/changeEqutBtn");
         int attack = hero.PropertyData.SeaAttack;
@@ -53,12 +53,12 @@ public class HeroTests
         // the sword on the weapon place, the vest on the body place
         Click(SHIP_MAIN + "EquipCannon0/ItemBGBtn");
         Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/AddEquipBtn");
-        Click(CHANGE_EQUIP + "allEquipSList0/Container0/0/eventBtn");
+        Click(CHANGE_EQUIP + "allEquipSList0/Mover/Container0/0/eventBtn");
         Click(CHANGE_EQUIP + "okBtn");
         Assert.True(GameFixture.RunUntil(() => null != Worn(hero, 11), 5f));
         Click(SHIP_MAIN + "EquipHull/ItemBGBtn");
         Click("GUIShipInfo/_CustomRoot/DefaultRightPanel/AddEquipBtn");
-        Click(CHANGE_EQUIP + "allEquipSList1/Container0/0/eventBtn");
+        Click(CHANGE_EQUIP + "allEquipSList1/Mover/Container0/0/eventBtn");
         Click(CHANGE_EQUIP + "okBtn");
         Assert.True(GameFixture.RunUntil(() => null != Worn(hero, 31), 5f));
         Assert.Equal(attack + 20, hero.PropertyData.SeaAttack);
@@ -99,7 +99,7 @@ public class HeroTests
         int heroes = HeroCount();
         object reply = GameDataManager.GetServerData<rennotia.Ship_Blueprint_Engineer_Draw_Res>();
         Click("EZ3DItemParent/BuildJuXianGuan");
-        Click("GUIShipProduce/ShipList/Container" + engineer + "/ItemBtn");
+        Click("GUIShipProduce/CustomRoot/ShipList/Mover/Container" + engineer + "/OkBtn");
         GameFixture.RunUntil(() => HeroCount() > heroes || Client.Commands.Show("GUIDialog/_mTipsTextST").Contains("Invite for"), 5f);
         if (null != GameObject.Find("GUIDialog/_mOkBTN"))
         {
@@ -107,13 +107,13 @@ public class HeroTests
             GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 3f);
         }
         GameFixture.RunUntil(() => reply != GameDataManager.GetServerData<rennotia.Ship_Blueprint_Engineer_Draw_Res>(), 3f);
-        bool drawn = GameFixture.RunUntil(() => HeroCount() > heroes && null != GameObject.Find("GUILanTuAni/_CustomRoot/HuodePanel1/ContinueBtn"), 0.5f);
+        bool drawn = GameFixture.RunUntil(() => HeroCount() > heroes && null != GameObject.Find("GUILanTuAni/CustomRoot/HuodePanel1/ContinueBtn"), 0.5f);
         if (drawn)
         {
-            Click("GUILanTuAni/_CustomRoot/HuodePanel1/ContinueBtn");
-            Click("GUILanTuAni/_CustomRoot/HuodePanel2/ContinueBtn");
+            Click("GUILanTuAni/CustomRoot/HuodePanel1/ContinueBtn");
+            Click("GUILanTuAni/CustomRoot/HuodePanel2/ContinueBtn");
         }
-        Click("GUIShipProduce/_mCloseBtn");
+        Click("GUIShipProduce/FormRoot/UICloseBtn");
         return drawn;
     }
 
@@ -159,9 +159,9 @@ public class HeroTests
         // the hero chosen in the list, its evolution: a refresh, the two places it needs, evolve
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
         int line = 0;
-        while (GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData != rare)
+        while (GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight" + line + "/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData != rare)
             ++line;
-        Click("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)");
+        Click("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight" + line + "/XiakeInfoTp(Clone)");
         Click("GUIXiakeInfoList/evolveBtn");
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("Strength 20/20"), 5f));
         Click("GUIXiakeJinhua/mBtnRefreshPlace");
@@ -186,13 +186,13 @@ public class HeroTests
 
         // skill transfer: from the evolved hero to another one
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
-        Click("GUIXiakeInfoList/xiakeInfoSList/Knight" + line + "/XiakeInfoTp(Clone)");
+        Click("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight" + line + "/XiakeInfoTp(Clone)");
         Click("GUIXiakeInfoList/chuangongBtn");
         Click("GUIXiakeChuanGong/mBeginSleXiakeBtn");
         int other = 0;
-        while (GameObject.Find("GUIXiakeChuanGong/mListShip/Knight" + other + "/KnightInfoInFmtTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData == rare)
+        while (GameObject.Find("GUIXiakeChuanGong/mListShip/Mover/Knight" + other + "/KnightInfoInFmtTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData == rare)
             ++other;
-        Click("GUIXiakeChuanGong/mListShip/Knight" + other + "/KnightInfoInFmtTp(Clone)");
+        Click("GUIXiakeChuanGong/mListShip/Mover/Knight" + other + "/KnightInfoInFmtTp(Clone)");
         Click("GUIXiakeChuanGong/mSelXiakeEnterBtn");
         Click("GUIXiakeChuanGong/mChuanGongBtn");
         Click("GUIDialog/_mOkBTN");
@@ -398,7 +398,7 @@ public class HeroTests
         GameFixture.EnterPort();
         const string CHANGE = "GUIShipInfo/_CustomRoot/GLChangePanel/";
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
-        Click("GUIXiakeInfoList/xiakeInfoSList/Knight0/XiakeInfoTp(Clone)");
+        Click("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight0/XiakeInfoTp(Clone)");
         WarshipData hero = FirstHero();
         GeneralData general = Globals.Instance.MGameDataManager.MActorData.GetGeneralData(hero.WarshipGeneralID);
         Click("GUIXiakeInfoList/changeEqutBtn");
@@ -406,9 +406,9 @@ public class HeroTests
 
         // the hero's general, chosen in the list, is on him: he can leave
         int line = 0;
-        while (GameObject.Find(CHANGE + "AvatarScrollList/Container" + line + "/" + line).GetComponent<UICheckButton>().Data != general)
+        while (GameObject.Find(CHANGE + "AvatarScrollList/Mover/Container" + line + "/" + line).GetComponent<UICheckButton>().Data != general)
             ++line;
-        Click(CHANGE + "AvatarScrollList/Container" + line + "/" + line);
+        Click(CHANGE + "AvatarScrollList/Mover/Container" + line + "/" + line);
         Assert.Contains("\"" + hero.BasicData.Name + "\"", Client.Commands.Show(CHANGE + "HoldShipNameText"));
         Click(CHANGE + "AppointBtn");
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(CHANGE + "AppointBtn").Contains("\"Appoint\""), 5f));

@@ -12,7 +12,7 @@ public class ItemTests
     const string BAG = "GUIShipBag/_CustomRoot/ShipBagPanel/OwnPackageUnit/";
     const string SHOP = "GUINewShop/m_shopPackageUnit/";
     const int PILL = 1805001000, ORE = 1803001000, CRYSTAL = 1803002000, MANUAL = 1807001000, FINE_MANUAL = 1807002000, SWORD = 1802001000, ROBE = 1801001000;
-    const string BLUEPRINT = "GUINewCard/BluePrintScrollList/Container1/ItemInfoSlotPrefab(Clone)";
+    const string BLUEPRINT = "GUINewCard/BluePrintScrollList/Mover/Container1/ItemInfoSlotPrefab(Clone)";
 
     readonly GameFixture _fixture;
 
@@ -514,7 +514,7 @@ public class ItemTests
         SetWealth(10000, 100);
         GoHome();
         Click("EZ3DItemParent/BuildBlackMarket");
-        const string SILK = "GUIBlackMarket/ScrollListPanel/Page0/1";
+        const string SILK = "GUIBlackMarket/ScrollListPanel/Mover/Page0/1";
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
         int crystal = Count(ItemSlotType.SHIP_BAG, CRYSTAL);
 
@@ -528,7 +528,7 @@ public class ItemTests
         // the refresh asks for the stock again and shows it anew
         Click("GUIBlackMarket/FlushBtn");
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(SILK), 5f));
-        Assert.Equal(5, GameObject.Find("GUIBlackMarket/ScrollListPanel/Page0").transform.GetChildCount());
+        Assert.Equal(5, GameObject.Find("GUIBlackMarket/ScrollListPanel/Mover/Page0").transform.GetChildCount());
         Click("GUIBlackMarket/CloseBtn");
         Assert.True(GameFixture.RunUntil(() => null == Globals.Instance.MGUIManager.GetGUIWindow<GUIBlackMarket>(), 5f));
     }

@@ -33,7 +33,7 @@ public class PortDefenseTests
 		Assert.True(Commands.Click("EZ3DItemParent/BuildDefenceFacility"));
 		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPortDefense"), 5f), Commands.Show(""));
 		Assert.True(Commands.Click(WINDOW + "RightPanel/BtnTeamCreate"));
-		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPortDefList/CustomRoot/ScrollList/container"), 5f), Commands.Show(""));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPortDefList/CustomRoot/ScrollList/Mover/container"), 5f), Commands.Show(""));
 		Assert.True(Commands.Click("GUIPortDefList/CustomRoot/ButtonOK"));
 		Assert.True(GameFixture.RunUntil(() => null == Commands.Find("GUIPortDefList") && Defense.puJoinTeamID > 0, 5f), Commands.Show(""));
 		Assert.EndsWith("1/3", Text(WINDOW + "RightPanel/MemberGroup/SpriteTextCount"));

@@ -27,7 +27,7 @@ public class TechnologyTests
 
     static string Row(string list, int index)
     {
-        return WINDOW + list + "/Container" + index + "/techItem/";
+        return WINDOW + list + "/Mover/Container" + index + "/techItem/";
     }
 
     static string Tips()
@@ -62,7 +62,7 @@ public class TechnologyTests
     static void Accelerate(string row, int tier, string button)
     {
         Assert.True(Commands.Click(row + "AcceleBtn"));
-        Assert.True(Commands.Click(WINDOW + "AccelerateScrollList/Container" + tier + "/technologyAcceleratePrefab(Clone)/" + button));
+        Assert.True(Commands.Click(WINDOW + "AccelerateScrollList/Mover/Container" + tier + "/technologyAcceleratePrefab(Clone)/" + button));
     }
 
     [Fact]
@@ -119,7 +119,7 @@ public class TechnologyTests
         StartStudy(arrowHead, 2);
         Accelerate(arrowHead, 2, "AcceleByNormalBtn");
         Assert.True(GameFixture.RunUntil(() => Tips().Contains("Not enough technology points."), 5f), Tips());
-        Assert.True(Commands.Click(WINDOW + "AccelerateScrollList/Container0/technologyAcceleratePrefab(Clone)/AcceleByYuanBaoBtn"));
+        Assert.True(Commands.Click(WINDOW + "AccelerateScrollList/Mover/Container0/technologyAcceleratePrefab(Clone)/AcceleByYuanBaoBtn"));
         Assert.True(GameFixture.RunUntil(() => Tech(2).TechnologyDegree == 1 && null != Commands.Find("GUIDialog/_mGotoBtn"), 5f), Tips());
         Assert.True(actor.MHoldFormationDataList.ContainsKey(2));
         Assert.True(Commands.Click("GUITechnology/mReturnButton"));
