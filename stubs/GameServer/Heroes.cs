@@ -581,4 +581,15 @@ public partial class GameServer
         push.roleWarShipList.Add(ship);
         Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, push);
     }
+
+    /// <summary>
+    /// An operator's reset of a role's engineers: each one's draw is free again.
+    /// </summary>
+    public void ResetFreeDraws(string admiralName)
+    {
+        lock (m_accounts)
+            foreach (Account account in m_accounts.Values)
+                if (account.Role != null && account.Role.playerRoleBase.admiralName == admiralName)
+                    account.FreeDrawAt.Clear();
+    }
 }

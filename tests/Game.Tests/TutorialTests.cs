@@ -12,6 +12,13 @@ using Xunit;
 [Collection("Game")]
 public class TutorialTests
 {
+    private readonly GameFixture _fixture;
+
+    public TutorialTests(GameFixture fixture)
+    {
+        _fixture = fixture;
+    }
+
     private static void ToggleTutorialInSettings()
     {
         GameFixture.OpenSettings();
@@ -30,7 +37,9 @@ public class TutorialTests
     [Fact]
     public void TutorialStartsOnTheMainScreenAndKeepsItsSteps()
     {
-        GameFixture.EnterPort();
+        string name = GameFixture.EnterPort();
+        // the hero draw's free card for the x05 stage, and again for the other tests afterwards
+        _fixture.Server.ResetFreeDraws(name);
         TeachManager teach = Globals.Instance.MTeachManager;
         PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
         int formation = actor.currSelectFormationID;
@@ -91,6 +100,7 @@ public class TutorialTests
         {
             // the formation as it was
             NetSender.Instance.RequestFormationChangeWarship(formation, places);
+            _fixture.Server.ResetFreeDraws(name);
             ToggleTutorialInSettings();
             Assert.False(teach.IsOpenTeach);
             Assert.Equal(-1, teach.NewGetTeachStep("x03"));
