@@ -12,8 +12,8 @@ public class GUIDataManager
     public IngotExData mIngotExData = new IngotExData();
     public NewPalyerPakeageData mNewPalyerPakeageData = new NewPalyerPakeageData();
     /// <summary>
-    /// 每日俸禄、军衔礼包: the daily money and oil grants and the rank package, shown on GUIMain while
-    /// they can be taken.
+    /// 每日俸禄、军衔礼包、竞技礼包: the daily money and oil grants, the rank package and the arena's
+    /// ranking reward, shown on GUIMain while they can be taken.
     /// </summary>
     public List<RewardPackageData> mRewardPackages = new List<RewardPackageData>();
 
@@ -41,6 +41,21 @@ public class GUIDataManager
             UpdateRewardPackages();
         });
         NetReceiver.Register<GS2C_Receive_Rank_Package_Res>(OnReceiveRankPackage);
+        // 竞技礼包: the arena's ranking reward, once a day
+        NetReceiver.Register<GS2C_Arena_Reward_Receive_Check_Res>(delegate(GS2C_Arena_Reward_Receive_Check_Res res)
+        {
+            Actor.isCanReceiveArenaReward = res.isCanReceive;
+            _mRewardPublisher.NotifyRewardCheck(res.errorCode);
+            UpdateRewardPackages();
+        });
+        NetReceiver.Register<GS2C_Arena_Ranking_Reward_Res>(delegate(GS2C_Arena_Ranking_Reward_Res res)
+        {
+            if (res.errorCode == SUCCESS)
+            {
+                Actor.isCanReceiveArenaReward = false;
+            }
+            UpdateRewardPackages();
+        });
         NetReceiver.Register<GS2C_Grant_ReceiveMoney_Res>(delegate(GS2C_Grant_ReceiveMoney_Res res)
         {
             if (!ShowError(res.errorCode))
@@ -266,10 +281,12 @@ public class GUIDataManager
             mRewardPackages.Add(new DailyMoneyReward());
             mRewardPackages.Add(new DailyOilReward());
             mRewardPackages.Add(new RankReward());
+            mRewardPackages.Add(new ArenaReward());
         }
         mRewardPackages[0].isCanReceive = Actor.isCanReceiveDailyMoneyReward;
         mRewardPackages[1].isCanReceive = Actor.isCanReceiveDailyOilReward;
         mRewardPackages[2].isCanReceive = _mRankPackage;
+        mRewardPackages[3].isCanReceive = Actor.isCanReceiveArenaReward;
         GUIMain main = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>();
         if (null != main)
         {

@@ -19,11 +19,22 @@ public static partial class NetReceiver
         Register<GS2C_Arena_Ranking_Reward_Res>(OnArenaRankingReward);
         Register<GS2C_Arena_Attacked_Log_Res>(OnArenaAttackedLog);
         Register<GS2C_Battle_Log_PlayBack_Res>(OnBattleLogPlayBack);
-        Register<GS2C_Player_Dock_Res>(res => Globals.Instance.MGUIManager.CreateWindow<GUIPK>(gui => gui.UpdateData()));
-        Register<GS2C_Pk_Begin_Res>(res => OnPkCD(res.errorCode, (int)res.PK_CD));
+        Register<GS2C_Player_Dock_Res>(OnPlayerDockInfo);
+        Register<Player_Dock_Res>(OnPlayerDock);
+        Register<GS2C_Pk_Begin_Res>(res =>
+        {
+            OnPkCD(res.errorCode, (int)res.PK_CD);
+            // a PK fought from the dock returns there
+            Singleton<GameStatusManager>.Instance.EnterPKBattleByPlayerDock = res.errorCode == (int)PacketErrorCode.SUCCESS && Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PLAYER_DOCK;
+        });
         Register<GS2C_Pk_Clear_CD_Res>(res => OnPkCD(res.errorCode, 0));
         Register<GS2C_Pk_Result_Res>(OnPkResult);
         Register<Player_Short_Other_Info_Res>(OnPlayerShortOtherInfo);
+        Register<Player_Short_Info_Res>(res =>
+        {
+            if (Succeeded(res.errorCode))
+                Globals.Instance.MGUIManager.CreateWindow<GUIPlayerShort>();
+        });
     }
 
     // false (and the error shown) when the reply refuses
@@ -178,6 +189,25 @@ public static partial class NetReceiver
         GUIArena gui = Globals.Instance.MGUIManager.GetGUIWindow<GUIArena>();
         if (null != gui)
             gui.SetVisible(true);
+    }
+
+    // the dock's list; coming from the port, the dock's scene too
+    private static void OnPlayerDockInfo(GS2C_Player_Dock_Res res)
+    {
+        Globals.Instance.MGUIManager.CreateWindow<GUIPK>(gui => gui.UpdateData());
+        if (Singleton<GameStatusManager>.Instance.MGameState == GameState.GAME_STATE_PORT)
+            NetSender.Instance.RequestPlayerDock();
+    }
+
+    private static void OnPlayerDock(Player_Dock_Res res)
+    {
+        if (!Succeeded(res.errorCode))
+            return;
+        Globals.Instance.MGUIManager.CreateWindow<GUIPlayerDock>(gui =>
+        {
+            Singleton<GameStatusManager>.Instance.MPlayerDockStatus.EnterDock(res);
+            gui.UpDateCdTime((int)res.pkCD);
+        });
     }
 
     private static void OnPkCD(int errorCode, int cd)

@@ -292,6 +292,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_Player_Dock_Info_Req, new C2GS_Player_Dock_Info_Req());
     }
 
+    public void RequestPlayerDock()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Player_Dock_Req, new Player_Dock_Req());
+    }
+
     public void RequestPkBegin(int attackedRoleId)
     {
         C2GS_Pk_Begin_Req req = new C2GS_Pk_Begin_Req();

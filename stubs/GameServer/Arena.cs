@@ -53,7 +53,11 @@ public partial class GameServer
             m_ladder.Add(rival.Id);
         m_ladder.Sort((a, b) => RivalWithId(b).Level.CompareTo(RivalWithId(a).Level));
 
-        On<C2GS_Arena_Info_Req>(PacketOpcode.C2GS_ARENA_INFO_REQ, (s, req) => Send(s, PacketOpcode.GS2C_ARENA_INFO_RES, ArenaInfo(s.Account)));
+        On<C2GS_Arena_Info_Req>(PacketOpcode.C2GS_ARENA_INFO_REQ, (s, req) =>
+        {
+            Send(s, PacketOpcode.GS2C_ARENA_INFO_RES, ArenaInfo(s.Account));
+            SendArenaRewardCheck(s);
+        });
         On<C2GS_Arena_Ranking_Top_Req>(PacketOpcode.C2GS_ARENA_RANKING_TOP_REQ, (s, req) =>
         {
             GS2C_Arena_Ranking_Top_Res res = new GS2C_Arena_Ranking_Top_Res { errorCode = SUCCESS };
@@ -125,14 +129,22 @@ public partial class GameServer
         {
             // the players in the port, oneself too
             GS2C_Player_Dock_Res res = new GS2C_Player_Dock_Res { errorCode = SUCCESS, portName = PortName(s.Account.Role.portId), PK_CD = Seconds(s.Account.PkCdEnd) };
-            foreach (int id in Players())
-            {
-                Friend_Res player = PlayerInfo(id);
-                if (player.location == res.portName)
-                    res.playerInfo.Add(new Player_Info { roleId = id, campId = CampOf(id), Admiral_Name = player.Admiral_Name, Admiral_Degree = player.level, isPk = CampOf(id) != CampOf(s.Account.Id), Role_Rank = 1 });
-            }
+            foreach (int id in DockPlayers(s))
+                res.playerInfo.Add(new Player_Info { roleId = id, campId = CampOf(id), Admiral_Name = PlayerInfo(id).Admiral_Name, Admiral_Degree = PlayerInfo(id).level, isPk = CampOf(id) != CampOf(s.Account.Id), Role_Rank = 1 });
             res.totalPlayer = res.playerInfo.Count;
             Send(s, PacketOpcode.GS2C_Player_Dock_Res, res);
+        });
+        On<Player_Dock_Req>(PacketOpcode.Player_Dock_Req, (s, req) =>
+        {
+            // the same players as ships moored in the dock scene, each with the first ship of its fleet
+            Player_Dock_Res res = new Player_Dock_Res { errorCode = SUCCESS, portName = PortName(s.Account.Role.portId), pkCD = Seconds(s.Account.PkCdEnd) };
+            foreach (int id in DockPlayers(s))
+            {
+                Player_Short_Other_Info_Res player = ShortInfo(id);
+                res.playerDockInfo.Add(new Player_Dock_Res.Player_Dock_Info { roleId = id, campId = player.campId, admiralName = player.admiralName, roleFleetName = player.roleFleetName, admiralDegree = player.admiralDegree, roleRank = player.roleRank, warshipId = player.rolewarShips[0].roleWarShipBase.warShipId, isCanPk = player.campId != CampOf(s.Account.Id) });
+            }
+            res.totalPlayer = res.playerDockInfo.Count;
+            Send(s, PacketOpcode.Player_Dock_Res, res);
         });
         On<C2GS_Pk_Begin_Req>(PacketOpcode.C2GS_Pk_Begin_Req, (s, req) =>
         {
@@ -167,21 +179,35 @@ public partial class GameServer
             Send(s, PacketOpcode.GS2C_Pk_Clear_CD_Res, new GS2C_Pk_Clear_CD_Res { errorCode = code, costIngot = cost });
         });
 
-        On<Player_Short_Other_Info_Req>(PacketOpcode.Player_Short_Other_Info_Req, (s, req) =>
+        On<Player_Short_Other_Info_Req>(PacketOpcode.Player_Short_Other_Info_Req, (s, req) => Send(s, PacketOpcode.Player_Short_Other_Info_Res, ShortInfo(req.playerRoleId)));
+        On<Player_Short_Info_Req>(PacketOpcode.Player_Short_Info_Req, (s, req) =>
         {
-            Player_Short_Other_Info_Res res = new Player_Short_Other_Info_Res { errorCode = INVALID_PARAMETER };
-            BattleSide side = OtherPlayerSide(req.playerRoleId);
-            if (side != null)
-            {
-                Friend_Res player = PlayerInfo(req.playerRoleId);
-                Account account = AccountWithId(req.playerRoleId);
-                res = new Player_Short_Other_Info_Res { errorCode = SUCCESS, roleId = req.playerRoleId, campId = CampOf(req.playerRoleId), admiralName = player.Admiral_Name, roleFleetName = account != null ? account.Role.playerRoleBase.roleFleetName : player.Admiral_Name, admiralDegree = player.level, roleRank = 1, location = player.location, arenaRankingId = m_ladder.IndexOf(req.playerRoleId) + 1, roleFormation = side.Formation };
-                res.rolewarShips.AddRange(account != null ? account.Warships : side.Ships.ConvertAll(WarshipOf));
-                if (account != null)
-                    res.roleGenerals.AddRange(account.Generals);
-            }
-            Send(s, PacketOpcode.Player_Short_Other_Info_Res, res);
+            Player_Short_Other_Info_Res player = ShortInfo(req.playerRoleId);
+            Player_Short_Info_Res res = new Player_Short_Info_Res { errorCode = player.errorCode, roleId = player.roleId, campId = player.campId, admiralName = player.admiralName, roleFleetName = player.roleFleetName, admiralDegree = player.admiralDegree, roleRank = player.roleRank, roleFormation = player.roleFormation };
+            res.rolewarShips.AddRange(player.rolewarShips);
+            Send(s, PacketOpcode.Player_Short_Info_Res, res);
         });
+    }
+
+    // the other players in the account's port, the account too
+    List<int> DockPlayers(Session s)
+    {
+        return Players().FindAll(id => PlayerInfo(id).location == PortName(s.Account.Role.portId));
+    }
+
+    // the look at a player: name, camp, level, formation and ships
+    Player_Short_Other_Info_Res ShortInfo(int id)
+    {
+        BattleSide side = OtherPlayerSide(id);
+        if (side == null)
+            return new Player_Short_Other_Info_Res { errorCode = INVALID_PARAMETER };
+        Friend_Res player = PlayerInfo(id);
+        Account account = AccountWithId(id);
+        Player_Short_Other_Info_Res res = new Player_Short_Other_Info_Res { errorCode = SUCCESS, roleId = id, campId = CampOf(id), admiralName = player.Admiral_Name, roleFleetName = account != null ? account.Role.playerRoleBase.roleFleetName : player.Admiral_Name, admiralDegree = player.level, roleRank = 1, location = player.location, arenaRankingId = m_ladder.IndexOf(id) + 1, roleFormation = side.Formation };
+        res.rolewarShips.AddRange(account != null ? account.Warships : side.Ships.ConvertAll(WarshipOf));
+        if (account != null)
+            res.roleGenerals.AddRange(account.Generals);
+        return res;
     }
 
     // a rival's ship as a warship of the look at a player
@@ -222,6 +248,13 @@ public partial class GameServer
             return NOT_ENOUGH_INGOTS;
         PushRole(s);
         return SUCCESS;
+    }
+
+    // whether the ranking reward can be taken (the main screen lists it as a package)
+    void SendArenaRewardCheck(Session s)
+    {
+        Account account = s.Account;
+        Send(s, PacketOpcode.GS2C_ARENA_REWARD_RECEIVE_CHECK_RES, new GS2C_Arena_Reward_Receive_Check_Res { errorCode = SUCCESS, isCanReceive = m_ladder.Contains(account.Id) && DateTime.Now >= account.ArenaRewardAt, remainTime = Seconds(account.ArenaRewardAt) });
     }
 
     GS2C_Arena_Info_Res.Arena_Role_Reward RankingReward(Account account)

@@ -123,13 +123,14 @@ public partial class GameServer
         });
 
         // the day's packages: the login package (login day 1 is the first day the account asked;
-        // after the fifth there is nothing to take), the daily grants not taken yet and the rank
-        // package of a rank reached whose package is not taken
+        // after the fifth there is nothing to take), the daily grants not taken yet, the rank
+        // package of a rank reached whose package is not taken and the arena's ranking reward
         On<C2GS_Login_Package_List_Req>(PacketOpcode.C2GS_LOGIN_PACKAGE_LIST_REQ, (s, req) =>
         {
             Send(s, PacketOpcode.GS2C_LOGIN_PACKAGE_LIST_RES, new GS2C_Login_Package_List_Res { errorCode = SUCCESS, loginPackageReceiveDay = LoginDay(s.Account), loginPackageIsReceive = s.Account.LoginPackageTaken || LoginDay(s.Account) > m_loginPackages.Count });
             Send(s, PacketOpcode.GS2C_GRANT_SEND_RES, new GS2C_Grant_Send_Res { errorCode = SUCCESS, money = s.Account.GrantsTaken[0] ? 0 : m_grant[0], oil = s.Account.GrantsTaken[1] ? 0 : m_grant[1] });
             Send(s, PacketOpcode.GS2C_RANK_PACKAGE_SEND_RES, new GS2C_Rank_Package_Send_Res { errorCode = SUCCESS, rankPackageCanReceive = s.Account.RankPackageRank < s.Account.Role.playerRoleRank.roleRank });
+            SendArenaRewardCheck(s);
         });
         On<C2GS_Receive_Rank_Package_Req>(PacketOpcode.C2GS_RECEIVE_RANK_PACKAGE_REQ, (s, req) =>
         {
