@@ -3,8 +3,9 @@
 // accounts that opened the arena (at its end). A challenge of one of the ten the arena last showed
 // is a ranking battle: it spends an attempt, a loss starts a wait, a win over a player ranked
 // above swaps the two places; it is an exercise, fought at full life, the ships keep their life. Its log keeps the
-// battle for replays. A PK at the dock fights a player of the other camp in the same port and
-// starts a wait; ingots clear waits and buy attempts.
+// battle for replays; the place's reward is due once a day. The dock lists the players in the
+// account's port (as rows, or as ships moored in its scene); a PK there fights a player of the other
+// camp and starts a wait; ingots clear waits and buy attempts.
 using System;
 using System.Collections.Generic;
 using rennotia;

@@ -218,6 +218,121 @@ public class ArenaTests
 		GameFixture.RunUntil(() => null == Commands.Find("GUIPK"), 1f);
 	}
 
+	const string HUD = "GUIPlayerDock";
+
+	// the dock from its building: its list (GUIPK) and its scene, the players' ships under PlayerDock
+	static void EnterDock()
+	{
+		GameFixture.EnterPort();
+		Assert.True(Commands.Click("EZ3DItemParent/BuildPlayerPort"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPK") && null != Commands.Find("PlayerDock/Ship0") && null != Commands.Find(HUD), 5f), Commands.Show(""));
+		Assert.Equal(GameState.GAME_STATE_PLAYER_DOCK, Singleton<GameStatusManager>.Instance.MGameState);
+	}
+
+	// leaving the dock's list leaves the dock
+	static void LeaveDock()
+	{
+		Assert.True(Commands.Click("GUIPK/FormRoot/UICloseBtn"));
+		Assert.True(GameFixture.RunUntil(() => null == Commands.Find(HUD) && null == Commands.Find("PlayerDock/Ship0"), 1f));
+		Assert.Equal(GameState.GAME_STATE_PORT, Singleton<GameStatusManager>.Instance.MGameState);
+	}
+
+	// turns the dock's page when there is one that way
+	static bool Turn(string button)
+	{
+		if (Commands.Find(HUD + "/" + button).GetComponent<UIButton>().IsHidden())
+			return false;
+		Assert.True(Commands.Click(HUD + "/" + button));
+		Client.Boot.Run(0.1f);
+		return true;
+	}
+
+	// taps the player's ship, turning the dock's pages from the first
+	static void PickShip(string name)
+	{
+		while (Turn("PageUpBtn"))
+			;
+		do
+		{
+			for (int i = 0; null != Commands.Find("PlayerDock/Ship" + i); ++i)
+			{
+				if (Text("PlayerDock/Ship" + i + "/PlayerDockHeader/PlayerName").StartsWith(name + "("))
+				{
+					Assert.True(Commands.Click("PlayerDock/Ship" + i));
+					Assert.NotNull(Commands.Find(HUD + "/ButtonsParent/PKBtn"));
+					return;
+				}
+			}
+		}
+		while (Turn("PageDownBtn"));
+		Assert.Fail(name + " is not in the dock");
+	}
+
+	[Fact]
+	public void AShipOfTheDockIsLookedAtAddedTalkedToAndFought()
+	{
+		EnterDock();
+		PickShip("Redbeard");
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/CheckBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPlayerShort"), 5f));
+		Assert.Equal("Redbeard", Text("GUIPlayerShort/PlayerName"));
+		Assert.Equal("3 lv", Text("GUIPlayerShort/GeneralLevel"));
+		// a ship of the formation shows its attributes
+		Assert.True(Commands.Click("GUIPlayerShort/ShipFormations0"));
+		Assert.Equal("90", Text("GUIPlayerShort/ShipAttributes0/attributeText"));
+		Assert.True(Commands.Click("GUIPlayerShort/OKBtn"));
+		Client.Boot.Run(0.1f);
+
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/AddFriendBtn"));
+		Assert.True(GameFixture.RunUntil(() => Globals.Instance.MGameDataManager.GetFriendDataList().Exists(f => f.Admiral_Name == "Redbeard"), 5f));
+		NetSender.Instance.RequestDeleteFriend("Redbeard");
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/ChatBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIChat"), 2f));
+		Assert.Contains("Redbeard", Commands.Show("GUIChat"));
+		Close("GUIChat");
+
+		// the PK returns to the dock and starts a wait that ingots clear
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/PKBtn"));
+		PlayBattle();
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIDialog"), 5f));
+		Assert.Contains("Redbeard", Text("GUIDialog/_mTipsTextST"));
+		Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
+		Assert.Equal(GameState.GAME_STATE_PLAYER_DOCK, Singleton<GameStatusManager>.Instance.MGameState);
+		Assert.True(GameFixture.RunUntil(() => Text(HUD + "/CdTimeLeftLable").StartsWith("PK("), 2f));
+		int ingots = Actor.WealthData.GoldIngot;
+		PickShip("Ironhook");
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/PKBtn"));
+		Assert.Equal(0f, Commands.Find(HUD + "/ClearTimeTips").transform.localPosition.y);
+		Assert.Equal("Need ingot: 5", Text(HUD + "/LableNeedIngot"));
+		Assert.True(Commands.Click(HUD + "/ClearTimeTipsOKBtn"));
+		Assert.True(GameFixture.RunUntil(() => Commands.Find(HUD + "/CdTimeLeftLable").GetComponent<SpriteText>().IsHidden(), 5f));
+		Assert.Equal(ingots - 5, Actor.WealthData.GoldIngot);
+		LeaveDock();
+	}
+
+	[Fact]
+	public void AtTheDockOnesOwnCampIsNotFoughtAndOneselfOnlyLookedAt()
+	{
+		string me = GameFixture.EnterPort();
+		EnterDock();
+		Assert.StartsWith("Page 1/", Text(HUD + "/PageLabelText"));
+		PickShip("Greywater");
+		Globals.Instance.MGUIManager.ShowSimpleCenterTips("", 3f);
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/PKBtn"));
+		Assert.Equal("You cannot challenge a player of your own camp.", Text("SimpleCenterTips"));
+
+		PickShip(me);
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/AddFriendBtn"));
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/ChatBtn"));
+		Assert.True(Commands.Click(HUD + "/ButtonsParent/CheckBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIPlayerShort"), 5f));
+		Assert.Null(Commands.Find("GUIChat"));
+		Assert.False(Globals.Instance.MGameDataManager.GetFriendDataList().Exists(f => f.Admiral_Name == me));
+		Assert.Equal(me, Text("GUIPlayerShort/PlayerName"));
+		Assert.True(Commands.Click("GUIPlayerShort/OKBtn"));
+		LeaveDock();
+	}
+
 	[Fact]
 	public void AnotherPlayerIsLookedAtAddedAsFriendAndTalkedTo()
 	{

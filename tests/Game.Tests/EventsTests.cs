@@ -131,6 +131,26 @@ public class EventsTests
     }
 
     [Fact]
+    public void ArenaRankingRewardIsTakenFromTheMainScreenOnce()
+    {
+        GameFixture.EnterPort();
+        const string reward = "GUIMain/RewardList/ArenaReward";
+        // the reward of the place held in the arena, once the arena is opened
+        Assert.True(Client.Commands.Click("EZ3DItemParent/BuildGuanShiFang"));
+        Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIArena") && null != GameObject.Find(reward), 5f));
+        Assert.True(Client.Commands.Click("GUIArena/_mCloseBtn"));
+        int money = Wealth.Money, rank = Globals.Instance.MGameDataManager.MActorData.RoleRanking;
+
+        Assert.True(Client.Commands.Click(reward));
+        Assert.True(GameFixture.RunUntil(() => Wealth.Money == money + 5000 / rank && null == GameObject.Find(reward), 5f));
+        Tip = "";
+        NetSender.Instance.RequestRankingReward();
+        Assert.True(GameFixture.RunUntil(() => Tip != "", 5f));
+        Assert.Equal(money + 5000 / rank, Wealth.Money);
+        Assert.Null(GameObject.Find(reward));
+    }
+
+    [Fact]
     public void DailyGiftsAreClaimedOneAfterTheOther()
     {
         OpenTab(2);
