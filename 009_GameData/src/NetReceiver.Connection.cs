@@ -17,11 +17,15 @@ public static partial class NetReceiver
         RegisterAccount();
         RegisterFriendChat();
         RegisterItems();
+        RegisterArmySouls();
         RegisterSect();
         RegisterTaskDaily();
         RegisterArena();
         RegisterFormation();
         RegisterRank();
+        RegisterTechnology();
+        RegisterExploration();
+        RegisterPortContend();
     }
 
     private static void OnReconnection(GS2C_Reconnection_Res res)

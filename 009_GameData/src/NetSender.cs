@@ -397,6 +397,11 @@ public class NetSender
     #endregion
 
     #region 科技
+    public void RequestTechnologyGetTechnology()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TECHNOLOGY_GETTECHNOLOGY_REQ, new C2GS_Technology_GetTechnology_Req());
+    }
+
     public void RequestTechnologyOperate(int technologyTypeId, int operateType)
     {
         C2GS_Technology_Operate_Req req = new C2GS_Technology_Operate_Req();
@@ -721,6 +726,21 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Refresh_Cost_Req, req);
     }
 
+    public void Explore_Refresh_Req()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Refresh_Req, new rennotia.Explore_Refresh_Req());
+    }
+
+    public void Explore_Skip_Cost_Req()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Skip_Cost_Req, new rennotia.Explore_Skip_Cost_Req());
+    }
+
+    public void Explore_Skip_Req()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_Skip_Req, new rennotia.Explore_Skip_Req());
+    }
+
     public void ExploreBuyCommandReq()
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.Explore_BuyCommand_Req, new C2GS_Explore_Buy_Command_Req());
@@ -865,6 +885,16 @@ public class NetSender
     #endregion
 
     #region 争港
+    public void RequestPortVieEnter()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_CONTEND_ENTER_RES, new C2GS_PortContend_Enter_Req());
+    }
+
+    public void RequestPortVieGetReward()
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_CONTEND_GET_CONTEND_REWARD_RES, new C2GS_PortContend_Get_Contend_Reward_Req());
+    }
+
     public void RequestPortVieStartBattle()
     {
         Globals.Instance.MGSNetManager.Send(PacketOpcode.PORT_CONTEND_START_BATTLE_RES, new C2GS_PortContend_Start_Battle_Req());

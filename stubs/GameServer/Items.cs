@@ -3,9 +3,10 @@
 // of ShopItems.txt; prices, stack sizes, categories and blueprint formulas come from the client's
 // ItemConfig.xml. Bags hold slots (packType, serialNumber from 1); an Item_Pack without
 // playerItem is an empty slot.
-// Answers: bag info, sell, use (a blueprint crafts its product from its materials), extend the
-// bag, pick from the temporary bag, shop list and buy. A change of money or ingots is pushed as
-// Send_Player_Role before the reply; items a reply does not carry are pushed as Send_Item_Pack.
+// Answers: bag info, sell, use (a blueprint crafts its product from its materials, a potion given to a
+// general is taken by him, see Heroes.cs), extend the bag, pick from the temporary bag, shop list and
+// buy. A change of money or ingots is pushed as Send_Player_Role before the reply; items a reply does
+// not carry are pushed as Send_Item_Pack.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,7 +16,7 @@ using rennotia;
 public partial class GameServer
 {
     const int TEMP_BAG = 11, SHIP_BAG = 13, JUNHUN_BAG = 18, SHOP = 50;
-    const int JUNHUN_CATEGORY = 10;
+    const int MATERIAL_CATEGORY = 3, JUNHUN_CATEGORY = 10;
     const int START_BAG_SIZE = 16;
     // errors: the word ids of their texts
     const int ITEM_MISSING = 10010, BAG_FULL = 10011, NOT_ENOUGH = 21200008;
@@ -28,7 +29,7 @@ public partial class GameServer
 
     class ItemRow
     {
-        public int BuyPrice, SellPrice, StackLimit, Category, Rarity;
+        public int BuyPrice, SellPrice, StackLimit, Category, Rarity, UseLevel;
         public List<int[]> Materials = new List<int[]>();
         public int[] Product;
     }
@@ -44,7 +45,7 @@ public partial class GameServer
             doc.Load(Path.Combine(AppContext.BaseDirectory, "Config", "ItemConfig.xml"));
             foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("Item"))
             {
-                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")), Rarity = int.Parse(e.GetAttribute("Rarity_Level")) };
+                ItemRow row = new ItemRow { BuyPrice = int.Parse(e.GetAttribute("Buy_Price")), SellPrice = int.Parse(e.GetAttribute("Sell_Price")), StackLimit = Math.Max(1, int.Parse(e.GetAttribute("Stack_Count_Limit"))), Category = int.Parse(e.GetAttribute("Item_Category")), Rarity = int.Parse(e.GetAttribute("Rarity_Level")), UseLevel = int.Parse(e.GetAttribute("Use_Level_Limit")) };
                 List<int[]> pairs = Pairs(e.GetAttribute("Formula_Use_Item"));
                 row.Materials = pairs;
                 List<int[]> product = Pairs(e.GetAttribute("Formula_Product"));
@@ -87,6 +88,7 @@ public partial class GameServer
     {
         RegisterReinforce();
         RegisterArmySouls();
+        RegisterCards();
         On<Pack_Get_All_Pack_Req>(PacketOpcode.C2GS_GET_BAG_INFO, (s, req) =>
         {
             Pack_Get_All_Pack_Res res = new Pack_Get_All_Pack_Res { errorCode = SUCCESS };
@@ -112,9 +114,11 @@ public partial class GameServer
             ItemRow row = pack == null ? null : Row(pack.playerItem.playerItemBase.itemId);
             // a blueprint needs its materials (or, paid in ingots, their buy price), then is used up
             List<Item_Pack> changed = new List<Item_Pack>();
-            int error = row == null ? ITEM_MISSING : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
+            int error = row == null ? ITEM_MISSING : req.generalId > 0 ? TakePotion(s, req.generalId, ItemIdOf(pack)) : row.Product == null ? SUCCESS : Craft(s.Account, row, req.yaobaoUseType == 1, changed);
             if (error == SUCCESS)
                 changed.Add(Take(pack, 1));
+            if (error == SUCCESS && req.yaobaoUseType == 1)
+                PushRole(s);
             Send(s, PacketOpcode.GS2C_USE_ITEM, new Pack_Use_Item_Res { errorCode = error });
             if (error == SUCCESS)
                 PushItems(s, changed);
@@ -262,25 +266,24 @@ public partial class GameServer
         return pack;
     }
 
-    // The blueprint's materials are taken (or paid for in ingots at their buy price) and its
-    // product given; a product that does not fit goes to the temporary bag.
+    // The blueprint's materials are taken (what is missing paid for in ingots, as the client prices
+    // it: each missing one its use level, a plain material the blueprint's) and its product given;
+    // a product that does not fit goes to the temporary bag.
     static int Craft(Account account, ItemRow blueprint, bool withIngots, List<Item_Pack> changed)
     {
         int ingots = 0;
         foreach (int[] material in blueprint.Materials)
         {
-            if (Count(account, material[0]) < material[1])
-            {
-                if (!withIngots)
-                    return ITEM_MISSING;
-                ingots += Row(material[0]).BuyPrice * material[1] / 100 + 1;
-            }
+            int missing = Math.Max(0, material[1] - Count(account, material[0]));
+            if (missing > 0 && !withIngots)
+                return ITEM_MISSING;
+            ingots += missing * (Row(material[0]).Category == MATERIAL_CATEGORY ? blueprint.UseLevel : Row(material[0]).UseLevel);
         }
         if (!Spend(account, 0, ingots))
             return NOT_ENOUGH_INGOTS;
         foreach (int[] material in blueprint.Materials)
         {
-            for (int need = ingots > 0 ? 0 : material[1]; need > 0; )
+            for (int need = Math.Min(material[1], Count(account, material[0])); need > 0; )
             {
                 Item_Pack pack = account.Items.Find(p => p.packType == SHIP_BAG && ItemIdOf(p) == material[0]);
                 int take = Math.Min(need, pack.playerItem.playerItemBase.amount);
@@ -327,14 +330,30 @@ public partial class GameServer
     /// </summary>
     public void SetWealth(string admiralName, int money, int ingots)
     {
+        ChangeRole(admiralName, role =>
+        {
+            role.playerRoleWealth.roleMoney = money;
+            role.playerRoleWealth.roleIngot = ingots;
+        });
+    }
+
+    /// <summary>
+    /// An operator's change of a role's VIP level, pushed like SetWealth's.
+    /// </summary>
+    public void SetVip(string admiralName, int level)
+    {
+        ChangeRole(admiralName, role => role.playerRoleVip.vipDegree = level);
+    }
+
+    void ChangeRole(string admiralName, Action<Player_Role> change)
+    {
         lock (m_accounts)
         {
             foreach (Account account in m_accounts.Values)
             {
                 if (account.Role != null && account.Role.playerRoleBase.admiralName == admiralName)
                 {
-                    account.Role.playerRoleWealth.roleMoney = money;
-                    account.Role.playerRoleWealth.roleIngot = ingots;
+                    change(account.Role);
                     if (account.GameSession != null)
                         PushRole(account.GameSession);
                 }
