@@ -206,7 +206,7 @@ public class CopyTests
         Assert.Equal("Black Wind Ridge", Text("GUICopySelect/CustomRoot/ScrollList/Mover/Container1/CopySinglePanel(Clone)/Name"));
         Assert.Null(GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"));
         Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
-        Assert.True(Client.Commands.Click("GUIWorldMap/exitBtn"));
+        Assert.True(Client.Commands.Click("GUIWorldMap/BtnReturn"));
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIWorldMap") && null != GameObject.Find("GUIMain"), 10f));
     }
 

@@ -348,7 +348,7 @@ public class ItemTests
         if (null == GameObject.Find("EZ3DItemParent/BuildBlackMarket"))
         {
             Click("GUIMain/ButtonXiaShan");
-            Click("GUIWorldMap/exitBtn");
+            Click("GUIWorldMap/BtnReturn");
             Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("EZ3DItemParent/BuildBlackMarket"), 5f));
         }
     }

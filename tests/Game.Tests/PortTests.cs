@@ -69,7 +69,7 @@ public class PortTests
         // the map's exit button sails home away from the main city
         Assert.True(Client.Commands.Click("GUIMain/ButtonXiaShan"));
         Assert.True(GameFixture.RunUntil(() => null != Gui.GetGUIWindow<GUIWorldMap>(), 5f));
-        Assert.True(Client.Commands.Click("GUIWorldMap/exitBtn"));
+        Assert.True(Client.Commands.Click("GUIWorldMap/BtnReturn"));
         Assert.True(GameFixture.RunUntil(() => Data.MCurrentPortData.PortID == Home && null == Gui.GetGUIWindow<GUIWorldMap>(), 5f));
         Assert.Contains("BuildDirectorate", Client.Commands.Show("EZ3DItemParent"));
     }
@@ -85,7 +85,7 @@ public class PortTests
         Assert.Equal(before, Data.MCurrentPortData.PortID);
         Assert.NotNull(Gui.GetGUIWindow<GUIWorldMap>());
 
-        Assert.True(Client.Commands.Click("GUIWorldMap/exitBtn"));
+        Assert.True(Client.Commands.Click("GUIWorldMap/BtnReturn"));
         Assert.True(GameFixture.RunUntil(() => null == Gui.GetGUIWindow<GUIWorldMap>(), 5f));
     }
 
