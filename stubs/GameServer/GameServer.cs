@@ -196,7 +196,6 @@ public partial class GameServer
         RegisterRank();
         RegisterPortDefense();
         RegisterTechnology();
-        RegisterExploration();
         RegisterPortContend();
     }
 
