@@ -106,9 +106,11 @@ public class CopyStatus
 		{
 			guiManager.GetGUIWindow<GUIMain>().SetVisible(false);
 		}
+		// the task track is made again in port (the copy's fleets are fought without it, so the
+		// tutorial puts no arrow on it here)
 		if (null != guiManager.GetGUIWindow<GUITaskTrack>())
 		{
-			guiManager.GetGUIWindow<GUITaskTrack>().SetVisible(false);
+			guiManager.GetGUIWindow<GUITaskTrack>().Close();
 		}
 		if (null != Singleton<Globals>.Instance.MTeachManager)
 		{

@@ -159,6 +159,11 @@ public class NetSender
     #endregion
 
     #region 副本、扫荡
+    public void RequestTaskAccept(int taskId)
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TASK_ACCEPT_REQ, new C2GS_Task_Accept_Req { taskId = taskId });
+    }
+
     public void RequestCopyList(int roleId, int seaId)
     {
         C2GS_Copy_List_Req req = new C2GS_Copy_List_Req();

@@ -16,6 +16,9 @@ public class TaskManager
     {
         NetReceiver.Register<rennotia.GS2C_Task_GetAccept_Res>(res =>
         {
+            _mCurTaskId = -1;
+            _mCurTaskCopyId = -1;
+            _mFinishedTaskIds.Clear();
             foreach (rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem item in res.tasks)
             {
                 AcceptTask(item.taskId);
@@ -76,6 +79,27 @@ public class TaskManager
             tasks.TryGetValue(_mCurTaskId, out task);
         }
         return task;
+    }
+
+    /// <summary>
+    /// 主线的第一个任务：没有主线任务、这次进入游戏后也没有完成过任务时可以接受，否则为null
+    /// </summary>
+    public TaskConfig.TaskObject GetFirstTask()
+    {
+        Dictionary<int, TaskConfig.TaskObject> tasks;
+        Singleton<Globals>.Instance.MDataTableManager.GetConfig<TaskConfig>().GeTaskObjectList(out tasks);
+        if (null == tasks || -1 != _mCurTaskId || 0 != _mFinishedTaskIds.Count)
+        {
+            return null;
+        }
+        foreach (TaskConfig.TaskObject task in tasks.Values)
+        {
+            if (0 == task.Before_Task_ID)
+            {
+                return task;
+            }
+        }
+        return null;
     }
 
     private void AcceptTask(int taskId)

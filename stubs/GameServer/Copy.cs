@@ -2,8 +2,10 @@
 // copies are those of the client's FallCopyConfig; entering one costs CopyOil oil; its NPC fleets
 // (CopyConfig) are fought in order with copy battles; the copy ends when a battle is lost or the
 // last fleet is sunk, and its fall (money, exp, score by the life kept, an item of FallItemConfig)
-// goes to the role and the bag. The main task (TaskConfig) in hand is passed by winning its copy:
-// it is finished (rewards) and the task after it is accepted. A passed copy can be swept (raid): the
+// goes to the role and the bag. The main task (TaskConfig) in hand is passed by winning its copy;
+// back in port it is finished (rewards) and the task after it is accepted. The first task is given on
+// entering the game (the tutorial off) or once the tutorial is turned off, or accepted at the task
+// track's button (the tutorial's first stage). A passed copy can be swept (raid): the
 // rounds asked for (or as many as the oil pays, CopyOil each) are paid at the start and one is done
 // every RaidRoundSeconds; a done round brings the copy's fall; stopping gives back the oil of the
 // rounds not done; speeding up (ingots, a minute's worth each) does them all at once.
@@ -26,6 +28,7 @@ public partial class GameServer
         // best score of each copy passed
         public readonly Dictionary<int, int> CopyScores = new Dictionary<int, int>();
         public int TaskId;
+        public bool TaskPassed;
         // the sweep: its copy, rounds paid, start, and the falls of the rounds done so far
         public int RaidCopyId;
         public int RaidRounds;
@@ -115,6 +118,9 @@ public partial class GameServer
             Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
             Send(s, PacketOpcode.GS2C_RAID_ACCELERATE_RES, res);
         });
+
+        On<C2GS_Task_Accept_Req>(PacketOpcode.C2GS_TASK_ACCEPT_REQ, (s, req) =>
+            SendTaskAccepted(s, req.taskId, req.taskId == FirstTaskId() && GiveFirstTask(s.Account, true) ? SUCCESS : INVALID_PARAMETER));
 
         // leaving a copy early: its fleets stay unfought, nothing falls
         On<C2GS_Quit_Copy_Req>(PacketOpcode.C2GS_FORCE_QUIT_COPY_REQ, (s, req) =>
@@ -276,25 +282,53 @@ public partial class GameServer
     // the main task in hand, told after entering the game
     static void PushTask(Session s)
     {
-        if (s.Account.TaskId == 0)
-            s.Account.TaskId = Int(ConfigRows("TaskConfig").Find(row => (string)row.Attribute("Before_Task_ID") == "0"), "Task_ID");
+        GiveFirstTask(s.Account, false);
         GS2C_Task_GetAccept_Res res = new GS2C_Task_GetAccept_Res { errorCode = SUCCESS };
         if (s.Account.TaskId > 0)
             res.tasks.Add(new GS2C_Task_GetAccept_Res.GetAccept_TaskItem { taskId = s.Account.TaskId, taskCategory = 1 });
         Send(s, PacketOpcode.GS2C_TASK_GETACCEPT_RES, res);
     }
 
-    // winning the copy of the task in hand passes and finishes it (its rewards), and accepts the next
+    static int FirstTaskId()
+    {
+        return Int(ConfigRows("TaskConfig").Find(row => (string)row.Attribute("Before_Task_ID") == "0"), "Task_ID");
+    }
+
+    // the first main task, once: asked for at the task track, or given while the tutorial is off
+    static bool GiveFirstTask(Account account, bool asked)
+    {
+        if (account.TaskId != 0 || !asked && account.Beginners[TeachStages - 1] == 0)
+            return false;
+        account.TaskId = FirstTaskId();
+        return true;
+    }
+
+    static void SendTaskAccepted(Session s, int taskId, int error)
+    {
+        Send(s, PacketOpcode.GS2C_TASK_ACCEPT_RES, new GS2C_Task_Accept_Res { errorCode = error, taskId = taskId });
+    }
+
+    // winning the copy of the task in hand passes it
     void PassTask(Session s, int copyId)
     {
         Account account = s.Account;
         XElement task = ConfigRow("TaskConfig", "Task_ID", account.TaskId);
         if (task == null || Int(task, "Pass_Copy_ID") != copyId)
             return;
+        account.TaskPassed = true;
         GS2C_Task_Pass_Copy_Res pass = new GS2C_Task_Pass_Copy_Res { errorCode = SUCCESS };
         pass.taskIds.Add(account.TaskId);
         Send(s, PacketOpcode.GS2C_Task_PASS_COPY_RES, pass);
+    }
 
+    // back in port, the passed task is finished (its rewards) and the next accepted
+    static void FinishPassedTask(Session s)
+    {
+        Account account = s.Account;
+        XElement task = ConfigRow("TaskConfig", "Task_ID", account.TaskId);
+        if (!account.TaskPassed || task == null)
+            return;
+        account.TaskPassed = false;
         GS2C_Task_Complete_Res complete = new GS2C_Task_Complete_Res { errorCode = SUCCESS, taskId = account.TaskId, rewardMoney = Int(task, "Reward_Money"), rewardExp = Int(task, "Reward_Exp") };
         account.Role.playerRoleWealth.roleMoney += complete.rewardMoney;
         account.Role.playerRoleDegree.generalExp += complete.rewardExp;
@@ -304,6 +338,21 @@ public partial class GameServer
         XElement next = ConfigRows("TaskConfig").Find(row => (string)row.Attribute("Before_Task_ID") == account.TaskId.ToString());
         account.TaskId = next != null ? Int(next, "Task_ID") : -1;
         if (next != null)
-            Send(s, PacketOpcode.GS2C_TASK_ACCEPT_RES, new GS2C_Task_Accept_Res { errorCode = SUCCESS, taskId = account.TaskId });
+            SendTaskAccepted(s, account.TaskId, SUCCESS);
+    }
+
+    // the main task of an account (a test's reset); the one it had
+    public int SetTask(string admiralName, int taskId)
+    {
+        int had = 0;
+        lock (m_accounts)
+            foreach (Account account in m_accounts.Values)
+                if (account.Role != null && account.Role.playerRoleBase.admiralName == admiralName)
+                {
+                    had = account.TaskId;
+                    account.TaskId = taskId;
+                    account.TaskPassed = false;
+                }
+        return had;
     }
 }

@@ -40,14 +40,20 @@ public class CopyTests
     internal static void EnterCopy(int panel)
     {
         GameFixture.EnterPort();
-        Assert.True(Client.Commands.Click("GUIMain/ButtonJiaxue"));
-        Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
-        Assert.True(GameFixture.RunUntil(() => Ship().PropertyData.Life == Ship().PropertyData.MaxLife, 5f));
+        FillLife();
 
         Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"), 5f));
         Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/ScrollList/Mover/Container" + panel + "/CopySinglePanel(Clone)/EventNullBtn"));
         Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/EnterBtn"));
+    }
+
+    // the ships' life filled up from the main screen
+    internal static void FillLife()
+    {
+        Assert.True(Client.Commands.Click("GUIMain/ButtonJiaxue"));
+        Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
+        Assert.True(GameFixture.RunUntil(() => Ship().PropertyData.Life == Ship().PropertyData.MaxLife, 5f));
     }
 
     // Plays the copy to its result screen (the viewer's frames without waiting for the network);
@@ -106,11 +112,12 @@ public class CopyTests
         Assert.True(Ship().PropertyData.Life < Ship().PropertyData.MaxLife);
 
         ReturnToPort();
-        // copy fall and task reward, the dropped item in the bag, the next task on the track
-        Assert.Equal(money + 100 + 100, Actor.WealthData.Money);
+        // copy fall and task reward (the task is finished back in port), the dropped item in the bag,
+        // the next task on the track
+        Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Money == money + 100 + 100, 2f), Actor.WealthData.Money.ToString());
         Assert.Equal(items + 1, ItemDataManager.Instance.GetItemNumById(1803001000));
         Assert.Equal("Sink the Bandit Chiefs", Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName"));
-        Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(1900001));
+        Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(700000010));
 
         // the passed copy swept: 4 rounds paid, stopped when 2 are done
         _fixture.Server.RaidRoundSeconds = 1;

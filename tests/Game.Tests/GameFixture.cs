@@ -106,8 +106,9 @@ public class GameFixture : IDisposable
             && GameObject.Find("GUILogin/InputButtonOK").GetComponent<UIButton>().controlIsEnabled, 5f));
         Assert.True(Client.Commands.Click("GUILogin/InputButtonOK"));
         Assert.True(RunUntil(() => null != GameObject.Find("GUIMain"), 10f), Client.Commands.Show(""));
-        // and what entering the game asks for is in (the login packages come last)
-        Assert.True(RunUntil(() => null != GameDataManager.GetServerData<rennotia.GS2C_Login_Package_List_Res>(), 5f));
+        // and what entering the game asks for is in (the login packages; the first main task, given
+        // once the tutorial is off)
+        Assert.True(RunUntil(() => null != GameDataManager.GetServerData<rennotia.GS2C_Login_Package_List_Res>() && -1 != Globals.Instance.MTaskManager.GetCurTaskId(), 5f));
         s_roleName = name;
         return name;
     }

@@ -78,7 +78,7 @@ public class SectTests
         {
             fighter.Send(PacketOpcode.C2GS_Information_Req, new C2GS_Information_Req());
             GS2C_Information_Res before = fighter.Receive<GS2C_Information_Res>();
-            fighter.Send(PacketOpcode.C2GS_ENTER_COPY_REQ, new C2GS_Enter_Copy_Req { roleID = 0, copyID = 1700001 });
+            fighter.Send(PacketOpcode.C2GS_ENTER_COPY_REQ, new C2GS_Enter_Copy_Req { roleID = 0, copyID = 1701010010 });
             Assert.Equal(10000, fighter.Receive<GS2C_Enter_Copy_Res>().errorCode);
             fighter.Send(PacketOpcode.C2GS_ENTER_BATTLE_REQ, new C2GS_Battle_Req { battleType = C2GS_Battle_Req.BattleType.COPY_BATTLE, RoleID_Attacked = 1500001 });
             GS2C_Battle_Res battle = fighter.Receive<GS2C_Battle_Res>();

@@ -46,6 +46,10 @@ public class TutorialTests
         Dictionary<int, WarshipData> places = new Dictionary<int, WarshipData>();
         foreach (KeyValuePair<int, int> place in actor.MHoldFormationDataList[formation]._dictFormationLocationShip)
             places[place.Key] = actor.GetWarshipDataList()[place.Value];
+        // a new player's start: no main task until the tutorial's first stage begins; the ships' life
+        // full for its copy
+        int task = _fixture.Server.SetTask(name, 0);
+        CopyTests.FillLife();
         ToggleTutorialInSettings();
         Assert.True(teach.IsOpenTeach);
         try
@@ -56,23 +60,43 @@ public class TutorialTests
             Assert.Contains(Globals.Instance.MGameDataManager.MActorData.BasicData.Name, Client.Commands.Show("GUITaskTalkView/talkText"));
             Assert.Null(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerXiaKe"));
             Assert.NotNull(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerBeiBao"));
+            Assert.Equal(-1, Globals.Instance.MTaskManager.GetCurTaskId());
 
-            // a tap on the talk: the first chapter's title, then the first stage begins and is saved
+            // a tap on the talk: the first chapter's title, then the first stage begins and is saved;
+            // its arrow points at the task track's button, whose tap accepts the first main task
             Assert.True(Client.Commands.Click("GUITaskTalkView/background"));
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 1, 10f));
-            // its arrow points at the task track's button; a tap there moves the stage on
             const string taskButton = "GUITaskTrack/GameObject/MainTaskButton0";
             Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(taskButton).Contains("Tap your task to go on."), 2f), Client.Commands.Show(taskButton));
-            Assert.True(Client.Commands.Click(taskButton));
-            Assert.Equal(2, teach.NewGetTeachStep("x03"));
-            Assert.True(GameFixture.RunUntil(() => Client.Commands.Click("GUICopySelect/ButtonClose"), 5f));
+            Follow(taskButton, "x03");
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 3, 5f));
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(taskButton + "/TaskName").Contains("Clear the Bandit Camp"), 2f));
 
-            // entering again: the step the server keeps holds (step 2 was the stage's own), and the
-            // opening talk is not played again
+            // entering again: the step the server keeps holds, and the opening talk is not played again
             EnterAgain();
-            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 1 && null == GameObject.Find("GUITaskTalkView/background"), 5f));
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 3 && null == GameObject.Find("GUITaskTalkView/background"), 5f));
 
-            // the second main task's end opens x05, the hero draw, and reveals the heroes button
+            // x03, the first task's copy: the task, the copy, enter, the battle won, back in port; there
+            // the task is finished (x04 opens and takes the second task) and a tap ends x03
+            const string copies = "GUICopySelect/CustomRoot/";
+            Assert.Equal(4, Follow(taskButton, "x03"));
+            Assert.Equal(5, Follow(copies + "ScrollList/Mover/Container1/CopySinglePanel(Clone)/EventNullBtn", "x03"));
+            // entering the copy takes the stage from 6 to 7
+            Follow(copies + "EnterBtn", "x03");
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 7, 5f));
+            // the battle won (9) and the copy's result screen (10)
+            CopyTests.PlayCopy();
+            Assert.Equal(10, teach.NewGetTeachStep("x03"));
+            CopyTests.ReturnToPort();
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == 3, 5f));
+            Assert.Equal(Finished, Follow(taskButton, "x03"));
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Click("GUICopySelect/ButtonClose"), 5f));
+            // x04's arrow is on the task button, for the second task's copy
+            Assert.True(GameFixture.RunUntil(() => HasArrow(GameObject.Find(taskButton), taskButton + "x04"), 2f));
+            Assert.Contains("Sink the Bandit Chiefs", Client.Commands.Show(taskButton + "/TaskName"));
+
+            // the second main task's end (its copy's fleet is too strong for this player) opens x05, the
+            // hero draw, and reveals the heroes button
             teach.NewTaskFinishedEvent(700000020);
             Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerXiaKe"), 2f));
             Assert.Null(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerZhenXing"));
@@ -98,8 +122,9 @@ public class TutorialTests
         }
         finally
         {
-            // the formation as it was
+            // the formation and the main task as they were
             NetSender.Instance.RequestFormationChangeWarship(formation, places);
+            _fixture.Server.SetTask(name, task);
             _fixture.Server.ResetFreeDraws(name);
             ToggleTutorialInSettings();
             Assert.False(teach.IsOpenTeach);
