@@ -5,8 +5,9 @@ using Xunit;
 /// <summary>
 /// The tutorial: turned on in the settings, it starts with the next entry (the server's beginner
 /// status, one step per stage): the opening talk on the main screen, then the first chapter's title
-/// and the first stage, whose step the server keeps; the next entry holds it; the hero draw (x05)
-/// and formation (x06) stages are followed by taps on their arrows; turning the tutorial off in the
+/// and the first stage, whose step the server keeps; the next entry holds it; the first main task is
+/// accepted and its copy won by following x03's arrows, which opens x04; the hero draw (x05) and
+/// formation (x06) stages are followed by taps on their arrows; turning the tutorial off in the
 /// settings stops it.
 /// </summary>
 [Collection("Game")]
