@@ -3,8 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// The task tracker beside the main screen: its task button (GameObject/MainTaskButton0) shows the
-/// current main task and leads to its copy (the copy list of the task's sea); before the first main
-/// task it accepts that one; without a main task it leads to the current daily task's place, as UnfinishTaskDoSameThing does for any daily task.
+/// current main task and leads to its copy (the copy list of the task's sea), or hands it in once its
+/// copy is passed; with none in hand it accepts the next main task; with none left it leads to the current daily task's place, as UnfinishTaskDoSameThing does for any daily task.
 /// </summary>
 public class GUITaskTrack : GUIWindow
 {
@@ -37,10 +37,15 @@ public class GUITaskTrack : GUIWindow
         _mMainTaskBtn.SetValueChangedDelegate(delegate(IUIObject obj)
         {
             TaskConfig.TaskObject task = Singleton<Globals>.Instance.MTaskManager.GetCurTask();
-            TaskConfig.TaskObject first = Singleton<Globals>.Instance.MTaskManager.GetFirstTask();
-            if (null != first)
+            if (null != task && Singleton<Globals>.Instance.MTaskManager.IsCurTaskPassed())
             {
-                NetSender.Instance.RequestTaskAccept(first.Task_ID);
+                NetSender.Instance.RequestTaskComplete(task.Task_ID);
+                return;
+            }
+            TaskConfig.TaskObject next = Singleton<Globals>.Instance.MTaskManager.GetNextTask();
+            if (null != next)
+            {
+                NetSender.Instance.RequestTaskAccept(next.Task_ID);
                 return;
             }
             if (null == task)

@@ -164,6 +164,11 @@ public class NetSender
         Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TASK_ACCEPT_REQ, new C2GS_Task_Accept_Req { taskId = taskId });
     }
 
+    public void RequestTaskComplete(int taskId)
+    {
+        Globals.Instance.MGSNetManager.Send(PacketOpcode.C2GS_TASK_GETCOMPLETE_REQ, new C2GS_Task_Complete_Req { taskId = taskId });
+    }
+
     public void RequestCopyList(int roleId, int seaId)
     {
         C2GS_Copy_List_Req req = new C2GS_Copy_List_Req();

@@ -11,6 +11,8 @@ public class TaskManager
     private int _mCurTaskId = -1;
     private int _mCurTaskCopyId = -1;
     private HashSet<int> _mFinishedTaskIds = new HashSet<int>();
+    private int _mLastFinishedTaskId = 0;
+    private bool _mCurTaskPassed = false;
 
     public TaskManager()
     {
@@ -18,7 +20,7 @@ public class TaskManager
         {
             _mCurTaskId = -1;
             _mCurTaskCopyId = -1;
-            _mFinishedTaskIds.Clear();
+            _mLastFinishedTaskId = 0;
             foreach (rennotia.GS2C_Task_GetAccept_Res.GetAccept_TaskItem item in res.tasks)
             {
                 AcceptTask(item.taskId);
@@ -35,6 +37,7 @@ public class TaskManager
         {
             foreach (int taskId in res.taskIds)
             {
+                _mCurTaskPassed |= taskId == _mCurTaskId;
                 if (null != Singleton<Globals>.Instance.MTeachManager)
                 {
                     Singleton<Globals>.Instance.MTeachManager.NewTaskPassCopy(taskId);
@@ -48,6 +51,7 @@ public class TaskManager
                 return;
             }
             SetTaskFinished(res.taskId);
+            _mLastFinishedTaskId = res.taskId;
             if (_mCurTaskId == res.taskId)
             {
                 _mCurTaskId = -1;
@@ -82,19 +86,19 @@ public class TaskManager
     }
 
     /// <summary>
-    /// 主线的第一个任务：没有主线任务、这次进入游戏后也没有完成过任务时可以接受，否则为null
+    /// 可以接受的下一个主线任务：没有主线任务时，这次进入游戏后最后完成的任务之后的那个（还没有完成过时是第一个），否则为null
     /// </summary>
-    public TaskConfig.TaskObject GetFirstTask()
+    public TaskConfig.TaskObject GetNextTask()
     {
         Dictionary<int, TaskConfig.TaskObject> tasks;
         Singleton<Globals>.Instance.MDataTableManager.GetConfig<TaskConfig>().GeTaskObjectList(out tasks);
-        if (null == tasks || -1 != _mCurTaskId || 0 != _mFinishedTaskIds.Count)
+        if (null == tasks || -1 != _mCurTaskId)
         {
             return null;
         }
         foreach (TaskConfig.TaskObject task in tasks.Values)
         {
-            if (0 == task.Before_Task_ID)
+            if (_mLastFinishedTaskId == task.Before_Task_ID)
             {
                 return task;
             }
@@ -102,9 +106,18 @@ public class TaskManager
         return null;
     }
 
+    /// <summary>
+    /// 当前主线任务的副本已通过，可以交任务
+    /// </summary>
+    public bool IsCurTaskPassed()
+    {
+        return _mCurTaskPassed;
+    }
+
     private void AcceptTask(int taskId)
     {
         _mCurTaskId = taskId;
+        _mCurTaskPassed = false;
         TaskConfig.TaskObject task = GetCurTask();
         _mCurTaskCopyId = null != task ? task.Pass_Copy_ID : -1;
         if (null != Singleton<Globals>.Instance.MTeachManager)

@@ -2,10 +2,9 @@
 // copies are those of the client's FallCopyConfig; entering one costs CopyOil oil; its NPC fleets
 // (CopyConfig) are fought in order with copy battles; the copy ends when a battle is lost or the
 // last fleet is sunk, and its fall (money, exp, score by the life kept, an item of FallItemConfig)
-// goes to the role and the bag. The main task (TaskConfig) in hand is passed by winning its copy;
-// back in port it is finished (rewards) and the task after it is accepted. The first task is given on
-// entering the game (the tutorial off) or once the tutorial is turned off, or accepted at the task
-// track's button (the tutorial's first stage). A passed copy can be swept (raid): the
+// goes to the role and the bag. The main task (TaskConfig) in hand is passed by winning its copy and
+// handed in (rewards) at the task track's button; the task after it is accepted there too, or given on
+// entering the game while the tutorial is off (or once it is turned off). A passed copy can be swept (raid): the
 // rounds asked for (or as many as the oil pays, CopyOil each) are paid at the start and one is done
 // every RaidRoundSeconds; a done round brings the copy's fall; stopping gives back the oil of the
 // rounds not done; speeding up (ingots, a minute's worth each) does them all at once.
@@ -29,6 +28,8 @@ public partial class GameServer
         public readonly Dictionary<int, int> CopyScores = new Dictionary<int, int>();
         public int TaskId;
         public bool TaskPassed;
+        // the main task handed in last
+        public int LastTask;
         // the sweep: its copy, rounds paid, start, and the falls of the rounds done so far
         public int RaidCopyId;
         public int RaidRounds;
@@ -120,7 +121,8 @@ public partial class GameServer
         });
 
         On<C2GS_Task_Accept_Req>(PacketOpcode.C2GS_TASK_ACCEPT_REQ, (s, req) =>
-            SendTaskAccepted(s, req.taskId, req.taskId == FirstTaskId() && GiveFirstTask(s.Account, true) ? SUCCESS : INVALID_PARAMETER));
+            SendTaskAccepted(s, req.taskId, req.taskId == NextTaskId(s.Account) && GiveNextTask(s.Account, true) ? SUCCESS : INVALID_PARAMETER));
+        On<C2GS_Task_Complete_Req>(PacketOpcode.C2GS_TASK_GETCOMPLETE_REQ, (s, req) => FinishPassedTask(s, req.taskId));
 
         // leaving a copy early: its fleets stay unfought, nothing falls
         On<C2GS_Quit_Copy_Req>(PacketOpcode.C2GS_FORCE_QUIT_COPY_REQ, (s, req) =>
@@ -282,24 +284,26 @@ public partial class GameServer
     // the main task in hand, told after entering the game
     static void PushTask(Session s)
     {
-        GiveFirstTask(s.Account, false);
+        GiveNextTask(s.Account, false);
         GS2C_Task_GetAccept_Res res = new GS2C_Task_GetAccept_Res { errorCode = SUCCESS };
         if (s.Account.TaskId > 0)
             res.tasks.Add(new GS2C_Task_GetAccept_Res.GetAccept_TaskItem { taskId = s.Account.TaskId, taskCategory = 1 });
         Send(s, PacketOpcode.GS2C_TASK_GETACCEPT_RES, res);
     }
 
-    static int FirstTaskId()
+    // the main task after the one handed in last (the first one before any); 0 when none is left
+    static int NextTaskId(Account account)
     {
-        return Int(ConfigRows("TaskConfig").Find(row => (string)row.Attribute("Before_Task_ID") == "0"), "Task_ID");
+        XElement next = ConfigRows("TaskConfig").Find(row => (string)row.Attribute("Before_Task_ID") == account.LastTask.ToString());
+        return next != null ? Int(next, "Task_ID") : 0;
     }
 
-    // the first main task, once: asked for at the task track, or given while the tutorial is off
-    static bool GiveFirstTask(Account account, bool asked)
+    // the next main task into hand, when none is: asked for at the task track, or given while the tutorial is off
+    static bool GiveNextTask(Account account, bool asked)
     {
-        if (account.TaskId != 0 || !asked && account.Beginners[TeachStages - 1] == 0)
+        if (account.TaskId != 0 || NextTaskId(account) == 0 || !asked && account.Beginners[TeachStages - 1] == 0)
             return false;
-        account.TaskId = FirstTaskId();
+        account.TaskId = NextTaskId(account);
         return true;
     }
 
@@ -321,24 +325,24 @@ public partial class GameServer
         Send(s, PacketOpcode.GS2C_Task_PASS_COPY_RES, pass);
     }
 
-    // back in port, the passed task is finished (its rewards) and the next accepted
-    static void FinishPassedTask(Session s)
+    // a passed task handed in: finished, its rewards given; the next waits to be accepted
+    static void FinishPassedTask(Session s, int taskId)
     {
         Account account = s.Account;
         XElement task = ConfigRow("TaskConfig", "Task_ID", account.TaskId);
-        if (!account.TaskPassed || task == null)
+        if (!account.TaskPassed || task == null || taskId != account.TaskId)
+        {
+            Send(s, PacketOpcode.GS2C_TASK_GETCOMPLETE_RES, new GS2C_Task_Complete_Res { errorCode = INVALID_PARAMETER, taskId = taskId });
             return;
+        }
         account.TaskPassed = false;
         GS2C_Task_Complete_Res complete = new GS2C_Task_Complete_Res { errorCode = SUCCESS, taskId = account.TaskId, rewardMoney = Int(task, "Reward_Money"), rewardExp = Int(task, "Reward_Exp") };
         account.Role.playerRoleWealth.roleMoney += complete.rewardMoney;
         account.Role.playerRoleDegree.generalExp += complete.rewardExp;
+        account.LastTask = account.TaskId;
+        account.TaskId = 0;
         Send(s, PacketOpcode.GS2C_TASK_GETCOMPLETE_RES, complete);
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
-
-        XElement next = ConfigRows("TaskConfig").Find(row => (string)row.Attribute("Before_Task_ID") == account.TaskId.ToString());
-        account.TaskId = next != null ? Int(next, "Task_ID") : -1;
-        if (next != null)
-            SendTaskAccepted(s, account.TaskId, SUCCESS);
     }
 
     // the main task of an account (a test's reset); the one it had
@@ -352,6 +356,7 @@ public partial class GameServer
                     had = account.TaskId;
                     account.TaskId = taskId;
                     account.TaskPassed = false;
+                    account.LastTask = taskId > 0 ? Int(ConfigRow("TaskConfig", "Task_ID", taskId), "Before_Task_ID") : 0;
                 }
         return had;
     }

@@ -60,7 +60,6 @@ public partial class GameServer
             }
             s.Account.Role.portId = row.SeaId;
             Send(s, PacketOpcode.GS2C_ENTER_PORT_RES, new Enter_Port_Res { errorCode = SUCCESS, seaPort = SeaPort(row) });
-            FinishPassedTask(s);
         });
         On<C2GS_Map_Port_Info_Req>(PacketOpcode.C2GS_MAP_PORT_INFO_REQ, (s, req) =>
         {

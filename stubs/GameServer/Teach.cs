@@ -1,7 +1,7 @@
 // Part of the server stand-in for the game's servers (see GameServer.cs): the tutorial's progress. An
 // account keeps one step per tutorial stage, "x01" .. "x64" by position (x64 is the tutorial's on/off,
 // 0 on, -1 off); a new account starts with every stage ready (0) and the tutorial on. Turning the
-// tutorial off gives the first main task if not accepted yet (see Copy.cs).
+// tutorial off gives the next main task if none is in hand (see Copy.cs).
 using rennotia;
 
 public partial class GameServer
@@ -29,7 +29,7 @@ public partial class GameServer
             if (ok)
                 s.Account.Beginners[stage] = req.beginnerStatus;
             Send(s, PacketOpcode.GS2C_PLAYER_BEGINNER_FINISH_RES, new GS2C_Player_Beginner_Finish_Res { errorCode = ok ? SUCCESS : INVALID_CLIENT_PARAMETER });
-            if (ok && GiveFirstTask(s.Account, false))
+            if (ok && GiveNextTask(s.Account, false))
                 SendTaskAccepted(s, s.Account.TaskId, SUCCESS);
         });
     }

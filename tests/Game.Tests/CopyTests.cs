@@ -112,12 +112,16 @@ public class CopyTests
         Assert.True(Ship().PropertyData.Life < Ship().PropertyData.MaxLife);
 
         ReturnToPort();
-        // copy fall and task reward (the task is finished back in port), the dropped item in the bag,
-        // the next task on the track
-        Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Money == money + 100 + 100, 2f), Actor.WealthData.Money.ToString());
+        // the copy's fall and the dropped item in the bag; the task button hands the passed task in (its
+        // reward), then accepts the next one
+        Assert.Equal(money + 100, Actor.WealthData.Money);
         Assert.Equal(items + 1, ItemDataManager.Instance.GetItemNumById(1803001000));
-        Assert.Equal("Sink the Bandit Chiefs", Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName"));
+        Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
+        Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Money == money + 100 + 100, 2f), Actor.WealthData.Money.ToString());
         Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(700000010));
+        Assert.Equal("", Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName"));
+        Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
+        Assert.True(GameFixture.RunUntil(() => Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName") == "Sink the Bandit Chiefs", 2f));
 
         // the passed copy swept: 4 rounds paid, stopped when 2 are done
         _fixture.Server.RaidRoundSeconds = 1;

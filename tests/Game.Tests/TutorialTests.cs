@@ -89,12 +89,16 @@ public class TutorialTests
             CopyTests.PlayCopy();
             Assert.Equal(10, teach.NewGetTeachStep("x03"));
             CopyTests.ReturnToPort();
-            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == 3, 5f));
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 12, 5f));
+            // the task button hands the task in and ends x03; the task's end opens x04, whose first tap
+            // accepts the second task
             Assert.Equal(Finished, Follow(taskButton, "x03"));
-            Assert.True(GameFixture.RunUntil(() => Client.Commands.Click("GUICopySelect/ButtonClose"), 5f));
-            // x04's arrow is on the task button, for the second task's copy
-            Assert.True(GameFixture.RunUntil(() => HasArrow(GameObject.Find(taskButton), taskButton + "x04"), 2f));
-            Assert.Contains("Sink the Bandit Chiefs", Client.Commands.Show(taskButton + "/TaskName"));
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == 1, 5f));
+            Follow(taskButton, "x04");
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == 3, 5f));
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Show(taskButton + "/TaskName").Contains("Sink the Bandit Chiefs"), 2f));
+            // its arrow is on the task button again, for the second task's copy
+            Assert.True(GameFixture.RunUntil(() => HasArrow(GameObject.Find(taskButton), taskButton + "x043"), 2f));
 
             // the second main task's end (its copy's fleet is too strong for this player) opens x05, the
             // hero draw, and reveals the heroes button
