@@ -165,7 +165,7 @@ public class CopyTests
     public void AStrongFleetSinksTheShipsAndTheCopyIsLost()
     {
         int money = Actor.WealthData.Money;
-        EnterCopy(2);
+        EnterCopy(3);
         // a copy never won: the quick battle button only says when it opens
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
         Assert.True(Client.Commands.Click("GUIBattleMain/fastFightBtn"));
@@ -183,7 +183,7 @@ public class CopyTests
     [Fact]
     public void ACopyIsLeftEarly()
     {
-        EnterCopy(2);
+        EnterCopy(3);
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIBattleMain"), 5f));
         Client.Boot.Run(4f, false);
 

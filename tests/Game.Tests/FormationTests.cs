@@ -114,7 +114,7 @@ public class FormationTests
 
         // the copy whose fleet sinks the player's ships: the task track stays where it is
         Client.Boot.Run(0.1f);
-        CopyTests.EnterCopy(2);
+        CopyTests.EnterCopy(3);
         CopyTests.PlayCopy();
         CopyTests.ReturnToPort();
         rennotia.Fleet own = GameDataManager.GetServerData<rennotia.GS2C_Battle_Res>().fleet.Find(f => f.isAttacker);

@@ -6,7 +6,8 @@ using Xunit;
 /// The tutorial: turned on in the settings, it starts with the next entry (the server's beginner
 /// status, one step per stage): the opening talk on the main screen, then the first chapter's title
 /// and the first stage, whose step the server keeps; the next entry holds it; the first main task is
-/// accepted and its copy won by following x03's arrows, which opens x04; the hero draw (x05) and
+/// accepted and its copy won by following x03's arrows, which opens x04, whose task and copy are followed
+/// the same way; the hero draw (x05) and
 /// formation (x06) stages are followed by taps on their arrows; turning the tutorial off in the
 /// settings stops it.
 /// </summary>
@@ -100,9 +101,14 @@ public class TutorialTests
             // its arrow is on the task button again, for the second task's copy
             Assert.True(GameFixture.RunUntil(() => HasArrow(GameObject.Find(taskButton), taskButton + "x043"), 2f));
 
-            // the second main task's end (its copy's fleet is too strong for this player) opens x05, the
-            // hero draw, and reveals the heroes button
-            teach.NewTaskFinishedEvent(700000020);
+            // x04, the second task's copy the same way; handing the task in opens x05, the hero draw, and
+            // reveals the heroes button
+            Follow(taskButton, "x04");
+            Follow(copies + "ScrollList/Mover/Container2/CopySinglePanel(Clone)/EventNullBtn", "x04");
+            Follow(copies + "EnterBtn", "x04");
+            CopyTests.PlayCopy();
+            CopyTests.ReturnToPort();
+            Assert.Equal(Finished, Follow(taskButton, "x04"));
             Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerXiaKe"), 2f));
             Assert.Null(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerZhenXing"));
             Assert.Equal(2, Follow("EZ3DItemParent/BuildJuXianGuan", "x05", "Building:BuildJuXianGuan"));
