@@ -93,7 +93,9 @@ public class TutorialTests
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == 12, 5f));
             // the task button hands the task in and ends x03; the task's end opens x04, whose first tap
             // accepts the second task
-            Assert.Equal(Finished, Follow(taskButton, "x03"));
+            Assert.True(GameFixture.RunUntil(() => Globals.Instance.MTaskManager.IsCurTaskPassed(), 5f));
+            Follow(taskButton, "x03");
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x03") == Finished, 5f));
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == 1, 5f));
             Follow(taskButton, "x04");
             Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == 3, 5f));
@@ -108,7 +110,9 @@ public class TutorialTests
             Follow(copies + "EnterBtn", "x04");
             CopyTests.PlayCopy();
             CopyTests.ReturnToPort();
-            Assert.Equal(Finished, Follow(taskButton, "x04"));
+            Assert.True(GameFixture.RunUntil(() => Globals.Instance.MTaskManager.IsCurTaskPassed(), 5f));
+            Follow(taskButton, "x04");
+            Assert.True(GameFixture.RunUntil(() => teach.NewGetTeachStep("x04") == Finished, 5f));
             Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerXiaKe"), 2f));
             Assert.Null(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerZhenXing"));
             Assert.Equal(2, Follow("EZ3DItemParent/BuildJuXianGuan", "x05", "Building:BuildJuXianGuan"));
