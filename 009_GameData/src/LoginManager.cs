@@ -396,7 +396,6 @@ public class LoginManager : MonoBehaviour
             gui.SetVisible(true);
             gui.UpdateData();
         });
-        Globals.Instance.MTeachManager.NewOpenWindowEvent("GUIMain");
         Globals.Instance.MTeachManager.NewTeachEnterPort();
     }
 }
