@@ -178,7 +178,7 @@ public class HeroTests
         Click("GUIXiakeJinhua/mBtnRefreshPlace");
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("Strength 0/20"), 5f));
         Click("GUIXiakeJinhua/listPlacesButtons0");
-        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIDialog/_mTipsTextST").Contains("\"Dialog\""), 3f));
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIDialog/_mTipsTextST").Contains("Take this place for ingots instead?"), 3f));
         Assert.False(Globals.Instance.mEvolutionManager.EvolutionPlaceRequireList[0].isHave);
         Click("GUIDialog/_mCancelBTN");
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 3f));
