@@ -216,7 +216,7 @@ public class GUIConfig : GUIWindowForm
 					channel = "wpay";
 				}
                 // Login settings and the guest flag are changed locally before the bind request is
-                // sent, so they stay changed whatever the server answers.
+                // sent; a refusal puts them back (NetReceiver.OnRegisterAccountBind).
                 GameDefines.Setting_LoginName = regAccountInput.Text;
                 GameDefines.Setting_LoginPass = regPasswordInput.Text;
                 GameDefines.Setting_IsGuest = false;

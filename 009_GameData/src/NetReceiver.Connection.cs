@@ -39,6 +39,8 @@ public static partial class NetReceiver
     private static void OnKickedOut(string reason, int wordId)
     {
         Debug.Log(reason);
+        // closed, not lost: no reconnection takes the session back
+        Globals.Instance.MGSNetManager.Close();
         if (Globals.Instance.MGUIManager)
         {
             // OK on this dialog quits the game

@@ -30,12 +30,28 @@ public class AccountTests
         Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
     }
 
+    // A name another account has is refused: the guest keeps its login and starts again into its role.
+    // Called by whichever of the tests below registers the guest first.
+    private static void ATakenNameIsRefused(string role)
+    {
+        new OtherPlayer("mate", "Mate").Dispose();
+        GameFixture.OpenSettings();
+        Register("mate", "secret3", "secret3", "mate@example.org");
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("SimpleCenterTips").Contains("Invalid account"), 5f));
+        Assert.True(Client.Commands.Click("GUIConfig/_mCloseBtn"));
+        Assert.Contains("LoginName=\nLoginPass=\nIsGuest=True", System.IO.File.ReadAllText(Application.persistentDataPath + "/GameDefines.txt").Replace("\r", ""));
+        SwitchServer();
+        GameFixture.InPortAgain();
+        Assert.Contains(role, Client.Commands.Show("GUIMain/TopLabel/Name"));
+    }
+
     [Fact]
     public void AGuestRegistersAndLogsInByNameAndPassword()
     {
         string role = GameFixture.EnterPort();
         if (GameDefines.Setting_IsGuest)
         {
+            ATakenNameIsRefused(role);
             GameFixture.OpenSettings();
             string name = "hero" + Globals.Instance.MGameDataManager.MActorData.PlayerID;
             Register(name, "secret1", "secret1", name + "@example.org");
@@ -80,7 +96,9 @@ public class AccountTests
     [Fact]
     public void TheAccountIsUnboundAndBoundAgainByItsPassword()
     {
-        GameFixture.EnterPort();
+        string role = GameFixture.EnterPort();
+        if (GameDefines.Setting_IsGuest)
+            ATakenNameIsRefused(role);
         GameFixture.OpenSettings();
         Assert.True(Client.Commands.Click("GUIConfig/mAccountMgrBtn"));
         if (GameDefines.Setting_IsGuest)

@@ -15,15 +15,15 @@ public class OtherPlayer : IDisposable
 
 	/// <summary>
 	/// Logs the account in and enters the game, creating a role of that name (of the allies, or of the
-	/// country given) the first time.
+	/// country given) the first time; an account with a password proves it.
 	/// </summary>
-	public OtherPlayer(string account, string name, int countryId = 1)
+	public OtherPlayer(string account, string name, int countryId = 1, string password = "")
 	{
 		Name = name;
 		m_socket = Connect(GameDefines.LoginServerPort);
 		Send(PacketOpcode.LOGIN_CHALLENGE_REQ, new C2LS_Login_Challenge_Req { accountName = account, password = "", deviceUniqueID = "", cooperateID = "", macadress = "", idaf = "" });
 		Receive<LS2C_Login_Challenge_Res>();
-		Send(PacketOpcode.LOGIN_PROOF_REQ, new C2LS_Login_Proof_Req { a = new byte[0], m1 = new byte[0] });
+		Send(PacketOpcode.LOGIN_PROOF_REQ, new C2LS_Login_Proof_Req { a = new byte[0], m1 = System.Security.Cryptography.SHA256.HashData(System.Text.Encoding.UTF8.GetBytes(account + ":" + password)) });
 		LS2C_Login_Proof_Res proof = Receive<LS2C_Login_Proof_Res>();
 		m_socket.Close();
 
