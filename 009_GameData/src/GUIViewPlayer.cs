@@ -111,7 +111,7 @@ public class GUIViewPlayer : GUIWindowForm
     private  void SetPlayerInfo(rennotia.Player_Short_Other_Info_Res res)
     {
         playerMenpaiText.Text = res.roleFleetName;
-        playerLevelText.Text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(23700020), res.roleRank);
+        playerLevelText.Text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(23700020), res.admiralDegree);
         playerAddressText.Text = res.location;
 
 		if (res.arenaRankingId == 0) {

@@ -172,14 +172,14 @@ public class GameDataManager : MonoBehaviour
         List<TechInfo> list = new List<TechInfo>();
         foreach (TechInfo info in warTeches)
         {
-            if (info.IsStudy)
+            if (info.IsResearch)
             {
                 list.Add(info);
             }
         }
         foreach (TechInfo info in formationTeches)
         {
-            if (info.IsStudy)
+            if (info.IsResearch)
             {
                 list.Add(info);
             }

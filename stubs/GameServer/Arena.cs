@@ -204,7 +204,7 @@ public partial class GameServer
             return new Player_Short_Other_Info_Res { errorCode = INVALID_PARAMETER };
         Friend_Res player = PlayerInfo(id);
         Account account = AccountWithId(id);
-        Player_Short_Other_Info_Res res = new Player_Short_Other_Info_Res { errorCode = SUCCESS, roleId = id, campId = CampOf(id), admiralName = player.Admiral_Name, roleFleetName = account != null ? account.Role.playerRoleBase.roleFleetName : player.Admiral_Name, admiralDegree = player.level, roleRank = 1, location = player.location, arenaRankingId = m_ladder.IndexOf(id) + 1, roleFormation = side.Formation };
+        Player_Short_Other_Info_Res res = new Player_Short_Other_Info_Res { errorCode = SUCCESS, roleId = id, campId = CampOf(id), admiralName = player.Admiral_Name, roleFleetName = account != null ? account.Role.playerRoleBase.roleFleetName : player.Admiral_Name, admiralDegree = player.level, roleRank = account != null ? account.Role.playerRoleRank.roleRank : 1, location = player.location, arenaRankingId = m_ladder.IndexOf(id) + 1, roleFormation = side.Formation };
         res.rolewarShips.AddRange(account != null ? account.Warships : side.Ships.ConvertAll(WarshipOf));
         if (account != null)
             res.roleGenerals.AddRange(account.Generals);

@@ -341,6 +341,7 @@ public class ArenaTests
 		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIViewPlayer"), 5f));
 		Assert.Equal("Stormwind", Text("GUIViewPlayer/playerMenpaiText"));
 		Assert.Equal("Arena rank: 1", Text("GUIViewPlayer/playerRankingText"));
+		Assert.Equal("Level 8", Text("GUIViewPlayer/playerLevelText"));
 		// the three ships of the formation
 		Assert.Equal(3, Commands.Show("GUIViewPlayer/fmtCellsRoot").Split("levelText  [\"1\"]").Length - 1);
 

@@ -48,14 +48,12 @@ public class TechnologyTests
         GameFixture.RunUntil(() => null == Commands.Find("GUITechnology"), 1f);
     }
 
-    // a start; once the role has studied one, the VIP dialog asks first and its OK starts it
+    // a start with no study running: no dialog asks, whatever was studied before
     static void StartStudy(string row, int typeId)
     {
         Assert.True(Commands.Click(row + "StartBtn"));
-        GameFixture.RunUntil(() => Tech(typeId).IsResearch || null != Commands.Find("GUIDialog"), 5f);
-        if (null != Commands.Find("GUIDialog"))
-            Assert.True(Commands.Click("GUIDialog/_mOkBTN"));
-        Assert.True(GameFixture.RunUntil(() => Tech(typeId).IsResearch, 5f), Tips());
+        Assert.True(GameFixture.RunUntil(() => Tech(typeId).IsResearch || null != Commands.Find("GUIDialog"), 5f), Tips());
+        Assert.Null(Commands.Find("GUIDialog"));
     }
 
     // the accelerate panel of the row, then the tier's button (ingots or points)
@@ -66,7 +64,7 @@ public class TechnologyTests
     }
 
     [Fact]
-    public void ANewRoleStartsAStudyIsRefusedASecondAtVip0AcceleratesItWithIngotsAndCancelsIt()
+    public void ANewRoleStartsAStudyIsRefusedASecondAtVip0AcceleratesItWithIngotsAndCancelsItThenAnotherStartsUnasked()
     {
         string name = GameFixture.EnterPort();
         PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
@@ -96,6 +94,11 @@ public class TechnologyTests
         Assert.True(GameFixture.RunUntil(() => !Tech(101).IsResearch, 5f));
         Assert.Equal(0, Tech(101).TechnologyDegree);
         Assert.EndsWith("/60", Commands.Find(swordArt + "progressText").GetComponent<SpriteText>().Text);
+
+        // with none running, another starts unasked
+        StartStudy(ironBody, 102);
+        Assert.True(Commands.Click(ironBody + "CancelBtn"));
+        Assert.True(GameFixture.RunUntil(() => !Tech(102).IsResearch, 5f));
         Close();
         _fixture.Server.SetWealth(name, money, ingots);
     }
