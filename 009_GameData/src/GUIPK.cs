@@ -137,7 +137,7 @@ public class GUIPK : GUIWindowForm
             {
                 if (null != CdTimeLeftLable)
                 {
-                    CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000006);
+                    CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000021);
                 }
             }
             else
@@ -145,7 +145,7 @@ public class GUIPK : GUIWindowForm
                 if (null != CdTimeLeftLable)
                 {
                     // Minutes and seconds are not zero-padded: 125 seconds shows as "2:5".
-                    CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000006) + "(" + (int)mCdTimeLeft / 60 + ":" + (int)mCdTimeLeft % 60 + ")";
+                    CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000021) + "(" + (int)mCdTimeLeft / 60 + ":" + (int)mCdTimeLeft % 60 + ")";
                 }
                 if (LableLeftTime != null && LableNeedIngot != null)
                 {
@@ -169,7 +169,7 @@ public class GUIPK : GUIWindowForm
         mCdTimeLeft = curTime;
         if (mCdTimeLeft == 0 && null != CdTimeLeftLable)
         {
-            CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000006);
+            CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000021);
         }
     }
 
@@ -183,7 +183,7 @@ public class GUIPK : GUIWindowForm
         List<rennotia.Player_Info> playerInfoList = mPlayerDockRes.playerInfo;
         if (LablePeopleCount != null)
         {
-            LablePeopleCount.Text = Globals.Instance.MDataTableManager.GetWordText(24000002) + mPlayerDockRes.totalPlayer.ToString();
+            LablePeopleCount.Text = Globals.Instance.MDataTableManager.GetWordText(24000022) + mPlayerDockRes.totalPlayer.ToString();
         }
         if (LablePort != null)
         {

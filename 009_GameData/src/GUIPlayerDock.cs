@@ -155,7 +155,7 @@ public class GUIPlayerDock : GUIWindow
                 {
                     CdTimeLeftLable.Hide(false);
                 }
-                CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000006) + "(" + (int)smCdTimeLeft / 60 + ":" + (int)smCdTimeLeft % 60 + ")";
+                CdTimeLeftLable.Text = Globals.Instance.MDataTableManager.GetWordText(24000021) + "(" + (int)smCdTimeLeft / 60 + ":" + (int)smCdTimeLeft % 60 + ")";
                 if (LableLeftTime != null && LableNeedIngot != null)
                 {
                     LableLeftTime.Text = (int)smCdTimeLeft / 60 + ":" + (int)smCdTimeLeft % 60;

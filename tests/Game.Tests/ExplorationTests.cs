@@ -87,6 +87,8 @@ public class ExplorationTests
 		Assert.True(GameFixture.RunUntil(() => Window.currExplorationID == 6, 10f), Commands.Show(WINDOW));
 		Assert.Contains("The way ahead is closed.", Tip());
 		Assert.Equal("Money: 450", Text(WINDOW + "totalExploreGet/moneyText"));
+		Assert.StartsWith("Items: ", Text(WINDOW + "totalExploreGet/itemCountText"));
+		Assert.Equal("Refresh", Commands.Find(WINDOW + "btnRefresh").GetComponent<UIButton>().Text);
 		Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Money == money + 450, 5f));
 
 		// a refresh for 10 ingots starts over; auto then runs until the ten orders are spent
