@@ -1,6 +1,6 @@
 // Part of the server stand-in: the event house (元宝楼: gifts, ingot exchange, oil purchase, month
-// card) and the five login packages, from Events.txt beside it (a gift's item goes to the other bag,
-// GiveItem of Copy.cs). Per account it keeps what was taken today on the stand-in's clock (a new day starts
+// card) and the five login packages, from Events.txt beside it (a gift's item goes to the bag it belongs
+// in, Give of Items.cs). Per account it keeps what was taken today on the stand-in's clock (a new day starts
 // the counts again) and the first day it asked, which is login day 1. Nothing is ever paid through the platform stand-in, so no account holds a
 // month card. What a request grants or spends changes the role, which is pushed before the reply.
 using System;
@@ -90,7 +90,7 @@ public partial class GameServer
                 s.Account.GiftsTaken[g.Id] = s.Account.GiftsTaken.GetValueOrDefault(g.Id) + 1;
                 Grant(s, g.Money, g.Ingots, g.Oil);
                 if (g.Item != 0)
-                    GiveItem(s, g.Item, g.Amount);
+                    PushItems(s, Give(s.Account, g.Item, g.Amount, true));
             }
             Send(s, PacketOpcode.GIFT_RECEIVE_RES, new Gift_Receive_Res { errorCode = error, giftId = req.giftId, giftExplain = g == null ? "" : g.Explain });
         });
