@@ -918,6 +918,16 @@ public class GUIFormation : GUIWindowForm
         WarshipData shipData;
         int index = 0;
 
+        // heroes on cells the new formation does not have leave the line-up
+        for (int i = 0; i < fmtCellSlots.Count; i++)
+        {
+            if (!fmtData.formationLocationList.Exists(l => l.logicIndex == i + 1))
+            {
+                tempFmtShipDatas.Remove(i + 1);
+                fmtCellSlots[i].UpdateCellData(null, null);
+            }
+        }
+
         for (int i = 0; i < fmtData.formationLocationList.Count; i++)
         {
             location = fmtData.formationLocationList[i];

@@ -120,7 +120,9 @@ public partial class GameServer
                 continue;
             Role_WarShip.Role_WarShip_Property property = warship.roleWarShipProperty;
             Fighter ship = new Fighter { ShipId = warship.roleWarShipId, LogicId = warship.roleWarShipBase.warShipId, TypeId = warship.roleWarShipBase.warShipTypeId, Name = warship.roleWarShipBase.warShipName, Life = warship.roleCurrentLife, MaxLife = property.maxLife, Attack = (property.minSeaAttack + property.maxSeaAttack) / 2, Defence = property.warShipDefense, FillSpeed = property.fillSpeed, Warship = warship };
-            Place(ship, formation.formationTypeId, place.roleFormationLocationId);
+            // the cell's number as the client numbers it: x + 3y + 1
+            ship.X = (place.roleFormationLocationId - 1) % 3;
+            ship.Y = (place.roleFormationLocationId - 1) / 3;
             side.Ships.Add(ship);
         }
         return side;

@@ -1,8 +1,8 @@
 // Part of the server stand-in (stubs/GameServer): copies (PvE dungeons) and the main tasks. A sea's
 // copies are those of the client's FallCopyConfig; entering one costs CopyOil oil; its NPC fleets
 // (CopyConfig) are fought in order with copy battles; the copy ends when a battle is lost or the
-// last fleet is sunk, and its fall (money, exp, score by the life kept, an item of FallItemConfig)
-// goes to the role and the bag. The main task (TaskConfig) in hand is passed by winning its copy and
+// last fleet is sunk, and its fall (money, exp, score by the life kept, an item of FallItemConfig by
+// the sea it is fought in) goes to the role, its heroes in the formation (exp) and the bag. The main task (TaskConfig) in hand is passed by winning its copy and
 // handed in (rewards) at the task track's button; the task after it is accepted there too, or given on
 // entering the game while the tutorial is off (or once it is turned off). A passed copy can be swept (raid): the
 // rounds asked for (or as many as the oil pays, CopyOil each) are paid at the start and one is done
@@ -21,6 +21,8 @@ public partial class GameServer
     partial class Account
     {
         public int CopyId;
+        // the sea of the copy list asked last: its copies are fought there
+        public int CopySea;
         // index of the copy's next fleet
         public int CopyFleet;
         public bool CopyWon;
@@ -32,6 +34,7 @@ public partial class GameServer
         public int LastTask;
         // the sweep: its copy, rounds paid, start, and the falls of the rounds done so far
         public int RaidCopyId;
+        public int RaidSea;
         public int RaidRounds;
         public System.DateTime RaidBegin;
         public readonly List<GS2C_Raid_GetRaid_Res.CopyFall> RaidFalls = new List<GS2C_Raid_GetRaid_Res.CopyFall>();
@@ -45,6 +48,7 @@ public partial class GameServer
         On<C2GS_Copy_List_Req>(PacketOpcode.C2GS_GET_COPY_LIST_REQ, (s, req) =>
         {
             GS2C_Copy_List_Res res = new GS2C_Copy_List_Res { errorCode = SUCCESS, seaID = req.seaID };
+            s.Account.CopySea = req.seaID;
             foreach (XElement row in ConfigRows("FallCopyConfig"))
             {
                 int copyId = Int(row, "Copy_ID");
@@ -88,6 +92,7 @@ public partial class GameServer
             {
                 wealth.roleOil -= rounds * CopyOil;
                 account.RaidCopyId = req.copyId;
+                account.RaidSea = account.CopySea;
                 account.RaidRounds = rounds;
                 account.RaidBegin = System.DateTime.UtcNow;
                 account.RaidFalls.Clear();
@@ -193,7 +198,7 @@ public partial class GameServer
                 int best;
                 account.CopyScores.TryGetValue(account.CopyId, out best);
                 account.CopyScores[account.CopyId] = System.Math.Max(best, res.copyScore);
-                GiveCopyFall(s, account.CopyId, res.copyFall.money, res.copyFall.addFleetExp);
+                GiveCopyFall(s, account.CopyId, account.CopySea, res.copyFall.money, res.copyFall.addFleetExp);
             }
             int copyId = account.CopyId;
             account.CopyId = 0;
@@ -220,12 +225,11 @@ public partial class GameServer
                 round.baseInfo.basicMoney += npc.baseInfo.basicMoney;
                 round.npcFalls.Add(npc);
             }
-            XElement fall = ConfigRows("FallCopyConfig").Find(row => Int(row, "Copy_ID") == account.RaidCopyId);
-            XElement item = fall == null ? null : ConfigRows("FallItemConfig").Find(row => Int(row, "Fall_Group_ID") == Int(fall, "Fall_Group_ID"));
+            XElement item = FallItem(account.RaidCopyId, account.RaidSea);
             if (item != null && round.npcFalls.Count > 0)
-                round.npcFalls[round.npcFalls.Count - 1].items.Add(new GS2C_Raid_GetRaid_Res.CopyFall.ItemInfo { packType = (int)ItemBag.OTHER_BAG, itemId = Int(item, "Item_ID"), amount = 1 });
+                round.npcFalls[round.npcFalls.Count - 1].items.Add(new GS2C_Raid_GetRaid_Res.CopyFall.ItemInfo { packType = BagOf(Int(item, "Item_ID")), itemId = Int(item, "Item_ID"), amount = 1 });
             account.RaidFalls.Add(round);
-            GiveCopyFall(s, account.RaidCopyId, round.baseInfo.basicMoney, round.baseInfo.basicExp);
+            GiveCopyFall(s, account.RaidCopyId, account.RaidSea, round.baseInfo.basicMoney, round.baseInfo.basicExp);
         }
         GS2C_Raid_GetRaid_Res res = new GS2C_Raid_GetRaid_Res { errorCode = SUCCESS, copyId = account.RaidCopyId, alreadyNumber = done, isFinished = done == account.RaidRounds, status = done < account.RaidRounds ? 1 : 0, consumeOil = account.RaidRounds * CopyOil };
         res.overageSecond = System.Math.Max(0, account.RaidRounds * RaidRoundSeconds - (int)(System.DateTime.UtcNow - account.RaidBegin).TotalSeconds);
@@ -253,16 +257,31 @@ public partial class GameServer
         return fleets;
     }
 
-    // money and exp to the role, and the item of the copy's fall group to the bag
-    static void GiveCopyFall(Session s, int copyId, int money, int exp)
+    // the item of the copy's fall group in the sea it is fought in, or null
+    static XElement FallItem(int copyId, int seaId)
+    {
+        XElement fall = ConfigRows("FallCopyConfig").Find(row => Int(row, "Copy_ID") == copyId && Int(row, "Sea_ID") == seaId);
+        return fall == null ? null : ConfigRows("FallItemConfig").Find(row => Int(row, "Fall_Group_ID") == Int(fall, "Fall_Group_ID"));
+    }
+
+    // money and exp to the role, the exp to the heroes of the formation in use too (they fought), and
+    // the item of the copy's fall group in that sea to the bag it belongs in
+    static void GiveCopyFall(Session s, int copyId, int seaId, int money, int exp)
     {
         Account account = s.Account;
         account.Role.playerRoleWealth.roleMoney += money;
         account.Role.playerRoleDegree.generalExp += exp;
-        XElement fall = ConfigRows("FallCopyConfig").Find(row => Int(row, "Copy_ID") == copyId);
-        XElement item = fall == null ? null : ConfigRows("FallItemConfig").Find(row => Int(row, "Fall_Group_ID") == Int(fall, "Fall_Group_ID"));
+        Send_Role_Warship heroes = new Send_Role_Warship { reasonCode = SUCCESS };
+        foreach (Role_Formation_Location place in account.Formations.Find(f => f.roleUsedFormaition).formationLocationList)
+        {
+            Role_WarShip warship = account.Warships.Find(w => w.roleWarShipId == place.roleWarShipId);
+            warship.roleWarShipBase.warShipExp += exp;
+            heroes.roleWarShipList.Add(warship);
+        }
+        Send(s, PacketOpcode.G2CS_SEND_ROLE_WARSHIP, heroes);
+        XElement item = FallItem(copyId, seaId);
         if (item != null)
-            GiveItem(s, Int(item, "Item_ID"), 1);
+            PushItems(s, Give(account, Int(item, "Item_ID"), 1, true));
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
     }
 

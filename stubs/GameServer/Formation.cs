@@ -1,5 +1,5 @@
 // Part of the server stand-in (see GameServer.cs): the player's formations (Account.Formations; a
-// location is the cell's number in the 3x3 grid, 1-9, as FormationLocationConfig numbers them). As
+// location is the cell's number in the 3x3 grid, 1-9, x + 3y + 1 as the client numbers it). As
 // many heroes may stand in a formation as the player's level allows. Changing the ships of a formation
 // or starting to use it answers with the formation as it now is; battles fight with the one in use.
 // A new role gets a second hero, so that a formation has two to place.

@@ -224,7 +224,7 @@ public partial class GameServer
     static List<Item_Pack> Give(Account account, int itemId, int count, bool toTemp)
     {
         ItemRow row = Row(itemId);
-        int bag = row.Category == JUNHUN_CATEGORY ? JUNHUN_BAG : SHIP_BAG;
+        int bag = BagOf(itemId);
         int size = bag == SHIP_BAG ? account.BagSize : 1000;
         List<Item_Pack> stacks = account.Items.FindAll(p => p.packType == bag && ItemIdOf(p) == itemId);
         int room = (size - account.Items.FindAll(p => p.packType == bag && p.playerItem != null).Count) * row.StackLimit;
@@ -255,6 +255,12 @@ public partial class GameServer
             }
         }
         return changed;
+    }
+
+    // the bag an item belongs in: army souls in theirs, the rest in the ship bag
+    static int BagOf(int itemId)
+    {
+        return Row(itemId).Category == JUNHUN_CATEGORY ? JUNHUN_BAG : SHIP_BAG;
     }
 
     // Takes count from the slot (emptied when none is left); returns the slot.

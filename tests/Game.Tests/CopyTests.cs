@@ -31,6 +31,13 @@ public class CopyTests
         return Actor.GetWarshipData(used._dictFormationLocationShip[System.Linq.Enumerable.Min(used._dictFormationLocationShip.Keys)]);
     }
 
+    // the exp of each hero in the formation in use
+    private static List<int> HeroExp()
+    {
+        GameData.FormationData used = Actor.MHoldFormationDataList[Actor.currSelectFormationID];
+        return new List<int>(used._dictFormationLocationShip.Values).ConvertAll(id => Actor.GetWarshipData(id).PropertyData.CurrExp);
+    }
+
     private static string Text(string path)
     {
         return GameObject.Find(path).GetComponent<SpriteText>().Text;
@@ -94,7 +101,8 @@ public class CopyTests
         Assert.Equal("Clear the Bandit Camp", Text("GUITaskTrack/GameObject/MainTaskButton0/TaskName"));
         int oil = Actor.WealthData.Oil;
         int money = Actor.WealthData.Money;
-        int items = ItemDataManager.Instance.GetItemNumById(1803001000);
+        int items = ItemTests.Count(ItemSlotType.SHIP_BAG, 1803001000);
+        List<int> exp = HeroExp();
 
         EnterCopy(1);
         List<string> lives = PlayCopy();
@@ -112,10 +120,11 @@ public class CopyTests
         Assert.True(Ship().PropertyData.Life < Ship().PropertyData.MaxLife);
 
         ReturnToPort();
-        // the copy's fall and the dropped item in the bag; the task button hands the passed task in (its
+        // the copy's fall, its exp to the heroes that fought and the dropped item in the bag; the task button hands the passed task in (its
         // reward), then accepts the next one
         Assert.Equal(money + 100, Actor.WealthData.Money);
-        Assert.Equal(items + 1, ItemDataManager.Instance.GetItemNumById(1803001000));
+        Assert.Equal(exp.ConvertAll(e => e + 50), HeroExp());
+        Assert.Equal(items + 1, ItemTests.Count(ItemSlotType.SHIP_BAG, 1803001000));
         Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
         Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Money == money + 100 + 100, 2f), Actor.WealthData.Money.ToString());
         Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(700000010));
@@ -145,6 +154,7 @@ public class CopyTests
         Assert.Contains("Round " + rounds, sweep);
         Assert.DoesNotContain("Round " + (rounds + 1), sweep);
         Assert.Equal(money + 100 * rounds, Actor.WealthData.Money);
+        Assert.Equal(exp.ConvertAll(e => e + 50 + 50 * rounds), HeroExp());
         Assert.True(Client.Commands.Click("GUICopySweep/_mCloseBtn"));
         Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
 
@@ -206,9 +216,11 @@ public class CopyTests
     }
 
     [Fact]
-    public void TheWorldMapsCopyEntryListsItsCopies()
+    public void TheWorldMapsCopyEntryListsItsCopiesWhichDropTheirSeasItem()
     {
-        GameFixture.EnterPort();
+        string name = GameFixture.EnterPort();
+        FillLife();
+        int crystals = ItemTests.Count(ItemSlotType.SHIP_BAG, 1803002000);
         Assert.True(Client.Commands.Click("GUIMain/ButtonXiaShan"));
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIWorldMap/theMapBG/1610000001/EventBtn"), 5f));
         Assert.True(Client.Commands.Click("GUIWorldMap/theMapBG/1610000001/EventBtn"));
@@ -216,9 +228,21 @@ public class CopyTests
 
         Assert.Equal("Black Wind Ridge", Text("GUICopySelect/CustomRoot/ScrollList/Mover/Container1/CopySinglePanel(Clone)/Name"));
         Assert.Null(GameObject.Find("GUICopySelect/CustomRoot/ScrollList/Mover/Container2"));
-        Assert.True(Client.Commands.Click("GUICopySelect/ButtonClose"));
-        Assert.True(Client.Commands.Click("GUIWorldMap/BtnReturn"));
-        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIWorldMap") && null != GameObject.Find("GUIMain"), 10f));
+
+        // won there (no main task in hand meanwhile), it drops the item of its fall group in that sea
+        int task = _fixture.Server.SetTask(name, 0);
+        try
+        {
+            Assert.True(Client.Commands.Click("GUICopySelect/CustomRoot/EnterBtn"));
+            PlayCopy();
+            Assert.Equal("1", Text("GUICopyDrop/PackupNumText"));
+            ReturnToPort();
+        }
+        finally
+        {
+            _fixture.Server.SetTask(name, task);
+        }
+        Assert.Equal(crystals + 1, ItemTests.Count(ItemSlotType.SHIP_BAG, 1803002000));
     }
 
     [Fact]

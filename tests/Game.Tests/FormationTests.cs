@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -119,6 +120,42 @@ public class FormationTests
         CopyTests.ReturnToPort();
         rennotia.Fleet own = GameDataManager.GetServerData<rennotia.GS2C_Battle_Res>().fleet.Find(f => f.isAttacker);
         Assert.Equal(new[] { Hero(1).WarShipID, Hero(2).WarShipID }, own.ship.ConvertAll(ship => ship.ShipID).ToArray());
+    }
+
+    [Fact]
+    public void AHeroOnTheSeventhCellFightsThereBesideTheAdmiral()
+    {
+        GameFixture.EnterPort();
+        PlayerData actor = Globals.Instance.MGameDataManager.MActorData;
+        // Crane Wing, the new role's formation, with the admiral alone on his cell
+        Dictionary<int, WarshipData> places = new Dictionary<int, WarshipData>();
+        foreach (KeyValuePair<int, int> place in actor.MHoldFormationDataList[1]._dictFormationLocationShip)
+            places[place.Key] = actor.GetWarshipDataList()[place.Value];
+        NetSender.Instance.RequestFormationChangeWarship(1, new Dictionary<int, WarshipData> { { 1, places[1] } });
+        Assert.True(GameFixture.RunUntil(() => actor.MHoldFormationDataList[1]._dictFormationLocationShip.Count == 1, 5f));
+        try
+        {
+            Open();
+            Assert.True(Client.Commands.Click(Root + "FormationRoot/FormationScrollList/Mover/Formation0/ZhenFaInfoTp(Clone)"));
+            WarshipData hero = Hero(0);
+            PutHero("FormationCell7", hero);
+            Assert.True(Client.Commands.Click(Root + "FormationRoot/ButtonQiYong"));
+            Assert.True(GameFixture.RunUntil(() => UsedFormation().formationTpyeID == 1 && Hero(7) == hero, 5f));
+            Assert.True(Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"));
+
+            // the battle shows the hero on its cell (the seventh, Cell6 of the viewer) and the admiral on the first
+            Client.Boot.Run(0.1f);
+            CopyTests.EnterCopy(3);
+            Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIBattleMain/ownActorsRoot/Cell6/shipName").Contains(hero.BasicData.Name), 5f), Client.Commands.Show("GUIBattleMain/ownActorsRoot"));
+            Assert.Contains(places[1].BasicData.Name, Client.Commands.Show("GUIBattleMain/ownActorsRoot/Cell0/shipName"));
+            CopyTests.PlayCopy();
+            CopyTests.ReturnToPort();
+        }
+        finally
+        {
+            NetSender.Instance.RequestFormationChangeWarship(1, places);
+            Assert.True(GameFixture.RunUntil(() => actor.MHoldFormationDataList[1]._dictFormationLocationShip.Count == places.Count, 5f));
+        }
     }
 
     [Fact]

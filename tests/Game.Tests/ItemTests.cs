@@ -39,7 +39,7 @@ public class ItemTests
         return Globals.Instance.MGameDataManager.MActorData.WealthData.Money;
     }
 
-    static int Count(ItemSlotType bag, int logicId)
+    internal static int Count(ItemSlotType bag, int logicId)
     {
         int count = 0;
         foreach (ItemSlotData slot in ItemDataManager.Instance.GetItemDataList(bag))
