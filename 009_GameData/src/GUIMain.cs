@@ -104,6 +104,8 @@ public class GUIMain : GUIWindow
         foreach (EFunctionButtonType type in LeftButtons)
         {
             CreateFunctionButton(_mLeftMover, type);
+            // while the tutorial is on, its stages show them (AddLeftBtn)
+            _mContainers[type].SetActive(!Singleton<Globals>.Instance.MTeachManager.IsOpenTeach);
         }
         LayoutList(_mBottomMover, BottomButtons, true);
         LayoutList(_mLeftMover, LeftButtons, false);

@@ -530,6 +530,9 @@ public class TeachManager : MonoBehaviour
 
         if ("GUIMain" == _guiName)
         {
+            // the main screen that opens gets its buttons, even where a window its start opened (the
+            // notices) had them given first, or an earlier main screen had
+            mGUIMainCurItemName = string.Empty;
             NewInsertGUIMainItem("ContainerSheZhi");
             NewInsertGUIMainItem("ContainerHaoYou");
             NewInsertGUIMainItem("ContainerShangCheng");

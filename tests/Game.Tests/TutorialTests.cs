@@ -8,8 +8,8 @@ using Xunit;
 /// and the first stage, whose step the server keeps; the next entry holds it; the first main task is
 /// accepted and its copy won by following x03's arrows, which opens x04, whose task and copy are followed
 /// the same way; the hero draw (x05) and
-/// formation (x06) stages are followed by taps on their arrows; turning the tutorial off in the
-/// settings stops it.
+/// formation (x06) stages are followed by taps on their arrows; the next entry shows the buttons they
+/// revealed; turning the tutorial off in the settings stops it.
 /// </summary>
 [Collection("Game")]
 public class TutorialTests
@@ -29,11 +29,16 @@ public class TutorialTests
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIConfig"), 1f));
     }
 
-    // back to the server list and in again, as GUIConfig's switch server does
+    // back to the server list and in again, as GUIConfig's switch server does, until the entry's last
+    // reply (the login packages) is in and a frame has passed: the tutorial draws the arrows of a window
+    // a frame after it opens, and would draw again the arrow of a step tapped before that
     private static void EnterAgain()
     {
+        object packages = GameDataManager.GetServerData<rennotia.GS2C_Login_Package_List_Res>();
         Globals.Instance.GameInsideToServerList();
         GameFixture.InPortAgain();
+        Assert.True(GameFixture.RunUntil(() => packages != GameDataManager.GetServerData<rennotia.GS2C_Login_Package_List_Res>(), 5f));
+        Client.Boot.Run(Client.Boot.FrameTime);
     }
 
     [Fact]
@@ -62,6 +67,7 @@ public class TutorialTests
             Assert.Contains(Globals.Instance.MGameDataManager.MActorData.BasicData.Name, Client.Commands.Show("GUITaskTalkView/talkText"));
             Assert.Null(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerXiaKe"));
             Assert.NotNull(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerBeiBao"));
+            Assert.Null(GameObject.Find(LeftList + "ContainerQiangHua"));
             Assert.Equal(-1, Globals.Instance.MTaskManager.GetCurTaskId());
 
             // a tap on the talk: the first chapter's title, then the first stage begins and is saved;
@@ -134,6 +140,16 @@ public class TutorialTests
             Assert.True(GameFixture.RunUntil(() => Client.Commands.Click("GUIFormation/FormRoot/UICloseBtn"), 5f));
             Assert.Equal(1, teach.NewGetTeachStep("x07"));
             Assert.True(GameFixture.RunUntil(() => HasArrow(GameObject.Find("GUITaskTrack/GameObject/MainTaskButton0"), "GUITaskTrack/GameObject/MainTaskButton0x07"), 2f));
+
+            // the next start shows the base buttons and those the stages revealed, no other; a left
+            // button comes with its stage (x25 Reinforce)
+            teach.NewWriteSaveData("x25", 1);
+            EnterAgain();
+            foreach (string shown in new[] { "SheZhi", "HaoYou", "ShangCheng", "BeiBao", "MenPai", "XiaKe", "ZhenXing" })
+                Assert.NotNull(GameObject.Find("GUIMain/ScrollListBottom/Mover/Container" + shown));
+            Assert.Null(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerZhiZao"));
+            Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(LeftList + "ContainerQiangHua"), 2f));
+            Assert.Null(GameObject.Find(LeftList + "ContainerHuaShan"));
         }
         finally
         {
@@ -141,6 +157,7 @@ public class TutorialTests
             NetSender.Instance.RequestFormationChangeWarship(formation, places);
             _fixture.Server.SetTask(name, task);
             _fixture.Server.ResetFreeDraws(name);
+            teach.NewWriteSaveData("x25", 0);
             ToggleTutorialInSettings();
             Assert.False(teach.IsOpenTeach);
             Assert.Equal(-1, teach.NewGetTeachStep("x03"));
@@ -148,10 +165,12 @@ public class TutorialTests
             EnterAgain();
         }
         Assert.NotNull(GameObject.Find("GUIMain/ScrollListBottom/Mover/ContainerXiaKe"));
+        Assert.NotNull(GameObject.Find(LeftList + "ContainerMeiRi"));
         Assert.True(GameFixture.RunUntil(() => actor.MHoldFormationDataList[formation]._dictFormationLocationShip.Count == places.Count, 5f));
     }
 
     const int Finished = 1000000;
+    const string LeftList = "GUIMain/LeftLabel/ScrollList/Mover/";
 
     // a tap on the control once the stage's arrow is on it (the arrow is named after the path the
     // stage gives, a building's "Building:name"); the stage's step after it
