@@ -148,7 +148,7 @@ public class GUIViewPlayer : GUIWindowForm
         for (int k = 0; k < fmtData.formationLocationList.Count; ++k)
         {
             fmtLocation = fmtData.formationLocationList[k];
-            shipData = GetShipDataInFmtCell(fmtData, fmtLocation._formationLocationID);
+            shipData = GetShipDataInFmtCell(fmtData, fmtLocation.logicIndex);
             // Logic indices are 1-based, so logic index 1 fills cell slot 0.
             logicIdx = (int)(fmtLocation.logicIndex - 1);
             fmtCellSlots[logicIdx].UpdateCellData(fmtLocation, shipData);
