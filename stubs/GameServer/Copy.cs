@@ -308,6 +308,9 @@ public partial class GameServer
         if (s.Account.TaskId > 0)
             res.tasks.Add(new GS2C_Task_GetAccept_Res.GetAccept_TaskItem { taskId = s.Account.TaskId, taskCategory = 1 });
         Send(s, PacketOpcode.GS2C_TASK_GETACCEPT_RES, res);
+        // a task passed before this entry is still passed
+        if (s.Account.TaskPassed)
+            Send(s, PacketOpcode.GS2C_Task_PASS_COPY_RES, new GS2C_Task_Pass_Copy_Res { errorCode = SUCCESS, taskIds = { s.Account.TaskId } });
     }
 
     // the main task after the one handed in last (the first one before any); 0 when none is left

@@ -125,6 +125,10 @@ public class CopyTests
         Assert.Equal(money + 100, Actor.WealthData.Money);
         Assert.Equal(exp.ConvertAll(e => e + 50), HeroExp());
         Assert.Equal(items + 1, ItemTests.Count(ItemSlotType.SHIP_BAG, 1803001000));
+        // entering the game again keeps the task passed
+        Globals.Instance.GameInsideToServerList();
+        GameFixture.InPortAgain();
+        Assert.True(GameFixture.RunUntil(() => Globals.Instance.MTaskManager.IsCurTaskPassed(), 5f));
         Assert.True(Client.Commands.Click("GUITaskTrack/GameObject/MainTaskButton0"));
         Assert.True(GameFixture.RunUntil(() => Actor.WealthData.Money == money + 100 + 100, 2f), Actor.WealthData.Money.ToString());
         Assert.True(Globals.Instance.MTaskManager.GetTaskIsFinished(700000010));
