@@ -164,7 +164,8 @@ namespace Client
 
 		private static void Print(GameObject go, int depth, StringBuilder sb)
 		{
-			if (!go.activeInHierarchy)
+			// an object scaled to nothing is out of sight, as the game hides some labels
+			if (!go.activeInHierarchy || go.transform.localScale == Vector3.zero)
 				return;
 			sb.Append(' ', depth * 2).Append(go.name);
 			foreach (Component c in Components(go))
