@@ -285,7 +285,7 @@ public partial class GameServer
         Send(s, PacketOpcode.G2CS_SEND_PLAYER_ROLE, new Send_Player_Role { reasonCode = SUCCESS, playerRole = account.Role });
     }
 
-    // an item into the bag (another of the same kind adds to its amount), pushed to the client
+    // an item into the other bag (another of the same kind adds to its amount), pushed to the client
     static void GiveItem(Session s, int itemId, int amount)
     {
         Item_Pack pack = s.Account.Items.Find(p => p.packType == (int)ItemBag.OTHER_BAG && null != p.playerItem && p.playerItem.playerItemBase.itemId == itemId);

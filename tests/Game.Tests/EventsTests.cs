@@ -36,13 +36,6 @@ public class EventsTests
         Assert.True(GameFixture.RunUntil(() => Wealth.GoldIngot == ingots, 5f));
     }
 
-    // the amount of an item in a bag
-    private static int Count(ItemSlotType bag, int item)
-    {
-        ItemSlotData slot = ItemDataManager.Instance.GetItemDataList(bag).Find(s => null != s.MItemData && s.MItemData.BasicData.LogicID == item);
-        return null == slot ? 0 : slot.MItemData.BasicData.Count;
-    }
-
     // the tip in the middle of the screen, cleared before an action whose tip is awaited
     private static string Tip
     {
@@ -118,16 +111,16 @@ public class EventsTests
         GameFixture.EnterPort();
         const string reward = "GUIMain/RewardList/RankReward";
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find(reward), 5f));
-        int packages = Count(ItemSlotType.OTHER_BAG, 1804001000);
+        int packages = ItemTests.Count(ItemSlotType.OTHER_BAG, 1804001000);
 
         Assert.True(Client.Commands.Click(reward));
         Assert.True(GameFixture.RunUntil(() => null != GameObject.Find("GUIDialog") && null == GameObject.Find(reward), 5f));
-        Assert.Equal(packages + 1, Count(ItemSlotType.OTHER_BAG, 1804001000));
+        Assert.Equal(packages + 1, ItemTests.Count(ItemSlotType.OTHER_BAG, 1804001000));
         Assert.True(Client.Commands.Click("GUIDialog/_mOkBTN"));
         Tip = "";
         NetSender.Instance.RequestReceiveRankPackage();
         Assert.True(GameFixture.RunUntil(() => Tip == "Nothing left to claim.", 5f));
-        Assert.Equal(packages + 1, Count(ItemSlotType.OTHER_BAG, 1804001000));
+        Assert.Equal(packages + 1, ItemTests.Count(ItemSlotType.OTHER_BAG, 1804001000));
     }
 
     [Fact]
@@ -155,7 +148,7 @@ public class EventsTests
     {
         OpenTab(2);
         Assert.True(GameFixture.RunUntil(() => Text("GUIEventsView/m_BTNLingqu/spriteText") == "Claim", 5f));
-        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil, ore = Count(ItemSlotType.SHIP_BAG, 1803001000);
+        int money = Wealth.Money, ingots = Wealth.GoldIngot, oil = Wealth.Oil, ore = ItemTests.Count(ItemSlotType.SHIP_BAG, 1803001000);
 
         Tip = "";
         Assert.True(Client.Commands.Click(Claim));
@@ -164,7 +157,7 @@ public class EventsTests
         Assert.True(Client.Commands.Click(Claim));
         Assert.True(GameFixture.RunUntil(() => Tip == "10 ingots, 20 action points and 5 iron ore.", 5f));
         Assert.True(Wealth.GoldIngot == ingots + 10 && Wealth.Oil == oil + 20);
-        Assert.Equal(ore + 5, Count(ItemSlotType.SHIP_BAG, 1803001000));
+        Assert.Equal(ore + 5, ItemTests.Count(ItemSlotType.SHIP_BAG, 1803001000));
         Assert.Equal((ingots + 10).ToString(), Text("GUIEventsView/wealthGroup/iconDiamond/SpriteText"));
 
         // both taken: nothing to claim, and the server refuses one more
