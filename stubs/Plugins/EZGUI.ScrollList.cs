@@ -140,10 +140,12 @@ public class UIScrollList : MonoBehaviour
 		return Items[index];
 	}
 
+	// An item shows in the list, also one taken out before.
 	public void AddItem(IUIListObject item)
 	{
 		Items.Add(item);
 		item.transform.parent = Mover;
+		item.gameObject.SetActive(true);
 		Relayout();
 	}
 
@@ -178,15 +180,21 @@ public class UIScrollList : MonoBehaviour
 		RemoveItem(Items.IndexOf(item), destroy);
 	}
 
-	// Without destroy the items stay where they are, out of the list.
+	// Without destroy the items leave the list and its Mover deactivated, for the caller to keep or add again.
 	public void ClearList(bool destroy = false)
 	{
 		List<IUIListObject> old = new List<IUIListObject>(Items);
 		Items.Clear();
-		if (destroy)
-			foreach (IUIListObject item in old)
-				if (item.gameObject != null)
-					Destroy(item.gameObject);
+		foreach (IUIListObject item in old)
+			if (item.gameObject == null)
+				continue;
+			else if (destroy)
+				Destroy(item.gameObject);
+			else
+			{
+				item.transform.parent = null;
+				item.gameObject.SetActive(false);
+			}
 		m_scrolling = false;
 		m_scrollPos = 0f;
 	}

@@ -31,6 +31,12 @@ public class HeroTests
         return GameObject.Find("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight0/XiakeInfoTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData;
     }
 
+    // the rows of a hero list that show a hero
+    static int Rows(string mover)
+    {
+        return System.Text.RegularExpressions.Regex.Matches(Client.Commands.Show(mover), "nameText").Count;
+    }
+
     // a hero's equipment place: the item on it, or null
     static ItemData Worn(WarshipData hero, int place)
     {
@@ -166,6 +172,9 @@ public class HeroTests
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("Strength 20/20"), 5f));
         Click("GUIXiakeJinhua/mBtnRefreshPlace");
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mStrengthText").Contains("15/20"), 5f));
+        // a place the hero does not need is refused
+        Click("GUIXiakeJinhua/listPlacesButtons2");
+        Assert.True(GameFixture.RunUntil(() => Tip() == "That cannot be done.", 3f));
         Click("GUIXiakeJinhua/listPlacesButtons0");
         Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mPlaceNeedText").Contains("[#44C778]Mount Hua"), 5f));
         Click("GUIXiakeJinhua/listPlacesButtons1");
@@ -184,11 +193,22 @@ public class HeroTests
         Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIDialog"), 3f));
         Click("GUIXiakeJinhua/_mCloseBtn");
 
-        // skill transfer: from the evolved hero to another one
+        // the hero list opened again shows every hero once (those out of the formation too), the
+        // evolved one with its new attack
+        Assert.Contains(actor.GetWarshipDataList().Values, h => !HelpUtil.IsInBattleFormation(h));
+        Click("GUIXiakeInfoList/_mCloseBtn");
+        Assert.True(GameFixture.RunUntil(() => null == GameObject.Find("GUIXiakeInfoList"), 2f));
         GameFixture.OpenFunction(GUIMain.EFunctionButtonType.XiaKe);
+        Assert.Equal(HeroCount(), Rows("GUIXiakeInfoList/xiakeInfoSList/Mover"));
+        Assert.Contains("Attack" + (attack + 10), Client.Commands.Show("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight" + line));
+
+        // skill transfer: from the evolved hero to another one, whose list opened twice shows each hero once
         Click("GUIXiakeInfoList/xiakeInfoSList/Mover/Knight" + line + "/XiakeInfoTp(Clone)");
         Click("GUIXiakeInfoList/chuangongBtn");
         Click("GUIXiakeChuanGong/mBeginSleXiakeBtn");
+        Click("GUIXiakeChuanGong/mSelXiakeCancelBtn");
+        Click("GUIXiakeChuanGong/mBeginSleXiakeBtn");
+        Assert.Equal(HeroCount(), Rows("GUIXiakeChuanGong/mListShip/Mover"));
         int other = 0;
         while (GameObject.Find("GUIXiakeChuanGong/mListShip/Mover/Knight" + other + "/KnightInfoInFmtTp(Clone)").GetComponent<XiakeToFmtInfo>().shipData == rare)
             ++other;
