@@ -180,7 +180,7 @@ public class HeroTests
         Click("GUIXiakeJinhua/listPlacesButtons1");
         Assert.True(GameFixture.RunUntil(() => Globals.Instance.mEvolutionManager.EvolutionPlaceRequireList.TrueForAll(p => p.isHave), 5f));
         Click("GUIXiakeJinhua/mBtnJinHua");
-        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mJinJieText").Contains("Jinjiecur: 1  -> Jinjiecur: 2"), 5f));
+        Assert.True(GameFixture.RunUntil(() => Client.Commands.Show("GUIXiakeJinhua/mJinJieText").Contains("Stage 1  -> Stage 2"), 5f));
         Assert.Equal(attack + 10, actor.GetWarshipData(rare.WarShipID).PropertyData.SeaAttack);
 
         // with 5 strength left a refresh (5) goes, a place (5) is refused: the dialog offers it for ingots
