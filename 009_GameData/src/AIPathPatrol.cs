@@ -99,8 +99,8 @@ public class AIPathPatrol : AIBase
 				Vector3 leftMovement = destination - currentPosition;
 				Vector3 oneFrameMovement = direction * speed * Time.deltaTime;
 				
-				// Snaps onto the waypoint when this frame's step would overshoot it.
-				if (leftMovement.sqrMagnitude < oneFrameMovement.sqrMagnitude)
+				// Snaps onto the waypoint when this frame's step would reach or overshoot it.
+				if (leftMovement.sqrMagnitude <= oneFrameMovement.sqrMagnitude)
 				{
 					Debug.Log("Early break and the distance is  " + (oneFrameMovement.sqrMagnitude - leftMovement.sqrMagnitude));
 					controlGameObj.transform.position = destination;
