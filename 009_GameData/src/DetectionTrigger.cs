@@ -22,6 +22,7 @@ public class DetectionTrigger :TriggerBase
 	protected override void OnTriggerEnter(Collider other)
 	{
 		base.OnTriggerEnter (other);
+		if (!other.CompareTag("Dordano_Actor")) return;
 		
 		// Searches under the parent, so this trigger must sit under the enemy's object. Having no
 		// parent throws.
@@ -35,7 +36,7 @@ public class DetectionTrigger :TriggerBase
 		AIChase aiChase = transform.parent.gameObject.GetComponentInChildren(typeof(AIChase)) as AIChase;
 		if(aiChase != null)
 		{
-			// Any collider that enters becomes the chase target, because no tag is checked.
+			// Only the player's actor (tagged Dordano_Actor) reaches here and becomes the chase target.
 			aiChase.TargetGameObj = other.gameObject;
 			aiChase.Restart();
 		}
