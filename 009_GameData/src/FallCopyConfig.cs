@@ -57,13 +57,13 @@ public class FallCopyConfig : ConfigBase
 	}
 
     /// <summary>
-    /// Returns the CopyID of the first row whose group matches, or 0 when no row does.
+    /// Returns the CopyID of the first row whose group and camp match, or 0 when no row does.
     /// </summary>
     public int GetCopyID(int _ID, int _camp_id)
     {
         foreach(FallCopyStruct i in  _wordDictionary)
         {
-            if(i._GroupID == _ID)
+            if(i._GroupID == _ID && i._Camp_ID == _camp_id)
                 return i._CopyID;
         }
 		
@@ -77,7 +77,7 @@ public class FallCopyConfig : ConfigBase
     {
         foreach (FallCopyStruct i in _wordDictionary)
         {
-            if (i._GroupID == _ID)
+            if (i._GroupID == _ID && i._Camp_ID == _camp_id)
                 return i._SeaID;
         }
 
