@@ -223,7 +223,7 @@ public class FindWayPoint
                     InitErrorX_LeftStep += Dyx2;
                 }
 
-                if (!CanMove(X, Y)) return false;
+                if (!CanMove(Y, X)) return false;
                 X += xStep;
             }
         }
@@ -369,6 +369,7 @@ public class FindWayPoint
 
                 int loop = 1; //循环次数计数器
                 int preIndex = 0;
+                bool found = false;
 
                 // Nodes are taken in insertion order with no cost ordering, so this is a
                 // breadth-first expansion; loop counts queued nodes and caps the search at
@@ -382,6 +383,7 @@ public class FindWayPoint
                     //目标点已临近
                     if ((current.m_point - src).sqrMagnitude <= DEST_POS_COMPARE)
                     {
+                        found = true;
                         break;
                     }
 
@@ -403,7 +405,7 @@ public class FindWayPoint
                 }
 
                 //如果循环结束后时OpenList中没有元素或者达到循环上限次数，则寻路失败
-                if (loop >= MAX_LOOP_COUNT || m_openList.Count == 0)
+                if (!found || m_closeList.Count < 2)
                 {
                     ResetList();
                     num = 0;
@@ -445,10 +447,14 @@ public class FindWayPoint
                         _arrayWayPoint[index - 1] = _dest;
                         num = index;
                     }
-                    else
+                    else if (index < _arrayWayPoint.Length)
                     {
                         _arrayWayPoint[index] = _dest;
                         num = index + 1;
+                    }
+                    else
+                    {
+                        num = index;
                     }
                 }
             }
