@@ -221,6 +221,10 @@ public class GUIAccountMgr : GUIWindow
         {
             string username = delAccText.Text;
             string password = delPwdInput.Text;
+            if (!GameDefines.Setting_IsGuest && (string.IsNullOrEmpty(password) || password != GameDefines.Setting_LoginPass))
+            {
+                return;
+            }
             NetSender.Instance.RequestUserUnbinding(username);
         });
     }

@@ -109,8 +109,12 @@ public class AccountTests
         string name = GameDefines.Setting_LoginName, password = GameDefines.Setting_LoginPass;
         Assert.Contains(name, Client.Commands.Show("GUIAccountMgr/accountText"));
 
-        // unbound, the device is a guest again; the account keeps its password
+        // unbound by its password only, the device is a guest again; the account keeps its password
         Assert.True(Client.Commands.Click("GUIAccountMgr/delRoleBtn"));
+        Assert.True(Client.Commands.Type("GUIAccountMgr/delPwdInput", password + "x"));
+        Assert.True(Client.Commands.Click("GUIAccountMgr/delConfirmBtn"));
+        Assert.False(GameFixture.RunUntil(() => GameDefines.Setting_IsGuest, 1f));
+        Assert.True(Client.Commands.Type("GUIAccountMgr/delPwdInput", password));
         Assert.True(Client.Commands.Click("GUIAccountMgr/delConfirmBtn"));
         Assert.True(GameFixture.RunUntil(() => GameDefines.Setting_IsGuest, 5f));
         Bind(name, password + "x");
