@@ -58,6 +58,7 @@ public class GUIAnnounce : GUIWindowForm
     {
         // Panels are switched by scale, not activation; zero scale hides the detail view.
         mSecondObj.transform.localScale = Vector3.zero;
+        mFirstObj.transform.localScale = Vector3.one;
         mAnnouceList.ClearList(true);
         mAnnouceList.itemSpacing = 50;
         int index = 0;
