@@ -1098,10 +1098,10 @@ public class GUIBattleMain : GUIWindow
 				// gives rRate 2 and a speed of 2 units per second, so about 2 seconds at x1.0.
 				float duration = Mathf.Abs(tPacked.startPoint.position.x - tPacked.endPoint.position.x) / rRate;
 				duration = duration * Time.deltaTime * accelerateTimes;
-				position.x += duration;
+				position.x += duration * Mathf.Sign(tPacked.endPoint.position.x - tPacked.startPoint.position.x);
 				// Clamp keeps the thumb between its start and end points. A thumb that reaches the
 				// end stays there until the ship's attack-start event moves it back to the start.
-				position.x = Mathf.Clamp(position.x, tPacked.startPoint.position.x, tPacked.endPoint.position.x);
+				position.x = Mathf.Clamp(position.x, Mathf.Min(tPacked.startPoint.position.x, tPacked.endPoint.position.x), Mathf.Max(tPacked.startPoint.position.x, tPacked.endPoint.position.x));
 				tPacked.avatar.transform.position = position;
 			}
 		}
