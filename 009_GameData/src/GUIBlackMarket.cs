@@ -219,7 +219,9 @@ public class GUIBlackMarket : GUIWindow
             CreateIcon(containerObj, itemData);
             
             // 最后一个物品. 将这个key加入ScrollList
-            if (itemData.LocationID % BagDefines.MAX_GRID_COUNT_PER_PAGE == BagDefines.MAX_GRID_COUNT_PER_PAGE - 1 || itemData.LocationID % BagDefines.MAX_GRID_COUNT_PER_PAGE == lastOffset - 1)
+            if (itemData.LocationID % BagDefines.MAX_GRID_COUNT_PER_PAGE == BagDefines.MAX_GRID_COUNT_PER_PAGE - 1
+                || (itemData.LocationID / BagDefines.MAX_GRID_COUNT_PER_PAGE == itemList.Count / BagDefines.MAX_GRID_COUNT_PER_PAGE
+                    && itemData.LocationID % BagDefines.MAX_GRID_COUNT_PER_PAGE == lastOffset - 1))
             {
                 _mScrollList.AddItem(containerObj);
                 //每当item加入到Scrollist之后记录下层数
