@@ -474,8 +474,11 @@ public class GUIChat : GUIWindowForm
 			chatMsg.messageBubble.transform.localPosition = new Vector3(-xOffset, 0, chatMsg.messageBubble.transform.localPosition.z-2);
 		}
 
-		privateMessage.AddItem(chatMsg.messageContainer);
-		privateMessage.ScrollToItem(chatMsg.messageContainer, 0.2f);
+		if(_playerName == m_currPersonalChat)
+		{
+			privateMessage.AddItem(chatMsg.messageContainer);
+			privateMessage.ScrollToItem(chatMsg.messageContainer, 0.2f);
+		}
 		m_personalChatMessage.Add(chatMsg);
 
 		// The first message received with no partner chosen opens that conversation and shows the

@@ -209,6 +209,15 @@ public class FriendChatTests
 			Assert.Equal(me, heard.Admiral_Name);
 			Assert.Equal("Aye", heard.message);
 			Assert.Contains("\"Aye\"", Commands.Show(PRIVATE));
+
+			// another partner's line is kept for that partner, not shown in Mate's conversation
+			using (OtherPlayer scout = new OtherPlayer("scout", "Scout"))
+			{
+				scout.Send(PacketOpcode.C2GS_Friend_Chat_Req, new C2GS_Friend_Chat_Req { Admiral_Name = me, Chat_Content = "Over here" });
+				Assert.True(GameFixture.RunUntil(() => Commands.Show("GUIMain/ChatLabel").Contains("Over here"), 5f));
+				Assert.DoesNotContain("Over here", Commands.Show(PRIVATE));
+				Assert.Contains("Chatting with Mate", Commands.Show("GUIChat/m_currPersonalChatTarget"));
+			}
 			Assert.True(Commands.Click("GUIChat/_mCloseBtn"));
 		}
 		// the partner has left: the line is refused
