@@ -140,9 +140,11 @@ public class GUICopyDrop : GUIWindowForm
 
     private void Update()
     {
-        if (mBtnOkShowTime < mBtnOkShowMaxTime)
+        if (mInitFinish && mBtnOkShowTime < mBtnOkShowMaxTime)
         {
             DropData mCopyDrop = ItemDataManager.Instance.CopyDropData;
+            if (mCopyDrop == null)
+                return;
             mBtnOkShowTime += Time.deltaTime;
             if (mBtnOkShowTime >= mBtnOkShowMaxTime)
             {
