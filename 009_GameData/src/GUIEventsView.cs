@@ -70,7 +70,9 @@ public class GUIEventsView : GUIWindowForm
 
         Refresh();
         // Refresh rebuilds m_AL_BtnSigns, so the first tab can only be selected after it runs.
-        BTnDelegate(m_AL_BtnSigns[0] as UIRadioBtn);
+        UIRadioBtn firstBtn = m_AL_BtnSigns[0] as UIRadioBtn;
+        firstBtn.Value = true;
+        BTnDelegate(firstBtn);
     }
 
     public void gotoYubaoDuiHuan()
@@ -339,12 +341,13 @@ public class GUIEventsView : GUIWindowForm
         }
 
         // 1400000 and 90000 build no task rows. For 90000 the button becomes a purchase, stays
-        // disabled until the price arrives, and only the later assignment back to Lingqu restores
+        // disabled until the price arrives, and the other categories assign Lingqu back to restore
         // claiming.
         if (type == 1400000)
         {
             m_BTNLingqu.Text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24900002);
             m_BTNLingqu.SetControlState(UIButton.CONTROL_STATE.NORMAL);
+            m_BTNLingqu.SetValueChangedDelegate(Lingqu);
             return;
            
         }
