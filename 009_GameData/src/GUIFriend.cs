@@ -156,9 +156,14 @@ public class GUIFriend : GUIWindowForm
 		}
 		else if (m_fightBtn == _btn)
 		{
+			// Uses the selection of whichever list is visible; nothing happens if none is selected.
+			FriendItemData selectedItem = m_friendsList.gameObject.active ? m_currentSelectedItem_friend : m_currentSelectedItem_nearby;
+			if (selectedItem == null)
+			{
+				return;
+			}
 			int enterBattleAccountID = Globals.Instance.MGameDataManager.MActorData.PlayerID;
-			// Assumes a nearby player is already selected; if none is, this throws.
-			int enterBattleRoleID = m_currentSelectedItem_nearby.GetRoleId();
+			int enterBattleRoleID = selectedItem.GetRoleId();
 			NetSender.Instance.RequestEnterBattle(enterBattleAccountID, enterBattleRoleID,
 					C2GS_Battle_Req.BattleType.ARENA_BATTLE, C2GS_Battle_Req.SneakAttack.FACE_ATTACK);
 		}

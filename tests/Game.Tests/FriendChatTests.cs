@@ -148,20 +148,34 @@ public class FriendChatTests
 		CloseFriends();
 	}
 
+	// the fight button against the player chosen in the list shown, played to its end
+	static void Fight(string name)
+	{
+		Assert.Contains(name, Commands.Show("GUIFriend/m_playerName"));
+		Assert.True(Commands.Click("GUIFriend/m_fightBtn"));
+		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIBattleMain"), 5f));
+		Assert.Contains(Globals.Instance.MGameDataManager.MEnemyData.GetWarshipDataList().Values, ship => ship.BasicData.Name == name);
+		for (int frame = 0; frame < 600 && null != Commands.Find("GUIBattleMain"); ++frame)
+			Client.Boot.Run(0.1f, false);
+		Assert.Null(Commands.Find("GUIBattleMain"));
+	}
+
 	[Fact]
-	public void AFightWithANearbyPlayerIsPlayed()
+	public void AFightWithANearbyPlayerOrAFriendIsPlayed()
 	{
 		OpenFriends();
 		Assert.True(Commands.Click("GUIFriend/m_nearFriendBtn"));
 		Assert.True(GameFixture.RunUntil(() => null != Row(NEARBY_ROWS, "Greywater"), 5f));
 		Assert.True(Commands.Click(Row(NEARBY_ROWS, "Greywater")));
-		Assert.Contains("Greywater", Commands.Show("GUIFriend/m_playerName"));
-		Assert.True(Commands.Click("GUIFriend/m_fightBtn"));
-		Assert.True(GameFixture.RunUntil(() => null != Commands.Find("GUIBattleMain"), 5f));
-		Assert.Contains(Globals.Instance.MGameDataManager.MEnemyData.GetWarshipDataList().Values, ship => ship.BasicData.Name == "Greywater");
-		for (int frame = 0; frame < 600 && null != Commands.Find("GUIBattleMain"); ++frame)
-			Client.Boot.Run(0.1f, false);
-		Assert.Null(Commands.Find("GUIBattleMain"));
+		Fight("Greywater");
+
+		// back on the friends list, the friend chosen there is fought, not the nearby player
+		Assert.True(Commands.Click("GUIFriend/m_nearFriendBtn"));
+		AddByName("Redbeard");
+		Assert.True(GameFixture.RunUntil(() => null != Row(FRIEND_ROWS, "Redbeard"), 5f));
+		Assert.True(Commands.Click(Row(FRIEND_ROWS, "Redbeard")));
+		Fight("Redbeard");
+		Delete("Redbeard");
 		CloseFriends();
 	}
 
