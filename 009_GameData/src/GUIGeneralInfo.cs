@@ -150,9 +150,9 @@ public class GUIGeneralInfo : GUIWindowForm
                 this.RoleBagPanel.UpdateGUI();
             }
 
-            // The main panel refreshes only when the target slot is a hero equipment slot; a swap
+            // The main panel refreshes only when the source or target slot is a hero equipment slot; a swap
             // inside the bag touches only the bag panel.
-            if (targetData.SlotType == ItemSlotType.GENERAL_EQUIPMENT)
+            if (targetData.SlotType == ItemSlotType.GENERAL_EQUIPMENT || sourceData.SlotType == ItemSlotType.GENERAL_EQUIPMENT)
             {
                 isVisible = IsChildPanelVisible(ChildPanelType.GLMain);
                 if (isVisible)
