@@ -519,9 +519,8 @@ public class GUINewCard : GUIWindowForm
 
         List<ItemMultData> materialsData = _itemData.MItemData.BasicData.FormulaUseItemDatas;
         List<ItemSlotData> tMateData = new List<ItemSlotData>();
-        // Always three material rows, whatever the recipe holds; the recipe must have at least
-        // three entries or the index below goes out of range.
-        int validCount = 3;
+        // At most three material rows; recipes with fewer entries show fewer rows.
+        int validCount = Math.Min(3, materialsData.Count);
         mCurrMaterialsPrepared = true;
 
         for (int mi = 0; mi < ComposeMaterials.Length; mi++)
@@ -592,19 +591,16 @@ public class GUINewCard : GUIWindowForm
             {
                 continue;
             }
-            // Returns on the first bag stack that matches, so counts from other stacks and from
-            // equipped cards are not added.
+            // Adds the count of every bag stack that matches.
             if (item.MItemData.BasicData.LogicID == _logicID)
             {
                 ret = ret + item.MItemData.BasicData.Count;
-                return ret;
             }
         }
 
         //然后再统计已经锁定的装备卡
         PlayerData playerdata = Singleton<Globals>.Instance.MGameDataManager.MActorData;
-        // Only reached when the bag holds none; counts matching cards equipped on ships in the
-        // current formation, one each.
+        // Also counts matching cards equipped on ships in the current formation, one each.
         GameData.FormationData formationData;
         if (playerdata.MHoldFormationDataList.TryGetValue(playerdata.currSelectFormationID, out formationData))
         {
