@@ -93,6 +93,7 @@ public class GUINewCardCm : GUIWindowForm
 
         mUseItem = useItem;
         mMaterialsItem = itemData;
+        MaterialItemIcon[3].gameObject.SetActiveRecursively(true);
         //init material
         int maxIndex = mUseItem.SlotType == ItemSlotType.SHIP_CARD_BAG ? 3 : 4;
         for (int index = 0; index < maxIndex; ++index)
@@ -206,6 +207,7 @@ public class GUINewCardCm : GUIWindowForm
         {
             foreach (UIButton btn in BuyShipMaterialBtn)
             {
+                btn.Hide(false);
                 btn.SetValueChangedDelegate(BuyShipBlueprintMaterialBtnEvent);
             }
         }
