@@ -87,6 +87,7 @@ public class GUINewCardS : GUIWindow
 
                 case 2:
                 default:
+                    mProduceData = null;
                     // With no selected item, type 2 leaves the name and icon fields unchanged, and
                     // LoadMaterials still dereferences the selection.
                     if (Singleton<Globals>.Instance.mProduceManager.packageSelectItem != null)
