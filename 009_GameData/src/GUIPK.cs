@@ -205,6 +205,11 @@ public class GUIPK : GUIWindowForm
             mPageNumMax = totalNum;
         }
 
+        if (mCurPageIndex > mPageNumMax - 1)
+        {
+            mCurPageIndex = Mathf.Max(mPageNumMax - 1, 0);
+        }
+
         SetPageNum();
         FillScrollList(mCurPageIndex);
     }
