@@ -273,6 +273,7 @@ public class GUIPortDefense : GUIWindowForm
             // The team cap is shown as a fixed 3, which matches the three member slots on the
             // right panel.
             textPeopleCountArr[index].Text = GUIFontColor.NewColor5H + singleTeam.teamMemberNumber + "/" + 3;
+            textInfoArr[index].Text = "";
 
             // status 0-可加入  1-满员 2-任务开始进行中 3-任务已结束
             if (singleTeam.teamStatus == 0)
