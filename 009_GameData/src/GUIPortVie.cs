@@ -247,10 +247,11 @@ public class GUIPortVie : GUIWindowForm
 		// Existing rows are reused and only extra entries get a new row, so the log never shrinks
 		// here; rows past the current number of publishes keep their old text.
 		int pointer = 0;
-        // Reversed in place, so the shared list's order flips on every call; repeated refreshes of
-        // the same message alternate between newest-first and oldest-first.
-        info.battlePublishes.Reverse();
-        foreach (rennotia.BI_PortContend_Mes.BattlePublish onePublish in info.battlePublishes)
+        // Reversed on a copy, so the shared list keeps its order and repeated refreshes of the
+        // same message show the same order.
+        List<rennotia.BI_PortContend_Mes.BattlePublish> publishes = new List<rennotia.BI_PortContend_Mes.BattlePublish>(info.battlePublishes);
+        publishes.Reverse();
+        foreach (rennotia.BI_PortContend_Mes.BattlePublish onePublish in publishes)
 		{
 			if(pointer >= itemCount)
 			{
