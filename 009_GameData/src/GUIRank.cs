@@ -338,10 +338,10 @@ public class GUIRank : GUIWindowForm
             NextZhiliText.Hide(false);
             NextShengmingText.Hide(false);
             NextSkillNameText.Text = skillData.BasicData.SkillName;
-            // The first stat label shows CommandVal and the second ChivalrousVal, while the
+            // The first stat label shows ChivalrousVal and the second CommandVal, as the
             // rank-up panel pairs these labels with chivalrousUp and commandUp.
-            NextYongwuText.Text = GUIFontColor.NewColorWhite+Globals.Instance.MDataTableManager.GetWordText(22500005) + GUIFontColor.NewColor9H + " +" + nextRankElement.CommandVal;
-            NextTongshuaiText.Text = GUIFontColor.NewColorWhite+Globals.Instance.MDataTableManager.GetWordText(22500006) +  GUIFontColor.NewColor9H + " +" + nextRankElement.ChivalrousVal;
+            NextYongwuText.Text = GUIFontColor.NewColorWhite+Globals.Instance.MDataTableManager.GetWordText(22500005) + GUIFontColor.NewColor9H + " +" + nextRankElement.ChivalrousVal;
+            NextTongshuaiText.Text = GUIFontColor.NewColorWhite+Globals.Instance.MDataTableManager.GetWordText(22500006) +  GUIFontColor.NewColor9H + " +" + nextRankElement.CommandVal;
             NextZhiliText.Text = GUIFontColor.NewColorWhite + Globals.Instance.MDataTableManager.GetWordText(22500007) +  GUIFontColor.NewColor9H + " +" + nextRankElement.IntelligenceVal;
             NextShengmingText.Text = GUIFontColor.NewColorWhite + Globals.Instance.MDataTableManager.GetWordText(22500008) +  GUIFontColor.NewColor9H + " +" + nextRankElement.LifeVal;
         }
