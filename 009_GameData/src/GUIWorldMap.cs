@@ -37,7 +37,6 @@ public class GUIWorldMap : GUIWindow
     public SpriteText       portWarContributorST;
     
 	int fingerIndex;
-	int actorID;
 	
 	bool mBackToMainCity = false; 
 	
@@ -351,7 +350,14 @@ public class GUIWorldMap : GUIWindow
         // placed at the current port.
         if (isAutoTransfer)
         {
-            MoveToPortByID(autoTransPortID);
+            if (autoTransPortID == currPortID)
+            {
+                isAutoTransfer = false;
+                if (mapLoadedDel != null)
+                    mapLoadedDel(autoTransPortID);
+            }
+            else
+                MoveToPortByID(autoTransPortID);
         }
         foreach(KeyValuePair<PortData, PortInfoSlot> kvp in portInfoSlots)
         {
@@ -612,7 +618,7 @@ public class GUIWorldMap : GUIWindow
 			//request port enter
 			int playerid = Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID;
 			int camp = (int)Singleton<Globals>.Instance.MGameDataManager.MActorData.BasicData.CampID;
-			NetSender.Instance.RequestEnterPort(actorID, mainCityIDs[camp]);			
+			NetSender.Instance.RequestEnterPort(playerid, mainCityIDs[camp]);			
 			GUIRadarScan.Show();		
 			mBackToMainCity = false;
             currPortID = mainCityIDs[camp];
@@ -637,7 +643,7 @@ public class GUIWorldMap : GUIWindow
 			//request port enter
 			int playerid = Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID;
 			
-			NetSender.Instance.RequestEnterPort(actorID, mClickPortData.PortID);			
+			NetSender.Instance.RequestEnterPort(playerid, mClickPortData.PortID);			
 		}
 		
 		// An entry that can be entered and also has an id at or above CopyEntryBaseId sends both
