@@ -200,12 +200,16 @@ public class GUIXiakeChuanGong : GUIWindowForm
     }
 
     /// <summary>
-    /// selectXiakeInfo must be set by a click on a list item first. If nothing was clicked, it is
-    /// null here and shipData throws.
+    /// selectXiakeInfo must be set by a click on a list item first. If nothing was clicked,
+    /// confirming does nothing.
     /// </summary>
     private void selXiakeEnterEvent(IUIObject btn)
     {
         
+        if (selectXiakeInfo == null)
+        {
+            return;
+        }
         if (currentSelectZone == 1)
         {
             mChuanGongXiakeID = selectXiakeInfo.shipData.WarShipID;
