@@ -104,7 +104,7 @@ public class GeneralChangePanel : RoleBasePanel
         {
             Transform btnTf = item.transform.GetChild(0);
 
-            IUIObject targetBtn = btnTf.GetComponent<UIButton>();
+            IUIObject targetBtn = btnTf.GetComponent<UICheckButton>();
 
             SelectTheAvatar( targetBtn );
         } );
@@ -224,7 +224,8 @@ public class GeneralChangePanel : RoleBasePanel
                 GetGUIParentInst<GUIShipInfo>().ShipMainPanel.UpdateCompareGL(CurrGLData);
             }
 
-            if (CurrGLData.HoldWarshipID == -1)
+            if (null == GetGUIParentInst<GUIShipInfo>().ShipMainPanel.CurrShipData
+                || GetGUIParentInst<GUIShipInfo>().ShipMainPanel.CurrShipData.WarShipID != CurrGLData.HoldWarshipID)
             {
                 AppointBtn.Text = WordAppoint; //指派按钮
             }
@@ -265,13 +266,19 @@ public class GeneralChangePanel : RoleBasePanel
     }
 
     /// <summary>
-    /// Assumes the commander set is unchanged since creation, because index i of glAvatarSlots must
-    /// match the i-th dictionary entry.
+    /// Rebuilds the list when the commander count has changed since creation; otherwise index i of
+    /// glAvatarSlots must match the i-th dictionary entry.
     /// </summary>
     private void UpdateThumbAvatarList()
     {
         int index = 0;
         Dictionary<int, GeneralData> allGLs = Singleton<Globals>.Instance.MGameDataManager.MActorData.GetGeneralDataList();
+
+        if( allGLs.Count != glAvatarSlots.Count )
+        {
+            CreateThumbAvatarList();
+            return;
+        }
 
         foreach( GeneralData data in allGLs.Values )
         {
