@@ -34,7 +34,7 @@ public class ItemData
         // below that gets the first colour and label.
         int index = (int)BasicData.RarityLevel - 1;
         if (index < 0) return RarityColor[0] + RarityQualityName[0];
-        if (index >= RarityColor.Length) return RarityColor[RarityColor.Length - 1] + RarityQualityName[RarityQualityName.Length - 1];
+        if (index >= RarityColor.Length || index >= RarityQualityName.Length) return RarityColor[Mathf.Min(index, RarityColor.Length - 1)] + RarityQualityName[RarityQualityName.Length - 1];
         return RarityColor[index] + RarityQualityName[index];
     }
 
