@@ -31,6 +31,7 @@ public class LeaveCopyTrigger : MonoBehaviour
             bc = gameObject.AddComponent<BoxCollider>();
         }
 
+        bc.center = center;
         bc.size = size;
         bc.isTrigger = true;
 
