@@ -316,7 +316,7 @@ public class ResEffectConfig : ConfigBase
 			effectObject.ActionID = StrParser.ParseHexInt( element.Attribute("ActionID"), 0);
 
 			// An effect with no children keeps null Fire, Fly and Hit objects; the per-phase
-			// getters below read them without a check.
+			// getters below return false for them.
 			if (null == element.Children)
 				return effectObject;
 
@@ -415,7 +415,7 @@ public class ResEffectConfig : ConfigBase
 							out string pfxAssetFile, out int soundID)
 	{
 		// Defaults use Defines.INVISIBLE_POSITION for vectors and 0 for the sound; these values
-		// remain in place only when the ID is not found.
+		// remain in place when the ID, the phase or a part of it is not found.
 		bone = Defines.INVISIBLE_POSITION;
 		boneFollow = false;
 		offset = Defines.INVISIBLE_POSITION;
@@ -426,13 +426,16 @@ public class ResEffectConfig : ConfigBase
 			return false;
 
 		FireEffectObject fireObject = _effectObjectDict[effectID].FireEffectObject;
+		if (null == fireObject)
+			return false;
 		bone = fireObject.Bone;
 		boneFollow = fireObject.BoneFollow;
 		offset = fireObject.Offset;
-		pfxAssetFile = fireObject.PfxObject.PfxAsset;
-		// Only the first Sfx sound is returned; this indexes into the list without checking that
-		// it has any entries, and PfxObject is read without a null check.
-		soundID = fireObject.SfxObjectList[0].SoundID;
+		if (null != fireObject.PfxObject)
+			pfxAssetFile = fireObject.PfxObject.PfxAsset;
+		// Only the first Sfx sound is returned, if there is one.
+		if (fireObject.SfxObjectList.Count > 0)
+			soundID = fireObject.SfxObjectList[0].SoundID;
 
 		return true;
 	}
@@ -452,14 +455,17 @@ public class ResEffectConfig : ConfigBase
 			return false;
 
 		FlyEffectObject flyObject = _effectObjectDict[effectID].FlyEffectObject;
+		if (null == flyObject)
+			return false;
 		fromBone = flyObject.FromBone;
 		endBone = flyObject.EndBone;
 		fromOffset = flyObject.FromOffset;
 		endOffset = flyObject.EndOffset;
-		pfxAssetFile = flyObject.PfxObject.PfxAsset;
-		// Only the first Sfx sound is returned; the Pfx and Sfx entries are read without checking
-		// that they exist.
-		soundID = flyObject.SfxObjectList[0].SoundID;
+		if (null != flyObject.PfxObject)
+			pfxAssetFile = flyObject.PfxObject.PfxAsset;
+		// Only the first Sfx sound is returned, if there is one.
+		if (flyObject.SfxObjectList.Count > 0)
+			soundID = flyObject.SfxObjectList[0].SoundID;
 
 		return true;
 	}
@@ -478,13 +484,16 @@ public class ResEffectConfig : ConfigBase
 			return false;
 
 		HitEffectObject hitObject = _effectObjectDict[effectID].HitEffectObject;
+		if (null == hitObject)
+			return false;
 		bone = hitObject.Bone;
 		boneFollow = hitObject.BoneFollow;
 		offset = hitObject.Offset;
-		pfxAssetFile = hitObject.PfxObject.PfxAsset;
-		// Only the first Sfx sound is returned; the Pfx and Sfx entries are read without checking
-		// that they exist.
-		soundID = hitObject.SfxObjectList[0].SoundID;
+		if (null != hitObject.PfxObject)
+			pfxAssetFile = hitObject.PfxObject.PfxAsset;
+		// Only the first Sfx sound is returned, if there is one.
+		if (hitObject.SfxObjectList.Count > 0)
+			soundID = hitObject.SfxObjectList[0].SoundID;
 
 		return true;
 	}
