@@ -379,9 +379,9 @@ public class ResWarshipConfig : ConfigBase
 		if (warshipObject.ActionObjectDict.ContainsKey(actionID))
 		{
 			ActionObject actionObject = (ActionObject)warshipObject.ActionObjectDict[actionID];
-			// Only the first KeyFrames group of the action is searched; the list is indexed
-			// without checking that it has any entries.
-			if (actionObject.KeyFramesObjectList[0].KeyFrameObjectDict.ContainsKey(keyFrameID))
+			// Only the first KeyFrames group of the action is searched; an action with no
+			// groups has no fire frame.
+			if (actionObject.KeyFramesObjectList.Count > 0 && actionObject.KeyFramesObjectList[0].KeyFrameObjectDict.ContainsKey(keyFrameID))
 			{
 				fireFrame = actionObject.KeyFramesObjectList[0].KeyFrameObjectDict[keyFrameID].FireFrame;
 				return true;
