@@ -39,8 +39,8 @@ public class SeaAreaData
 			return;
 		}
 
-        // SeaAreaNameID is not set here, so the name uses whatever ID was already held, such as
-        // one from FillDataFromConfig.
+        // SeaAreaNameID is taken from the config entry for the current area.
+        seaAreaData.SeaAreaNameID = seaAreaObject.SeaAreaNameID;
         seaAreaData.SeaAreaName = Singleton<Globals>.Instance.MDataTableManager.GetWordText(seaAreaData.SeaAreaNameID);
 
         seaAreaData.MPortData.UpdateFromServerData(source);
