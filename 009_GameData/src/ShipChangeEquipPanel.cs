@@ -46,10 +46,15 @@ public class ShipChangeEquipPanel : RoleBasePanel
         {
             // 交换
             int shipId = this.GetGUIParentInst<GUIShipInfo>().CurrShipData.WarShipID;
-            ItemSlotData fromData = this.GetGUIParentInst<GUIShipInfo>().EquipSideSelected.itemData;
+            PackageUnit.IconData sideSelected = this.GetGUIParentInst<GUIShipInfo>().EquipSideSelected;
+            if (sideSelected == null)
+            {
+                return;
+            }
+            ItemSlotData fromData = sideSelected.itemData;
             // The action is chosen by the button's current localized text, so both words must
             // differ.
-            if (okBtn.Text.Equals(wordOk))
+            if (okBtn.Text.Equals(wordOk) && packageSelectItem != null)
             {
                 NetSender.Instance.RequestChangeWarshipEquipment(shipId, packageSelectItem, fromData);
             }
