@@ -170,6 +170,7 @@ public class ShipDefaultRightPanel : RoleBasePanel
             {
                 AddEquipBtn.Hide(true);
                 ChangeEquipBtn.Hide(false);
+                ViewDetailBtn.Hide(false);
 
                 EquipNameText.Hide(false);
                 EquitpNameBackground.Hide(false);
