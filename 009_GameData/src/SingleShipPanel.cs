@@ -225,10 +225,12 @@ public class SingleShipPanel
 		
 		if (warshipData.HasGeneral)
 		{
-			// If the general ID is missing from the dictionary, the method returns early. Then no
-			// Data is set on the avatar button, and generalInfo keeps whatever text it had.
+			// If the general ID is missing from the dictionary, the method returns early. The avatar
+			// button is then given empty avatar data, and generalInfo keeps whatever text it had.
 			if (!dictGeneralData.ContainsKey(warshipData.WarshipGeneralID))
 			{
+				shipAvatarData.hasGaneral = false;
+				this.btnAvatarContainer.Data = shipAvatarData;
 				return;
 			}
 			GeneralData tempGeneralData = dictGeneralData[warshipData.WarshipGeneralID];
@@ -448,7 +450,7 @@ public class SingleShipPanel
 				
 					SingleItemData singleItemData_SideArmor1 = new SingleItemData();
 					
-					singleItemData_SideArmor1.cellType = CellType.Weapon;
+					singleItemData_SideArmor1.cellType = CellType.Xczj;
 					singleItemData_SideArmor1.currLocationType = SingleItemData.CurrLocationType.InShipEquipment;
 					singleItemData_SideArmor1.fatherCellContainer = this.btnXCZJ1;
 					singleItemData_SideArmor1.itemSlotData = item;
@@ -473,7 +475,7 @@ public class SingleShipPanel
 				
 					SingleItemData singleItemData_SideArmor2 = new SingleItemData();
 					
-					singleItemData_SideArmor2.cellType = CellType.Weapon;
+					singleItemData_SideArmor2.cellType = CellType.Xczj;
 					singleItemData_SideArmor2.currLocationType = SingleItemData.CurrLocationType.InShipEquipment;
 					singleItemData_SideArmor2.fatherCellContainer = this.btnXCZJ2;
 					singleItemData_SideArmor2.itemSlotData = item;
@@ -498,7 +500,7 @@ public class SingleShipPanel
 				
 					SingleItemData singleItemData_HullArmor = new SingleItemData();
 					
-					singleItemData_HullArmor.cellType = CellType.Weapon;
+					singleItemData_HullArmor.cellType = CellType.Ctzj;
 					singleItemData_HullArmor.currLocationType = SingleItemData.CurrLocationType.InShipEquipment;
 					singleItemData_HullArmor.fatherCellContainer = this.btnCTZJ;
 					singleItemData_HullArmor.itemSlotData = item;
@@ -523,7 +525,7 @@ public class SingleShipPanel
 				
 					SingleItemData singleItemData_AssitantArmor1 = new SingleItemData();
 					
-					singleItemData_AssitantArmor1.cellType = CellType.Weapon;
+					singleItemData_AssitantArmor1.cellType = CellType.Fzbz;
 					singleItemData_AssitantArmor1.currLocationType = SingleItemData.CurrLocationType.InShipEquipment;
 					singleItemData_AssitantArmor1.fatherCellContainer = this.btnFZBZ;
 					singleItemData_AssitantArmor1.itemSlotData = item;
