@@ -3443,8 +3443,7 @@ public class TeachManager : MonoBehaviour
 
     /// <summary>
     /// Each stage method reads its own step and draws its arrow. A stage at TeachFinishedValue can
-    /// open the next one, so the order matters. x37 and x39 are not called here; x39 is drawn only
-    /// when some other path calls it.
+    /// open the next one, so the order matters. x37 is not called here.
     /// </summary>
     private void NewRefreshAllTeach()
     {
@@ -3484,6 +3483,7 @@ public class TeachManager : MonoBehaviour
         NewTeachX35();
         NewTeachX36();
         NewTeachX38();
+        NewTeachX39();
         NewTeachX40();
         NewUpdateGUIMainItem();
         if (mGUIMainDir != ETeachGUIMainDir.ListNo)
