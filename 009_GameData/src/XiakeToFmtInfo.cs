@@ -39,7 +39,7 @@ public class XiakeToFmtInfo : MonoBehaviour
     public void Disabled(bool disable)
     {
         checkedBtn.controlIsEnabled = !disable;
-        checkedBtn.SetControlState(UIButton.CONTROL_STATE.DISABLED);
+        checkedBtn.SetControlState(disable ? UIButton.CONTROL_STATE.DISABLED : UIButton.CONTROL_STATE.NORMAL);
     }
 
     public void UpdateInfo(WarshipData data)
