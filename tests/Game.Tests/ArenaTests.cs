@@ -4,7 +4,7 @@ using Xunit;
 using Commands = Client.Commands;
 
 /// <summary>
-/// The arena (J7), the PK at the player dock (J8) and the look at another player (J9), through the
+/// The arena, the PK at the player dock and the look at another player, through the
 /// windows' controls against the server stand-in's ladder of Rivals.txt.
 /// </summary>
 [Collection("Game")]

@@ -3,7 +3,7 @@ using Xunit;
 using Commands = Client.Commands;
 
 /// <summary>
-/// The exploration (J24) from the port's building: a manual step whose pirate fleet is fought in the
+/// The exploration from the port's building: a manual step whose pirate fleet is fought in the
 /// battle viewer, auto exploration to the farthest stage, a refresh for ingots, the orders running out;
 /// the bought command and inspire.
 /// </summary>

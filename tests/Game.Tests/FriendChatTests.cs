@@ -5,7 +5,7 @@ using Xunit;
 using Commands = Client.Commands;
 
 /// <summary>
-/// Friends (J10), chat and notices (J11) through the windows' controls, against the server stand-in;
+/// Friends, chat and notices through the windows' controls, against the server stand-in;
 /// the second player is an OtherPlayer session driven by the test.
 /// </summary>
 [Collection("Game")]

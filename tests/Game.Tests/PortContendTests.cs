@@ -5,7 +5,7 @@ using Xunit;
 using Commands = Client.Commands;
 
 /// <summary>
-/// The port contention (J29): the stand-in's clock opens it, the push opens GUIPortVie; the player
+/// The port contention: the stand-in's clock opens it, the push opens GUIPortVie; the player
 /// joins, fights the other camp's rivals, sees the feed and the scores, and at the end claims the
 /// reward in GUIPortVieEnd.
 /// </summary>

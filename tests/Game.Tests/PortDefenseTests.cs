@@ -5,7 +5,7 @@ using Xunit;
 using Commands = Client.Commands;
 
 /// <summary>
-/// The port defense (J28) from the port's defence building: a team is created, a second account
+/// The port defense from the port's defence building: a team is created, a second account
 /// (OtherPlayer) joins it, inspire is bought, the leader starts the battle and sees the result.
 /// </summary>
 [Collection("Game")]

@@ -4,7 +4,7 @@ using Xunit;
 using Commands = Client.Commands;
 
 /// <summary>
-/// Technology research (J13) from the YanWuTang building: studies started (one at a time at VIP 0),
+/// Technology research from the YanWuTang building: studies started (one at a time at VIP 0),
 /// accelerated with ingots or points, cancelled, finished by the stand-in's clock; a formation
 /// technology gives the formation.
 /// </summary>
