@@ -12,19 +12,19 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     /// and the value passed only decides whether reading merges into an existing instance or starts
     /// from the type's default.
     /// </summary>
-    internal static object _122(object a, ProtoBuf.ProtoReader b)
+    internal static object ReadAttackedStateOrDefault(object value, ProtoBuf.ProtoReader source)
     {
-        // A non-null a must be an AttackedState, since the cast throws InvalidCastException for
+        // A non-null value must be an AttackedState, since the cast throws InvalidCastException for
         // any other type. That keeps this entry point bound to the one message type it serves.
-        if((a!= null))
+        if((value!= null))
         {
-            return ReadAttackedState((global::rennotia.BattleStep.AttackedState) a, b);
+            return ReadAttackedState((global::rennotia.BattleStep.AttackedState) value, source);
         }
         else
         {
             // With no existing instance, the default value is passed so ReadAttackedState handles
-            // creating the object. This path never casts, so a null a can never fail here.
-            return ReadAttackedState(default(global::rennotia.BattleStep.AttackedState), b);
+            // creating the object. This path never casts, so a null value can never fail here.
+            return ReadAttackedState(default(global::rennotia.BattleStep.AttackedState), source);
         }
     }
     /// <summary>

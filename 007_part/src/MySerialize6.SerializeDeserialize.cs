@@ -8,40 +8,40 @@ public sealed partial class MySerialize6 : TypeModel
     /// null value is replaced by the type's default before it reaches the reader. A non-null value
     /// must be a boxed instance of exactly the named type, or the cast throws InvalidCastException.
     /// </summary>
-    internal static object _94(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadC2GS_Battle_Req_BattleTypeOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadBattleType((rennotia.C2GS_Battle_Req.BattleType)_object, reader) : ReadBattleType(default(rennotia.C2GS_Battle_Req.BattleType), reader);
     }
 
-    internal static object _95(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadC2GS_Battle_Req_SneakAttackOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadSneakAttack((rennotia.C2GS_Battle_Req.SneakAttack)_object, reader) : ReadSneakAttack(default(rennotia.C2GS_Battle_Req.SneakAttack), reader);
     }
 
     /// <summary>
-    /// Same pattern as _94 and _95, but for the BattleType and SneakAttack nested in
+    /// Same pattern as the two above, but for the BattleType and SneakAttack nested in
     /// GS2C_Battle_Res. These are distinct types from the ones nested in C2GS_Battle_Req, so a
     /// value read under key 94 cannot be passed to key 99, or 95 to 100.
     /// </summary>
-    internal static object _99(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadGS2C_Battle_Res_BattleTypeOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadBattleType((rennotia.GS2C_Battle_Res.BattleType)_object, reader) : ReadBattleType(default(rennotia.GS2C_Battle_Res.BattleType), reader);
     }
 
-    internal static object _100(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadGS2C_Battle_Res_SneakAttackOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadSneakAttack((rennotia.GS2C_Battle_Res.SneakAttack)_object, reader) : ReadSneakAttack(default(rennotia.GS2C_Battle_Res.SneakAttack), reader);
     }
 
-    internal static object _104(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadOutcomeResultOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadOutcomeResult((rennotia.GS2C_Battle_Res.OutcomeResult)_object, reader) : ReadOutcomeResult(default(rennotia.GS2C_Battle_Res.OutcomeResult), reader);
     }
 
-    internal static object _114(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadTeam_StatusOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadTeam_Status((rennotia.Defense_Team.Team_Status)_object, reader) : ReadTeam_Status(default(rennotia.Defense_Team.Team_Status), reader);
     }
 
-    internal static object _119(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadMoveStateOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadMoveState((rennotia.BattleStep.MoveState)_object, reader) : ReadMoveState(default(rennotia.BattleStep.MoveState), reader);
     }
 
-    internal static object _120(object _object, global::ProtoBuf.ProtoReader reader) {
+    internal static object ReadAttackStateOrDefault(object _object, global::ProtoBuf.ProtoReader reader) {
         return null != _object ? ReadAttackState((rennotia.BattleStep.AttackState)_object, reader) : ReadAttackState(default(rennotia.BattleStep.AttackState), reader);
     }
 
@@ -861,10 +861,10 @@ public sealed partial class MySerialize6 : TypeModel
         // Keys 94, 95, 99, 100, 104, 114, 119 and 120 go through the helpers above instead of a
         // direct cast, so a null value is accepted for them.
         case 94: {
-        	return _94(value, source);
+        	return ReadC2GS_Battle_Req_BattleTypeOrDefault(value, source);
         }
         case 95: {
-        	return _95(value, source);
+        	return ReadC2GS_Battle_Req_SneakAttackOrDefault(value, source);
         }
         case 96: {
         	return ReadPlayer_Item((rennotia.Player_Item)value, source);
@@ -876,10 +876,10 @@ public sealed partial class MySerialize6 : TypeModel
         	return ReadDefense_Team((rennotia.Defense_Team)value, source);
         }
         case 99: {
-        	return _99(value, source);
+        	return ReadGS2C_Battle_Res_BattleTypeOrDefault(value, source);
         }
         case 100: {
-        	return _100(value, source);
+        	return ReadGS2C_Battle_Res_SneakAttackOrDefault(value, source);
         }
         case 101: {
         	return ReadFleet((rennotia.Fleet)value, source);
@@ -891,7 +891,7 @@ public sealed partial class MySerialize6 : TypeModel
         	return ReadNPCFall((rennotia.NPCFall)value, source);
         }
         case 104: {
-        	return _104(value, source);
+        	return ReadOutcomeResultOrDefault(value, source);
         }
         case 105: {
         	return ReadWarShip_CurrentLife((rennotia.WarShip_CurrentLife)value, source);
@@ -921,7 +921,7 @@ public sealed partial class MySerialize6 : TypeModel
         	return ReadItemList((rennotia.Explore_Fall.ItemList)value, source);
         }
         case 114: {
-        	return _114(value, source);
+        	return ReadTeam_StatusOrDefault(value, source);
         }
         case 115: {
         	return ReadTeam_Member_Info((rennotia.Team_Member_Info)value, source);
@@ -936,16 +936,16 @@ public sealed partial class MySerialize6 : TypeModel
         	return ReadItems((rennotia.NPCFall.Items)value, source);
         }
         case 119: {
-        	return _119(value, source);
+        	return ReadMoveStateOrDefault(value, source);
         }
         case 120: {
-        	return _120(value, source);
+        	return ReadAttackStateOrDefault(value, source);
         }
         case 121: {
         	return ReadAttackedTarget((rennotia.BattleStep.AttackedTarget)value, source);
         }
         case 122: {
-        	return _122(value, source);
+        	return ReadAttackedStateOrDefault(value, source);
         }
         // An unknown key yields null without reading anything from source, which matches Serialize
         // writing nothing for it.
