@@ -287,7 +287,7 @@ public class GUIEventsView : GUIWindowForm
         foreach (int key in _mItemElementList.Keys)
         {
             GameObject containerObject = new GameObject("Container" + iIndex);
-            UIListItemContainer item = containerObject.AddComponent<UIListItemContainer>() as UIListItemContainer;
+            UIListItemContainer item = containerObject.AddComponent<UIListItemContainer>();
             
             GameObject newSignObject = CreateSignItem(key);
             newSignObject.name = iIndex.ToString();
@@ -369,7 +369,7 @@ public class GUIEventsView : GUIWindowForm
         foreach (Gift_Is_Has_Res.Gift_Catalog gift in this._mItemElementList[type])
         {
             GameObject containerObject = new GameObject("Container" + iIndex);
-            UIListItemContainer item = containerObject.AddComponent<UIListItemContainer>() as UIListItemContainer;
+            UIListItemContainer item = containerObject.AddComponent<UIListItemContainer>();
             string strName = gift.giftName + ":";
             // A progress text "current/threshold" is shown only when both values differ from -1
             // and the category is not one of the four excluded keys. Example: current 3, threshold

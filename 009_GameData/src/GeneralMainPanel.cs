@@ -427,7 +427,7 @@ public class GeneralMainPanel : RoleBasePanel
             // The button is the first child of the container, as set up by MakeChild in the loop
             // above.
             Transform tf = AvatarScrollList.GetItem(0).transform.GetChild(0);
-            UIButton eventBtn = tf.GetComponent<UIButton>() as UIButton;
+            UIButton eventBtn = tf.GetComponent<UIButton>();
             SelectTheAvatar(eventBtn);
         }
     }
@@ -556,7 +556,7 @@ public class GeneralMainPanel : RoleBasePanel
     private void OnAvatarListItemSnapped(IUIListObject item)
     {
         Transform tf = item.transform.GetChild(0);
-        UIButton eventBtn = tf.GetComponent<UIButton>() as UIButton;
+        UIButton eventBtn = tf.GetComponent<UIButton>();
         
         SelectTheAvatar(eventBtn);
     }

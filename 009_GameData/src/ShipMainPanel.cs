@@ -274,7 +274,7 @@ public class ShipMainPanel : RoleBasePanel
             // Child 0 is the avatar object that CreateThumbAvatarList makes the only child of each
             // container. Snapping to an item selects that ship as if it were clicked.
             Transform btnTf = (obj as IUIListObject).transform.GetChild(0);
-            UIButton btn = (UIButton)btnTf.GetComponent<UIButton>();
+            UIButton btn = btnTf.GetComponent<UIButton>();
             SelectTheAvatar(btn);
         });
     }
