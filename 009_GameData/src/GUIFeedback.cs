@@ -217,7 +217,7 @@ public class GUIFeedback : GUIWindowForm
 	    m_sendFtpState = t_ftp.Upload(_zipFile
 				    ,"ftp://feedback.example"
 				    ,"uploader@feedback.example"
-				    ,"<FTP_PASSWORD>"
+				    ,FeedbackSettings.Get("FtpPassword")
 				    ,(long bytes)=> {
 						m_sendingStepByte+=bytes;
 		});
@@ -230,7 +230,7 @@ public class GUIFeedback : GUIWindowForm
 		string from = "feedback-sender@mail.example";
 		List<string> tos = new List<string>();
 		tos.Add("feedback-inbox@mail.example");
-		SendMailHelper.SetMailSender(from, "<MAIL_PASSWORD>", "z");
+		SendMailHelper.SetMailSender(from, FeedbackSettings.Get("MailPassword"), "z");
 		SendMailHelper.SendMail(subject, content
 			, from, tos, null, null);
 		}
