@@ -837,7 +837,7 @@ public class SingleShipPanel
 		int temp = int.Parse(iconName);
 		
 		// The parsed number chooses which sprite prefab gets instantiated. Only the two listed
-		// ranges assign icon.
+		// ranges assign icon; any other number shows no icon.
 		if (temp>=1211 && temp<=1216)
 		{
 			icon = GameObject.Instantiate(shipIcon) as PackedSprite;
@@ -846,6 +846,8 @@ public class SingleShipPanel
 		{
 			icon = GameObject.Instantiate(shipIcon1) as PackedSprite;
 		}
+		if (null == icon)
+			return;
 		
 		icon.transform.parent = parent;
 		icon.transform.localPosition = new Vector3(0,0,-0.01f);
