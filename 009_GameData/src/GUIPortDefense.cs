@@ -51,6 +51,7 @@ public class GUIPortDefense : GUIWindowForm
     private UIButton[] btnJoin = new UIButton[5];
 
     private List<UIRadioBtn> listRadio = new List<UIRadioBtn>();
+    private ISubscriber _mWorthSub;
 
     private UnityEngine.GameObject MemberGroup;
     private UnityEngine.GameObject[] MemNumber = new UnityEngine.GameObject[3];
@@ -197,8 +198,8 @@ public class GUIPortDefense : GUIWindowForm
 
     private void RegisterMoneyChange()
     {
-        ISubscriber sub = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
-        sub.Handler = args =>
+        _mWorthSub = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_WORTH_UPDATE);
+        _mWorthSub.Handler = args =>
         {
             PlayerData actor = (PlayerData)args[0];
 
@@ -529,5 +530,14 @@ public class GUIPortDefense : GUIWindowForm
         base.Close();
         // Closing tells the server the player left this screen, after the base close has run.
         NetSender.Instance.ReqPortDefExit();
+    }
+
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        if (null != _mWorthSub)
+        {
+            _mWorthSub.Unsubscribe();
+        }
     }
 }

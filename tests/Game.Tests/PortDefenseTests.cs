@@ -120,6 +120,11 @@ public class PortDefenseTests
 			first.Send(PacketOpcode.PORT_DEFENSE_EXIT_TEAM_RES, new C2GS_PortDefense_Exit_Team_Req { teamID = team });
 			Assert.Equal((int)PacketErrorCode.SUCCESS, first.Receive<GS2C_PortDefense_Exit_Team_Res>().errorCode);
 		}
+		SpriteText money = Commands.Find(WINDOW + "MoneyIcon/SpriteText").GetComponent<SpriteText>();
 		Close();
+		// the closed window no longer follows the player's wealth
+		money.Text = string.Empty;
+		Globals.Instance.MGameDataManager.MActorData.NotifyWorthUpdate();
+		Assert.Equal(string.Empty, money.Text);
 	}
 }
