@@ -313,8 +313,7 @@ using rennotia;
         /// <summary>
         /// Also bound as the value-changed handler, so it runs on every edit that changes the
         /// trimmed text. Unlike the commit check, an empty entry clears the prompt without an
-        /// error, and a valid entry is written straight into the local player data before the
-        /// server confirms the rename.
+        /// error.
         /// </summary>
         public void TextFieldFocusDelegate(IKeyFocusable obj)
         {
@@ -343,9 +342,6 @@ using rennotia;
                 this.TextPrompt.Text = string.Empty;
                 if (this.InputButtonOK.controlState != UIButton.CONTROL_STATE.NORMAL)
                     this.InputButtonOK.SetControlState(UIButton.CONTROL_STATE.NORMAL);
-                Globals.Instance.MGameDataManager.MActorData.BasicData.FleetName = str;
-                Globals.Instance.MGameDataManager.MActorData.BasicData.Name = str;
-                
             }
         }
 
@@ -412,8 +408,6 @@ using rennotia;
             if (errorCode == 10000)
             {
                 mRequestSvrCheckRandomNameTime = 0;
-                Globals.Instance.MGameDataManager.MActorData.BasicData.FleetName = mCurrentRandomName;
-                Globals.Instance.MGameDataManager.MActorData.BasicData.Name = mCurrentRandomName;
                 TextField.Text = mCurrentRandomName;
                 GUIRadarScan.Hide();
                 InputButtonOK.Enabled = true;
@@ -431,7 +425,8 @@ using rennotia;
 
         /// <summary>
         /// On success the title takes the field text untrimmed, while the focus handler stores
-        /// trimmed text, so stray spaces can make the two differ.
+        /// trimmed text, so stray spaces can make the two differ. Only this reply changes the
+        /// player's name.
         /// </summary>
         public void RequestUpdateFleetNameResult(int errorCode)
         {

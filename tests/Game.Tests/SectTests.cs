@@ -59,6 +59,7 @@ public class SectTests
             Rename("Mate");
             Assert.True(GameFixture.RunUntil(() => Text("SimpleCenterTips") == "That name is taken.", 5f));
             Assert.Equal(name, Text("GUIMenPai/menPaiTitleText"));
+            Assert.Equal(name, Actor.BasicData.Name);
         }
         Rename("Blue Lotus");
         Assert.True(GameFixture.RunUntil(() => Actor.WealthData.GoldIngot == 150, 5f));
