@@ -488,8 +488,8 @@ public class TeachFirstEnterGame : MonoBehaviour, IFingerEventListener
 
         Singleton<GameStatusManager>.Instance.MBattleStatus.Initialize();
 		
-		// Battle logic stays frozen until the player finishes the step 4 talk; TalkViewTapDelegate
-		// sets m_updateBattleLogic back to true.
+		// Battle logic is frozen while the battle is set up; TalkViewTapDelegate, which entered
+		// e_battleTeach at the end of the move-end talk, sets m_updateBattleLogic back to true.
 		m_updateBattleLogic = false;
     }
 
