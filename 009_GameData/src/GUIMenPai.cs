@@ -424,9 +424,8 @@ using rennotia;
         
 
         /// <summary>
-        /// On success the title takes the field text untrimmed, while the focus handler stores
-        /// trimmed text, so stray spaces can make the two differ. Only this reply changes the
-        /// player's name.
+        /// On success the title and the player's name take the field text untrimmed; only this
+        /// reply changes the player's name.
         /// </summary>
         public void RequestUpdateFleetNameResult(int errorCode)
         {
